@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+using SelneNex.CollectionSheet;
+using Android.App;
+using Android.Content;
+using Android.Graphics;
+using Android.Views;
+using Android.Widget;
+
+namespace SelneNex.Classes
+{
+    /// <summary>
+    /// List adapter showing one row per entry, with member id and member name. Item ids are list
+    /// positions, so they change whenever the list is reordered.
+    /// </summary>
+    public class AbplsdAdapter : BaseAdapter<CollectionSheet.SavingCollection>
+    {
+
+        Activity _CurrentContext;
+        List<CollectionSheet.SavingCollection> _lstCientInfo;
+        public AbplsdAdapter(Activity currentContext, List<CollectionSheet.SavingCollection> lstClientInfo)
+        {
+            this._CurrentContext = currentContext;
+            this._lstCientInfo = lstClientInfo;
+
+        }
+        public override long GetItemId(int position)
+        {
+            return position;
+        }
+        public override View GetView(int position, View convertView, ViewGroup parent)
+        {
+
+            // The row is read before any view exists, so the list must be non-null and the
+            // position in range here.
+            CollectionSheet.SavingCollection _Obj_ReadingInfo = _lstCientInfo[position];
+
+
+            // A recycled row is reused as is, so every field shown must be set on every call.
+            if (convertView == null)
+            {
+                convertView = _CurrentContext.LayoutInflater.Inflate(Resource.Layout.ListescompleteGroupAccess, null);
+            }
+
+            convertView.FindViewById<TextView>(Resource.Id.idtxtmemId).Text = _Obj_ReadingInfo.MemberId.ToString();
+            convertView.FindViewById<TextView>(Resource.Id.idtxtmemName).Text = _Obj_ReadingInfo.MemberName;
+
+            return convertView;
+        }
+
+        public override int Count
+        {
+            get
+            {
+                return _lstCientInfo == null ? -1 : _lstCientInfo.Count;
+            }
+        }
+
+        public override CollectionSheet.SavingCollection this[int position]
+        {
+            get { return _lstCientInfo == null ? null : _lstCientInfo[position]; }
+        }
+    }
+}
