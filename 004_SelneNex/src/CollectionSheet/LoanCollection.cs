@@ -133,6 +133,18 @@ namespace SelneNex.CollectionSheet
 
         private string scharge1Field;
 
+        private string txt_DateField;
+
+        private decimal debitprincipleField;
+
+        private bool debitprincipleFieldSpecified;
+
+        private decimal creditprincipalField;
+
+        private bool creditprincipalFieldSpecified;
+
+        private string descriptionField;
+
         public int AccId
         {
             get
@@ -888,6 +900,82 @@ namespace SelneNex.CollectionSheet
             set
             {
                 this.scharge1Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
+        public string txt_Date
+        {
+            get
+            {
+                return this.txt_DateField;
+            }
+            set
+            {
+                this.txt_DateField = value;
+            }
+        }
+
+        public decimal debitprinciple
+        {
+            get
+            {
+                return this.debitprincipleField;
+            }
+            set
+            {
+                this.debitprincipleField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool debitprincipleSpecified
+        {
+            get
+            {
+                return this.debitprincipleFieldSpecified;
+            }
+            set
+            {
+                this.debitprincipleFieldSpecified = value;
+            }
+        }
+
+        public decimal creditprincipal
+        {
+            get
+            {
+                return this.creditprincipalField;
+            }
+            set
+            {
+                this.creditprincipalField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool creditprincipalSpecified
+        {
+            get
+            {
+                return this.creditprincipalFieldSpecified;
+            }
+            set
+            {
+                this.creditprincipalFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
+        public string Description
+        {
+            get
+            {
+                return this.descriptionField;
+            }
+            set
+            {
+                this.descriptionField = value;
             }
         }
     }

@@ -256,22 +256,22 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     /// </summary>
     [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IService1/SaveGroupDetails", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-    public string SaveGroupDetails(int Event, [System.Xml.Serialization.XmlIgnoreAttribute()] bool EventSpecified, int id, [System.Xml.Serialization.XmlIgnoreAttribute()] bool idSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string Gname, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string Gtype, int centerid, [System.Xml.Serialization.XmlIgnoreAttribute()] bool centeridSpecified, int Gcode, [System.Xml.Serialization.XmlIgnoreAttribute()] bool GcodeSpecified, int maxnoofclient, [System.Xml.Serialization.XmlIgnoreAttribute()] bool maxnoofclientSpecified) {
+    public string SaveGroupDetails(int GroupTypeID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool GroupTypeID01, int BranchID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool BranchID01, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string GroupName, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string TrainingDistrict, int CenterID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool CenterID01, int GroupCode, [System.Xml.Serialization.XmlIgnoreAttribute()] bool GroupCode01, int NoOfClients, [System.Xml.Serialization.XmlIgnoreAttribute()] bool NoOfClients01) {
         // The int values and their Specified flags must stay next to each other in this order, to
         // match the parameter list positionally.
         object[] results = this.Invoke("SaveGroupDetails", new object[] {
-                    Event,
-                    EventSpecified,
-                    id,
-                    idSpecified,
-                    Gname,
-                    Gtype,
-                    centerid,
-                    centeridSpecified,
-                    Gcode,
-                    GcodeSpecified,
-                    maxnoofclient,
-                    maxnoofclientSpecified});
+                    GroupTypeID,
+                    GroupTypeID01,
+                    BranchID,
+                    BranchID01,
+                    GroupName,
+                    TrainingDistrict,
+                    CenterID,
+                    CenterID01,
+                    GroupCode,
+                    GroupCode01,
+                    NoOfClients,
+                    NoOfClients01});
         return ((string)(results[0]));
     }
     

@@ -79,6 +79,135 @@ namespace SelneNex.CollectionSheet {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MFWebService")]
+    public partial class Center {
+        
+        private int centerIdField;
+        
+        private bool centerIdFieldSpecified;
+        
+        private string centerNameField;
+        
+        public int CenterId {
+            get {
+                return this.centerIdField;
+            }
+            set {
+                this.centerIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CenterIdSpecified {
+            get {
+                return this.centerIdFieldSpecified;
+            }
+            set {
+                this.centerIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CenterName {
+            get {
+                return this.centerNameField;
+            }
+            set {
+                this.centerNameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MFWebService")]
+    public partial class Group {
+        
+        private int groupIdField;
+        
+        private bool groupIdFieldSpecified;
+        
+        private string groupNameField;
+        
+        public int GroupId {
+            get {
+                return this.groupIdField;
+            }
+            set {
+                this.groupIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GroupIdSpecified {
+            get {
+                return this.groupIdFieldSpecified;
+            }
+            set {
+                this.groupIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string GroupName {
+            get {
+                return this.groupNameField;
+            }
+            set {
+                this.groupNameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MFWebService")]
+    public partial class CompositeType {
+        
+        private bool boolValueField;
+        
+        private bool boolValueFieldSpecified;
+        
+        private string stringValueField;
+        
+        public bool BoolValue {
+            get {
+                return this.boolValueField;
+            }
+            set {
+                this.boolValueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BoolValueSpecified {
+            get {
+                return this.boolValueFieldSpecified;
+            }
+            set {
+                this.boolValueFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string StringValue {
+            get {
+                return this.stringValueField;
+            }
+            set {
+                this.stringValueField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/MFWebService.Classes")]
     public partial class SavingType {
         
