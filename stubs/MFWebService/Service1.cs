@@ -15,8 +15,8 @@ public partial class Service1 : IService1
     public const string Requested = "Successfully Requested";
 
     /// The branch's working date (yyyy-MM-dd); the first branch when the id is not a branch.
-    static string WorkDate(Microsoft.Data.Sqlite.SqliteConnection c, object branchId) =>
-        (string)Db.Scalar(c, null, "SELECT OpDate FROM Branch ORDER BY Branch_Id = @b DESC, Branch_Id LIMIT 1", "@b", branchId);
+    static string WorkDate(Microsoft.Data.Sqlite.SqliteConnection c, Microsoft.Data.Sqlite.SqliteTransaction t, object branchId) =>
+        (string)Db.Scalar(c, t, "SELECT OpDate FROM Branch ORDER BY Branch_Id = @b DESC, Branch_Id LIMIT 1", "@b", branchId);
 
     static bool IsNepali(string key) => key.Length == 10 && key[4] == '/';
 }

@@ -52,7 +52,7 @@ INSERT INTO SavingTxn (Account_No, Txn_Date, Nep_Date, Cr, Dr, Remarks, Center_I
 UPDATE SavingAccount SET Balance = (SELECT SUM(Cr) - SUM(Dr) FROM SavingTxn t WHERE t.Account_No = SavingAccount.Account_No);
 -- Loans: monthly instalments, reducing balance.
 INSERT INTO LoanAccount VALUES ('LN-1001', 1001, 11, 60000, 15, 12, 1, '2026-09-15', 60000);
-INSERT INTO LoanAccount VALUES ('LN-1003', 1003, 11, 40000, 15, 12, 1, '2026-10-15', 40000);
+INSERT INTO LoanAccount VALUES ('LN-1003', 1003, 11, 40000, 15, 12, 1, '2026-09-15', 40000);
 INSERT INTO LoanAccount VALUES ('LN-1005', 1005, 12, 120000, 16, 24, 1, '2026-08-15', 120000);
 INSERT INTO LoanTxn (Loan_No, Txn_Date, Nep_Date, Principal, Interest, Remarks, Center_Id, Created_By) VALUES
  ('LN-1001', '2026-10-15', '2083/06/29', 4665, 750, 'Instalment 1', 1, 1),
