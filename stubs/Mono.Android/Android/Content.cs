@@ -214,6 +214,8 @@ namespace Android.OS
         public bool GetBoolean(string key, bool defaultValue = false) => Get(key) is bool b ? b : defaultValue;
     }
 
+    public partial class PowerManager : Java.Lang.Object { }
+
     public static class Build
     {
         public static string Manufacturer => "StandIn";

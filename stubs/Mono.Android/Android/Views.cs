@@ -105,6 +105,7 @@ namespace Android.Views
         int GroupId { get; }
         Java.Lang.ICharSequence TitleFormatted { get; }
         IMenuItem SetTitle(string title);
+        IMenuItem SetTitle(int titleRes);
         IMenuItem SetIcon(int iconRes);
         IMenuItem SetShowAsAction(ShowAsAction actionEnum);
         IMenuItem SetVisible(bool visible);
@@ -150,6 +151,7 @@ namespace Android.Views
         public bool Visible = true;
         public Java.Lang.ICharSequence TitleFormatted => new Java.Lang.String(Title);
         public IMenuItem SetTitle(string title) { Title = title; return this; }
+        public IMenuItem SetTitle(int titleRes) { Title = Device.Current.GetString(titleRes); return this; }
         public IMenuItem SetIcon(int iconRes) => this;
         public IMenuItem SetShowAsAction(ShowAsAction actionEnum) => this;
         public IMenuItem SetVisible(bool visible) { Visible = visible; return this; }

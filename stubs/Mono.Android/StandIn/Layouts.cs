@@ -97,6 +97,7 @@ namespace StandIn
                 var layout = (string)e.Attribute("layout");
                 if (layout != null) return Build(context, XDocument.Load(Path.Combine(resDir, "layout", layout.Substring(layout.IndexOf('/') + 1) + ".xml")).Root);
             }
+            if (e.Name.LocalName == "fragment") return Fragment(context, e);
             var type = ViewType(e.Name.LocalName);
             var view = (View)Activator.CreateInstance(type, context);
             view.Id = IdOf((string)e.Attribute(AndroidNs + "id"));
@@ -118,6 +119,20 @@ namespace StandIn
             if (view is ViewGroup group && !(view is AdapterView))
                 foreach (var child in e.Elements()) group.AddView(Build(context, child));
             return view;
+        }
+
+        /// <summary>A &lt;fragment android:name="…"&gt; element: the fragment class is created and its view placed where the element stands.</summary>
+        View Fragment(Context context, XElement e)
+        {
+            var holder = new FrameLayout(context) { Id = IdOf((string)e.Attribute(AndroidNs + "id")) };
+            string name = (string)e.Attribute(AndroidNs + "name") ?? (string)e.Attribute("class");
+            var type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(SafeTypes).First(x => string.Equals(x.FullName, name, StringComparison.OrdinalIgnoreCase));
+            var activity = (Android.App.Activity)context;
+            var fragment = (Android.App.Fragment)Activator.CreateInstance(type);
+            fragment.Id = holder.Id;
+            activity.FragmentManager.fragments.Add(fragment);
+            fragment.Attach(activity, holder);
+            return holder;
         }
 
         static readonly Dictionary<string, Type> viewTypes = new Dictionary<string, Type>();

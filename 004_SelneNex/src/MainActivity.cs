@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.App;
+using Android.Content.PM;
+using Android.OS;
+using Android.Preferences;
+using Android.Views;
+using Android.Widget;
+
+namespace SelneNex
+{
+    /// <summary>
+    /// The home menu: the Meat.MEATS tiles, each opening the screen that does its job, and an
+    /// options menu for the screens that no tile covers.
+    /// </summary>
+    [Activity(Label = "SelneNex", ScreenOrientation = ScreenOrientation.Portrait)]
+    public class MainActivity : Activity
+    {
+        // The screen of each tile, in Meat.MEATS order; null while that screen is not in the app.
+        static readonly Type[] TileScreens =
+        {
+            typeof(SUBACTIVITY),
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+            null,
+        };
+
+        static readonly Dictionary<string, Type> OptionScreens = new Dictionary<string, Type>
+        {
+        };
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            SetContentView(Resource.Layout.home);
+            var prefs = PreferenceManager.GetDefaultSharedPreferences(this);
+            FindViewById<TextView>(Resource.Id.txtHomeUser).Text = prefs.GetString("Name", "") + " / " + prefs.GetString("BranchName", "") + " / " + prefs.GetString("OpDate", "");
+            var grid = FindViewById<GridView>(Resource.Id.gridHome);
+            grid.Adapter = new MeatAdapter(LayoutInflater, Resource.Layout.item_meat_grid);
+            grid.ItemClick += (sender, e) =>
+            {
+                if (TileScreens[e.Position] == null) return;
+                StartActivity(TileScreens[e.Position]);
+                if (TileScreens[e.Position] == typeof(SUBACTIVITY)) Finish();
+            };
+        }
+
+        public override bool OnCreateOptionsMenu(IMenu menu)
+        {
+            foreach (var title in OptionScreens.Keys) menu.Add(title);
+            return true;
+        }
+
+        public override bool OnOptionsItemSelected(IMenuItem item)
+        {
+            if (!OptionScreens.TryGetValue(item.TitleFormatted.ToString(), out var screen)) return base.OnOptionsItemSelected(item);
+            StartActivity(screen);
+            return true;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using Android.App;
+using Android.Content.PM;
+using Android.OS;
+using Android.Widget;
+
+namespace SelneNex
+{
+    /// <summary>
+    /// Shown at login when the office's service names another app version than this one.
+    /// </summary>
+    [Activity(Label = "Update", ScreenOrientation = ScreenOrientation.Portrait)]
+    public class VersionActivity : Activity
+    {
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            SetContentView(Resource.Layout.version);
+            FindViewById<TextView>(Resource.Id.txtVersion).Text = GetString(Resource.String.version_differs);
+        }
+    }
+}
