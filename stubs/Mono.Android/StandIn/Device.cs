@@ -116,7 +116,7 @@ namespace StandIn
         }
 
         /// <summary>Queues an action on the UI thread (RunOnUiThread, Handler.Post, a view's Post).</summary>
-        public void Post(Action action) { lastActivity = DateTime.UtcNow; queue.Add(action); }
+        public void Post(Action action) { lastActivity = DateTime.UtcNow; try { queue.Add(action); } catch (InvalidOperationException) { } }
 
         /// <summary>Runs an action on the UI thread and waits for it; an exception it throws is the app's crash.</summary>
         public void Run(Action action)
@@ -196,6 +196,9 @@ namespace StandIn
         internal void FinishAll() { foreach (var a in Stack.ToList()) Finish(a); }
 
         public void Kill() { Ended = true; lock (Stack) Stack.Clear(); }
+
+        /// <summary>Ends the device's run and its UI thread.</summary>
+        public void Stop() { Kill(); queue.CompleteAdding(); }
 
         // Dialogs and toasts -------------------------------------------------------------------
 

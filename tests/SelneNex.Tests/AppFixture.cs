@@ -1,0 +1,100 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using StandIn;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SelneNex.Tests
+{
+    /// <summary>Starts the replacement server on a free loopback port with a fresh database, once for the run.</summary>
+    public sealed class ServerFixture : IDisposable
+    {
+        public static readonly string Root = FindRoot();
+        public readonly string Work = Path.Combine(Path.GetTempPath(), "selnenex-tests-" + Guid.NewGuid().ToString("N"));
+        public readonly string Database;
+        public readonly string Url;
+        readonly Process server;
+
+        public ServerFixture()
+        {
+            Directory.CreateDirectory(Work);
+            Database = Path.Combine(Work, "server.db");
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var dll = Path.Combine(Root, "stubs", "MFWebService", "bin", "Debug", "net10.0", "MFWebService.dll");
+            var start = new ProcessStartInfo("dotnet", "\"" + dll + "\" --urls http://127.0.0.1:" + port)
+            {
+                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true,
+                WorkingDirectory = Path.GetDirectoryName(dll),
+            };
+            start.EnvironmentVariables["MFWEBSERVICE_DB"] = Database;
+            server = Process.Start(start);
+            server.OutputDataReceived += (s, e) => { };
+            server.ErrorDataReceived += (s, e) => { };
+            server.BeginOutputReadLine();
+            server.BeginErrorReadLine();
+            Url = "http://127.0.0.1:" + port + "/Service1.svc";
+            Environment.SetEnvironmentVariable("SELNENEX_SERVICE_URL", Url);
+            for (int i = 0; i < 300; i++)
+            {
+                try { using (var c = new WebClient()) { c.DownloadString(Url + "?wsdl"); return; } }
+                catch (WebException) { Thread.Sleep(100); }
+            }
+            throw new InvalidOperationException("The replacement server did not start");
+        }
+
+        static string FindRoot()
+        {
+            var dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "SelneNex.sln"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            return dir;
+        }
+
+        public void Dispose()
+        {
+            try { server.Kill(); } catch { }
+        }
+    }
+
+    [CollectionDefinition("app")]
+    public class AppCollection : ICollectionFixture<ServerFixture> { }
+
+    /// <summary>Each test gets a fresh device data folder and starts the app from its launcher.</summary>
+    [Collection("app")]
+    public abstract class AppTest : IDisposable
+    {
+        protected readonly ServerFixture Server;
+        protected readonly Device Device;
+        protected readonly string DataDir;
+
+        protected AppTest(ServerFixture server)
+        {
+            Server = server;
+            DataDir = Path.Combine(server.Work, "device-" + Guid.NewGuid().ToString("N"));
+            Device = new Device(Path.Combine(ServerFixture.Root, "004_SelneNex", "bin", "Debug", "net48"), DataDir);
+            Device.Start();
+        }
+
+        protected string Screen => Device.Screen();
+        protected string TopName => Device.Top?.GetType().Name;
+
+        /// <summary>Logs in through the login screen and waits for what follows.</summary>
+        protected void Login(string user, string password)
+        {
+            Device.Type("etUserName", user);
+            Device.Type("etPassWord", password);
+            Device.Click("btnLogin");
+            Device.Idle();
+        }
+
+        public void Dispose() => Device.Stop();
+    }
+}
