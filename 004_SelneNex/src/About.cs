@@ -39,7 +39,7 @@ namespace SelneNex
         {
             // Back always starts a fresh home activity and finishes this one, instead of returning
             // to whatever sits below in the back stack.
-            Intent intent = new Intent(this, typeof(and));
+            Intent intent = new Intent(this, typeof(MainActivity));
             StartActivity(intent);
             Finish();
         }

@@ -37,6 +37,7 @@ namespace SelneNex
 
         static readonly Dictionary<string, Type> OptionScreens = new Dictionary<string, Type>
         {
+            { "About", typeof(About) },
         };
 
         protected override void OnCreate(Bundle bundle)
