@@ -1,3 +1,5 @@
+using System.IO;
+using Android.Widget;
 using Xunit;
 
 namespace SelneNex.Tests
@@ -45,6 +47,25 @@ namespace SelneNex.Tests
             Assert.Contains("txtorganization TextView \"Demo Client 2019-3-28 5:15 PM\"", Screen);
             Device.Back();
             Assert.Equal("MainActivity", TopName);
+        }
+    
+        [Fact]
+        public void FilePickerListsThePhotoFolder()
+        {
+            var folder = Path.Combine(DataDir, "sdcard", "Pictures", "SelneNex");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "PhotoOf_1.jpg"), "x");
+            File.WriteAllText(Path.Combine(folder, "PhotoOf_2.jpg"), "y");
+            Login("ram", "ram123");
+            Device.Menu("Files");
+            Assert.Equal("FilePickerActivity", TopName);
+            var screen = Screen;
+            Assert.Contains("ListView (2)", screen);
+            Assert.Contains("PhotoOf_1.jpg", screen);
+            Assert.Contains("PhotoOf_2.jpg", screen);
+            Device.Run(() => { var list = (ListView)((Android.Views.ViewGroup)Device.Find("file_list_fragment")).GetChildAt(0); list.PerformItemClick(list.GetChildAt(1), 1, 1); });
+            Assert.Empty(Device.Errors);
+            Assert.Equal("FilePickerActivity", TopName);
         }
     }
 }
