@@ -10,16 +10,12 @@ using System;
 using SelneNex.Classes;
 using System.Data.Common;
 using SelneNex.CollectionSheet;
-using SelneNex.CollectionSheet.Support;
 using Android.Graphics;
 using static Android.App.Activity;
 using Android.Net;
 using Android.Views;
-using SelneNex.Room;
 using Android.Runtime;
 using System.Runtime.CompilerServices;
-using SelneNex.Butterfly;
-using SelneNex.Models;
 using Android.Preferences;
 
 namespace SelneNex
