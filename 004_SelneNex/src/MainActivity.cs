@@ -37,6 +37,7 @@ namespace SelneNex
 
         static readonly Dictionary<string, Type> OptionScreens = new Dictionary<string, Type>
         {
+            { "Register", typeof(Register) },
             { "SyncAll", typeof(offlineSy) },
         };
 
