@@ -40,6 +40,7 @@ namespace SelneNex
             { "About", typeof(About) },
             { "Files", typeof(FilePickerActivity) },
             { "Register", typeof(Register) },
+            { "SyncAll", typeof(offlineSy) },
         };
 
         protected override void OnCreate(Bundle bundle)
