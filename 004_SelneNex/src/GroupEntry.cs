@@ -70,7 +70,7 @@ namespace SelneNex
             btnback.Click += (sender, e) =>
             {
                 btnback.SetBackgroundColor(Color.Red);
-                var nextScreen = new Intent(this, (typeof(Dashboard)));
+                var nextScreen = new Intent(this, (typeof(MainActivity)));
                 StartActivity(nextScreen);
                 Finish();
             };
@@ -378,7 +378,7 @@ namespace SelneNex
         /// </summary>
         public override void OnBackPressed()
         {
-            var nextScreen = new Intent(this, (typeof(Dashboard)));
+            var nextScreen = new Intent(this, (typeof(MainActivity)));
             StartActivity(nextScreen);
             Finish();
         }

@@ -37,6 +37,8 @@ namespace SelneNex
 
         static readonly Dictionary<string, Type> OptionScreens = new Dictionary<string, Type>
         {
+            { "GroupEntry", typeof(GroupEntry) },
+            { "Message", typeof(messageActivity) },
         };
 
         protected override void OnCreate(Bundle bundle)

@@ -49,7 +49,7 @@ namespace SelneNex
 
             btnback.Click += delegate
             {
-                Intent intent = new Intent(this, typeof(and));
+                Intent intent = new Intent(this, typeof(MainActivity));
                 StartActivity(intent);
                 Finish();
             };
@@ -126,7 +126,7 @@ namespace SelneNex
         public override void OnBackPressed()
         {
 
-            Intent intent = new Intent(this, typeof(and));
+            Intent intent = new Intent(this, typeof(MainActivity));
             StartActivity(intent);
             Finish();
         }
