@@ -39,6 +39,7 @@ namespace SelneNex
         {
             { "GroupEntry", typeof(GroupEntry) },
             { "Message", typeof(messageActivity) },
+            { "Register", typeof(Register) },
         };
 
         protected override void OnCreate(Bundle bundle)
