@@ -28,7 +28,7 @@ namespace SelneNex
             null,
             null,
             null,
-            null,
+            typeof(OpenAccount),
             null,
             null,
             null,

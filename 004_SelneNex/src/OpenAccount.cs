@@ -103,7 +103,7 @@ namespace SelneNex
             {
                 try
                 {
-                    Intent Tohome = new Intent(this, typeof(and));
+                    Intent Tohome = new Intent(this, typeof(MainActivity));
                     StartActivity(Tohome);
                     Finish();
                 }
@@ -163,8 +163,8 @@ namespace SelneNex
 
                         View row = gvAbplsd.GetChildAt(position);
 
-                        TextView tvName1 = (TextView)row.FindViewById(Resource.Id.tvName);
-                        TextView tvUniqueId = (TextView)row.FindViewById(Resource.Id.tvUniqueId);
+                        TextView tvName1 = (TextView)row.FindViewById(Resource.Id.idtxtmemName);
+                        TextView tvUniqueId = (TextView)row.FindViewById(Resource.Id.idtxtmemId);
 
                         clientid.Text = tvUniqueId.Text;
 
@@ -378,7 +378,7 @@ namespace SelneNex
                                          alertDialog.SetButton("ok", (s, ev) =>
                                          {
                                              alertDialog.Hide();
-                                             Intent Tohome = new Intent(this, typeof(and));
+                                             Intent Tohome = new Intent(this, typeof(MainActivity));
                                              StartActivity(Tohome);
                                              Finish();
                                          });
@@ -479,7 +479,7 @@ namespace SelneNex
                             // either one. The first half lists members created offline in the
                             // chosen center, and the second lists members who already have queued
                             // saving rows in the group.
-                            command.CommandText = "SELECT  DISTINCT etcitizenno as Id,firstname +''+middlename+''+lastname as  NAME FROM MemberAccountoffline WHERE  GROUPID=@GROUPID and spinnerCenter=" + itemIdCenter1 + "" +
+                            command.CommandText = "SELECT  DISTINCT etcitizenno as Id,firstname ||''||middlename||''||lastname as  NAME FROM MemberAccountoffline WHERE  GROUPID=@GROUPID and spinnerCenter=" + itemIdCenter1 + "" +
                                 " union all SELECT  DISTINCT ID, NAME FROM TBL_OFFLINE_SAVING WHERE  GROUPID=@GROUPID  ";
                             long groupIdValue;
                             // A numeric group id is bound as an integer so it compares against
@@ -1173,7 +1173,7 @@ namespace SelneNex
                 // Any exception from navigation is swallowed, so a failed start leaves the user
                 // where they were.
                 base.OnBackPressed();
-                Intent Tohome = new Intent(this, typeof(and));
+                Intent Tohome = new Intent(this, typeof(MainActivity));
                 StartActivity(Tohome);
                 Finish();
             }

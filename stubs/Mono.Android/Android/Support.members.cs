@@ -45,3 +45,24 @@ namespace Android.Content.Res
         public Android.Graphics.Drawables.Drawable GetDrawable(int id) => new Android.Graphics.Drawables.Drawable();
     }
 }
+
+namespace Android
+{
+    public sealed partial class Resource
+    {
+        public sealed partial class Layout
+        {
+            public const int SimpleSpinnerItem = 17367048;
+            public const int SimpleSpinnerDropDownItem = 17367049;
+        }
+    }
+}
+
+namespace Android.Views
+{
+    public partial class Window
+    {
+        public void SetLayout(int width, int height) { }
+        public void SetGravity(GravityFlags gravity) { }
+    }
+}
