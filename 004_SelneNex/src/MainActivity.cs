@@ -28,7 +28,7 @@ namespace SelneNex
             null,
             null,
             null,
-            null,
+            typeof(OpenAccount),
             null,
             null,
             null,
@@ -39,6 +39,8 @@ namespace SelneNex
         {
             { "About", typeof(About) },
             { "Files", typeof(FilePickerActivity) },
+            { "GroupEntry", typeof(GroupEntry) },
+            { "Message", typeof(messageActivity) },
             { "Register", typeof(Register) },
             { "SyncAll", typeof(offlineSy) },
         };
