@@ -12,6 +12,14 @@ static class Program
     {
         string appDir = AppDomain.CurrentDomain.BaseDirectory;
         string dataDir = args.Length > 0 ? args[0] : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".selnenex-device");
+        // Mono fixes the home folder, where the app keeps its database, at process start: run again with HOME at the data folder.
+        if (Environment.GetFolderPath(Environment.SpecialFolder.Personal).TrimEnd('/') != Path.GetFullPath(dataDir).TrimEnd('/'))
+        {
+            Directory.CreateDirectory(dataDir);
+            var again = new System.Diagnostics.ProcessStartInfo("mono", "\"" + typeof(Program).Assembly.Location + "\" \"" + Path.GetFullPath(dataDir) + "\"") { UseShellExecute = false };
+            again.EnvironmentVariables["HOME"] = Path.GetFullPath(dataDir);
+            using (var child = System.Diagnostics.Process.Start(again)) { child.WaitForExit(); return child.ExitCode; }
+        }
         var device = new Device(appDir, dataDir);
         device.Start();
         Console.Write(device.Screen());

@@ -51,6 +51,7 @@ namespace StandIn
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en-US");
             System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = new System.Globalization.CultureInfo("en-US");
             System.Environment.SetEnvironmentVariable("HOME", DataDir);
+            PointPersonalAt(DataDir);
             System.Environment.SetEnvironmentVariable("EXTERNAL_STORAGE", Path.Combine(DataDir, "sdcard"));
             App = Assembly.LoadFrom(Path.Combine(AppDir, "SelneNex.dll"));
             ReadManifest();
@@ -69,6 +70,20 @@ namespace StandIn
                 StartActivity(Application, new Intent(Application, launcher), -1);
             });
             Idle();
+        }
+
+        /// <summary>
+        /// Mono reads the home folder (SpecialFolder.Personal, where the app keeps MFMOBILE.db) once per process. Where
+        /// that folder is a link or missing, it is made a link to this device's data folder.
+        /// </summary>
+        static void PointPersonalAt(string dataDir)
+        {
+            string personal = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal).TrimEnd('/');
+            if (personal == dataDir.TrimEnd('/')) return;
+            bool link = File.Exists(personal) || (Directory.Exists(personal) && (File.GetAttributes(personal) & FileAttributes.ReparsePoint) != 0);
+            if (!link && Directory.Exists(personal)) return;
+            using (var ln = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("ln", "-sfn \"" + dataDir + "\" \"" + personal + "\"") { UseShellExecute = false }))
+                ln.WaitForExit();
         }
 
         void ReadManifest()
