@@ -11,5 +11,6 @@ Db.Init(Path.GetFullPath(dbPath), AppContext.BaseDirectory);
 builder.Services.AddSoapCore();
 builder.Services.AddSingleton<IService1, Service1>();
 var app = builder.Build();
+Download.Map(app, dbPath);
 ((IApplicationBuilder)app).UseSoapEndpoint<IService1>("/Service1.svc", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 app.Run();

@@ -1,4 +1,6 @@
 using System.IO;
+using System.Threading;
+using Mono.Data.Sqlite;
 using Android.Widget;
 using Xunit;
 
@@ -66,6 +68,67 @@ namespace SelneNex.Tests
             Device.Run(() => { var list = (ListView)((Android.Views.ViewGroup)Device.Find("file_list_fragment")).GetChildAt(0); list.PerformItemClick(list.GetChildAt(1), 1, 1); });
             Assert.Empty(Device.Errors);
             Assert.Equal("FilePickerActivity", TopName);
+        }
+    
+        void SetOfficeVersion(string version)
+        {
+            using (var db = new SqliteConnection("Data Source=" + Server.Database))
+            using (var cmd = db.CreateCommand())
+            {
+                db.Open();
+                cmd.CommandText = "UPDATE AppSetting SET Value = @v WHERE Name = 'MobileVersion'";
+                cmd.Parameters.AddWithValue("@v", version);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        string Downloaded => Path.Combine(DataDir, "sdcard", "Download", "com.example.fieldapp-Signed.apk");
+
+        void WaitFor(System.Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++) Thread.Sleep(100);
+        }
+
+        [Fact]
+        public void UpdateDownloadsTheNewAppFromTheOffice()
+        {
+            var served = Path.Combine(Path.GetDirectoryName(Server.Database), "MobileApp", "com.example.fieldapp-Signed.apk");
+            Directory.CreateDirectory(Path.GetDirectoryName(served));
+            File.WriteAllBytes(served, new byte[] { 80, 75, 3, 4, 1, 2, 3 });
+            SetOfficeVersion("1.2.0");
+            try
+            {
+                Login("ram", "ram123");
+                Assert.Equal("VersionActivity", TopName);
+                Device.Click("btnUpdate");
+                Assert.Contains("toast: Downloading the new version", Screen);
+                WaitFor(() => File.Exists(Downloaded));
+                Assert.Equal(new byte[] { 80, 75, 3, 4, 1, 2, 3 }, File.ReadAllBytes(Downloaded));
+            }
+            finally
+            {
+                SetOfficeVersion("1.1.0");
+                File.Delete(served);
+            }
+        }
+
+        [Fact]
+        public void UpdateMissingOnTheOfficeSavesNothing()
+        {
+            SetOfficeVersion("1.2.0");
+            try
+            {
+                Login("ram", "ram123");
+                Device.Click("btnUpdate");
+                Thread.Sleep(1500);
+                Assert.False(File.Exists(Downloaded));
+                Assert.Empty(Device.Errors);
+                Assert.Equal("VersionActivity", TopName);
+            }
+            finally
+            {
+                SetOfficeVersion("1.1.0");
+            }
         }
     }
 }
