@@ -11,7 +11,6 @@ using Android.Widget;
 using SelneNex.CollectionSheet;
 using SelneNex.Classes;
 using Android.Preferences;
-using Android.Support.Design.Widget;
 using Android.Support.V7.App;
 using Android.Content;
 using Mono.Data.Sqlite;
@@ -113,8 +112,8 @@ namespace SelneNex
             // calculation type, and sets loanlimit for the chosen product.
             spinnerSavingType.ItemSelected += spinnerSavingType_ItemSelected;
             spinnerGroup.ItemSelected += spinnerGroup_ItemSelected;
-            et_spinner_Principle.ItemSelected += spinnertime_ItemSelected;
-            et_spinner_Interest.ItemSelected += spinnertime_ItemSelected1;
+            et_spinner_Principle.ItemSelected += spinnertime_ItemSelected1;
+            et_spinner_Interest.ItemSelected += spinnertime_ItemSelected;
 
      
             spinnerSector.ItemSelected += spinnerSector_ItemSelected;
@@ -125,7 +124,7 @@ namespace SelneNex
                 try
                 {
 
-                    Android.Content.Intent intent = new Android.Content.Intent(this, typeof(and));
+                    Android.Content.Intent intent = new Android.Content.Intent(this, typeof(MainActivity));
                     StartActivity(intent);
                     Finish();
                 }
@@ -185,8 +184,8 @@ namespace SelneNex
                         // different row than the one tapped.
                         int v = (int)e.Position;
                         View vv = gvAbplsd.GetChildAt((int)e.Position);
-                        TextView t = (TextView)vv.FindViewById(Resource.Id.tvProductCode);
-                        TextView tt = (TextView)vv.FindViewById(Resource.Id.tvProductId);
+                        TextView t = (TextView)vv.FindViewById(Resource.Id.idtxtmemName);
+                        TextView tt = (TextView)vv.FindViewById(Resource.Id.idtxtmemId);
                         // The member id is taken from tvProductId in the row layout. tvProductCode
                         // is read but never used.
                         clientid.Text = tt.Text;
@@ -375,7 +374,7 @@ namespace SelneNex
                                  // values are narrowed to Int16, so ids above 32767 throw an
                                  // OverflowException. That exception is caught below as a toast,
                                  // and Desgined stays empty, which leads to the warning dialog.
-                                 Desgined = service.InsUpdDelLoanRequest(73, true, branchId, true, clientid.Text, Convert.ToInt16(SavingTypeId), true, opDate.ToString(), Convert.ToDouble(amount1.Text), true, Convert.ToDouble(intrate.Text), true, Convert.ToInt16(insttimeid), true, Convert.ToInt16(insttimeid1), true, Convert.ToInt16(duration.Text), true, false, true, Convert.ToInt16(sectorid), true, branchId,true,Convert.ToInt16(centerId),true,Convert.ToInt16(groupId),true,userid,true, opDate.ToString() ).ToString();
+                                 Desgined = service.InsUpdDelLoanRequest(73, true, branchId, true, clientid.Text, Convert.ToInt16(SavingTypeId), true, opDate.ToString(), Convert.ToDouble(amount1.Text), true, Convert.ToDouble(intrate.Text), true, Convert.ToInt16(insttimeid1), true, Convert.ToInt16(insttimeid), true, Convert.ToInt16(duration.Text), true, false, true, Convert.ToInt16(sectorid), true, branchId,true,Convert.ToInt16(centerId),true,Convert.ToInt16(groupId),true,userid,true, opDate.ToString() ).ToString();
 
                                 SAVELOG.SavetoSd("Loan REQ:" + "ACC  ID" + clientid.Text + "SAV ID" + SavingTypeId + "AMT" + amount1.Text, tvOpDateNepali.Text);
 
@@ -1173,7 +1172,7 @@ namespace SelneNex
         /// </summary>
         void kl(object s, DialogClickEventArgs a)
         {
-            Android.Content.Intent intent = new Android.Content.Intent(this, typeof(and));
+            Android.Content.Intent intent = new Android.Content.Intent(this, typeof(MainActivity));
             StartActivity(intent);
             Finish();
         }
@@ -1201,7 +1200,7 @@ namespace SelneNex
             {
 
                 base.OnBackPressed();
-                Android.Content.Intent intent = new Android.Content.Intent(this, typeof(and));
+                Android.Content.Intent intent = new Android.Content.Intent(this, typeof(MainActivity));
                 StartActivity(intent);
                 Finish();
             }

@@ -27,7 +27,7 @@ namespace SelneNex
             null,
             null,
             null,
-            null,
+            typeof(Mlist),
             typeof(OpenAccount),
             null,
             null,

@@ -83,8 +83,8 @@ namespace SelneNex
 
                 var childView = e.View;
 
-                var _accountName = childView.FindViewById<TextView>(Resource.Id.txtAccountN);
-                var _accountID = childView.FindViewById<TextView>(Resource.Id.txtAccountIDN);
+                var _accountName = childView.FindViewById<TextView>(Resource.Id.idtxtmemName);
+                var _accountID = childView.FindViewById<TextView>(Resource.Id.idtxtmemId);
                 var _sharedPreference = PreferenceManager.GetDefaultSharedPreferences(this);
                 var _sharedPrefsEdit = _sharedPreference.Edit();
                 // The id and name are read back from the tapped row's TextViews rather than from
@@ -265,7 +265,7 @@ namespace SelneNex
             base.OnBackPressed();
             // A new instance of the "and" activity is started after the base back handling has
             // already begun finishing this screen.
-            var intent = new Intent(this, typeof(and));
+            var intent = new Intent(this, typeof(MainActivity));
             StartActivity(intent);
             Finish();
         }

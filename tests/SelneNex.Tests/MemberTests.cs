@@ -75,5 +75,26 @@ namespace SelneNex.Tests
             Assert.Contains("Successfully Requested", Screen);
             Assert.Equal(1L, ServerScalar("SELECT COUNT(*) FROM SavingAccount WHERE Mem_Id = 1002 AND OpenedOn = '2026-12-13'"));
         }
+    
+        [Fact]
+        public void LoanRequestIsSaved()
+        {
+            Home();
+            Tile(7);
+            Assert.Equal("Mlist", TopName);
+            Assert.Contains("Gita", Screen);
+            Device.Item("gvAbplsd", 0);
+            Assert.Equal("LoanRequest", TopName);
+            Device.Click("clientid");
+            Device.Item("gvAccBrow", 1);
+            Assert.Equal("1002", Device.Find<Android.Widget.TextView>("clientid").Text);
+            Device.Select("spinner_Principle", 1);
+            Device.Type("amount", "20000");
+            Device.Click("Request");
+            Device.Dialog("yes");
+            Assert.Contains("Successfully Requested", Screen);
+            Assert.Equal(20000.0, Convert.ToDouble(ServerScalar("SELECT Amount FROM LoanRequest WHERE Mem_Id = '1002'")));
+            Assert.Equal(2L, ServerScalar("SELECT InstallmentType FROM LoanRequest WHERE Mem_Id = '1002'"));
+        }
     }
 }
