@@ -37,9 +37,12 @@ namespace SelneNex
 
         static readonly Dictionary<string, Type> OptionScreens = new Dictionary<string, Type>
         {
+            { "About", typeof(About) },
+            { "Files", typeof(FilePickerActivity) },
             { "GroupEntry", typeof(GroupEntry) },
             { "Message", typeof(messageActivity) },
             { "Register", typeof(Register) },
+            { "SyncAll", typeof(offlineSy) },
         };
 
         protected override void OnCreate(Bundle bundle)
