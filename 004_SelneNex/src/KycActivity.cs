@@ -452,13 +452,13 @@ ToastLength.Long).Show();
                                                         spinnerCenter.SelectedItemId.ToString(), spinnerGroup.SelectedItemId.ToString(), et_CitizenNo.Text,
                                                         et_spinner_relision1, et_spinner_title1, et_name_n.Text, et_nominee_relationship.Text, et_N_DOB.Text,
                                                         et_N_CITIZENNO.Text, et_N_Place_citiz_N.Text, date.Text, et_HusbandName.Text, et_GrandFather.Text,
-                                                        "", et_PermanentAdd_N.Text, et_SupposeName.Text, et_PermanentAdd_N.Text, "et_T_Adderss",
-                                                        spinnerGroup.SelectedItemId.ToString(), et_BirthDate.Text, et_spinner_Pdist1, et_spinner_Occupation1,
-                                                        et_spinner_Gender1, et_spinner_palika1, et_spinner_palika1, " et_Locality.Text ", et_spinner_pward1,
+                                                        tempAdd, et_PermanentAdd_N.Text, et_SupposeName.Text, et_PermanentAdd_N.Text, tempAdd,
+                                                        et_mobileNo.Text, et_BirthDate.Text, et_spinner_Pdist1, et_spinner_Occupation1,
+                                                        et_spinner_Gender1, et_spinner_palika1, et_spinner_palika1, PermLoacality.Text, et_spinner_pward1,
                                                         et_spinner_communitytype1, subcategory.Text, et_citizen_placeq, Email.Text, branchId.ToString(),
                                                         branchName, subcategory.Text, HusbandCitizenshipNumber.Text, HusbandCitizenDate.Text,
                                                         HusbandCitizenDistrict.Text, VoterId.Text, VoterRegDate.Text, PovertyIndex.Text,
-                                                        NoOfFamilyMembers.Text, et_spinner_Pdist1, " et_Locality.Text ", MarriageRegNo.Text,
+                                                        NoOfFamilyMembers.Text, et_spinner_Pdist1, PermLoacality.Text, MarriageRegNo.Text,
                                                         MarriageRegDate.Text, MarriageRegVDC.Text, et_spinner_Tdist1, et_spinner_Tward1,
                                                         et_spinner_relision1, userid.ToString()
                                                     };
@@ -916,7 +916,7 @@ ToastLength.Long).Show();
         /// </summary>
         public override void OnBackPressed()
         {
-            Intent intent = new Intent(this, typeof(LoginActivity));
+            Intent intent = new Intent(this, typeof(SUBACTIVITY));
 
             this.StartActivity(intent);
             this.Finish();
@@ -1046,7 +1046,7 @@ ToastLength.Long).Show();
             var spinnerVDC = FindViewById<Spinner>(Resource.Id.tempVDC);
             LoadSpinnerVDC(spinnerVDC, spinner.GetItemIdAtPosition(e.Position));
             _itemPositionDISTRICT = e.Position;
-            et_spinner_Pdist1 = string.Format(((Spinner)sender).GetItemAtPosition(e.Position).ToString());
+            et_spinner_Tdist1 = string.Format(((Spinner)sender).GetItemAtPosition(e.Position).ToString());
 
         }
 
@@ -1062,7 +1062,7 @@ ToastLength.Long).Show();
             var spinnerVDC = FindViewById<Spinner>(Resource.Id.PermVDC);
             LoadSpinnerVDC(spinnerVDC, spinner.GetItemIdAtPosition(e.Position));
             _itemPositionDISTRICT = e.Position;
-            et_spinner_Tdist1 = string.Format(((Spinner)sender).GetItemAtPosition(e.Position).ToString());
+            et_spinner_Pdist1 = string.Format(((Spinner)sender).GetItemAtPosition(e.Position).ToString());
 
         }
 
@@ -1237,7 +1237,7 @@ ToastLength.Long).Show();
 
         private void Back_Click(object sender, EventArgs e)
         {
-            Intent intent = new Intent(this, typeof(LoginActivity));
+            Intent intent = new Intent(this, typeof(SUBACTIVITY));
 
             this.StartActivity(intent);
             this.Finish();

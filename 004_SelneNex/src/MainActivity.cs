@@ -29,7 +29,7 @@ namespace SelneNex
             null,
             typeof(Mlist),
             typeof(OpenAccount),
-            null,
+            typeof(KycActivity),
             null,
             null,
             null,

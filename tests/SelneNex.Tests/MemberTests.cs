@@ -96,5 +96,78 @@ namespace SelneNex.Tests
             Assert.Equal(20000.0, Convert.ToDouble(ServerScalar("SELECT Amount FROM LoanRequest WHERE Mem_Id = '1002'")));
             Assert.Equal(2L, ServerScalar("SELECT InstallmentType FROM LoanRequest WHERE Mem_Id = '1002'"));
         }
+    
+        /// The KYC form reads districts and municipalities from the device's tables, as the offline sync leaves them.
+        void LocalDistricts()
+        {
+            // Where the app's SpecialFolder.Personal points (Mono keeps the HOME it first saw).
+            using (var c = new SqliteConnection("Data Source=" + System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "MFMOBILE.db")))
+            {
+                c.Open();
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = @"CREATE TABLE IF NOT EXISTS TBL_OFFLINE_DISTRICT (DISTRICTID INTEGER, DISTRICTCODE ntext);
+                        CREATE TABLE IF NOT EXISTS TBL_OFFLINE_VDC1 (VDCCODE NTEXT, DISTRICTID INTEGER);
+                        DELETE FROM TBL_OFFLINE_DISTRICT; DELETE FROM TBL_OFFLINE_VDC1;
+                        INSERT INTO TBL_OFFLINE_DISTRICT VALUES (25, 'Lalitpur'), (27, 'Kathmandu');
+                        INSERT INTO TBL_OFFLINE_VDC1 VALUES ('Lalitpur Metropolitan City', 25), ('Kathmandu Metropolitan City', 27), ('Kirtipur Municipality', 27);";
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        void FillMember(string citizenNo)
+        {
+            Device.Type("et_FirstName", "Sarita");
+            Device.Type("et_LastName", "Gurung");
+            Device.Type("et_mobileNo", "9841000099");
+            Device.Type("et_BirthDate", "1995-04-02");
+            Device.Type("date", "2020-01-10");
+            Device.Type("et_CitizenNo", citizenNo);
+            Device.Type("et_name_n", "Hari Gurung");
+            Device.Type("et_nominee_relationship", "Husband");
+            Device.Select("PermDistrict", 1);
+        }
+
+        [Fact]
+        public void MemberIsSavedAndFoundBySearch()
+        {
+            LocalDistricts();
+            Home();
+            Tile(9);
+            Assert.Equal("KycActivity", TopName);
+            Assert.Contains("PermVDC Spinner = Lalitpur Metropolitan City", Screen);
+            FillMember("27-01-75-5555");
+            Assert.Contains("PermVDC Spinner = Kathmandu Metropolitan City", Screen);
+            Device.Click("btnPost");
+            Device.Dialog("yes");
+            Assert.Contains("Success!!", Screen);
+            var id = Convert.ToString(ServerScalar("SELECT Mem_Id FROM Member WHERE citizenno = '27-01-75-5555' AND firstname = 'Sarita'"));
+            Assert.NotEmpty(id);
+            Device.Dialog("ok");
+
+            Device.Back();
+            Assert.Equal("SUBACTIVITY", TopName);
+            Home();
+            Tile(9);
+            Device.Type("et_memid", id);
+            Device.Click("search");
+            Assert.Equal("Sarita", Device.Find<Android.Widget.EditText>("et_FirstName").Text);
+            Assert.Equal("27-01-75-5555", Device.Find<Android.Widget.EditText>("et_CitizenNo").Text);
+            Assert.Equal("Husband", Device.Find<Android.Widget.EditText>("et_nominee_relationship").Text);
+        }
+
+        [Fact]
+        public void MemberWithoutCitizenNumberIsRefused()
+        {
+            LocalDistricts();
+            Home();
+            Tile(9);
+            FillMember("");
+            Device.Click("btnPost");
+            Assert.Null(Device.OpenDialog);
+            Assert.NotNull(Device.Find<Android.Widget.EditText>("et_CitizenNo").Error);
+            Assert.Equal(0L, ServerScalar("SELECT COUNT(*) FROM Member WHERE firstname = 'Sarita'"));
+        }
     }
 }

@@ -53,6 +53,7 @@ namespace Android.Graphics
         public static Color Transparent => new Color(0, 0, 0, 0);
         public static Color DarkGray => new Color(68, 68, 68);
         public static Color LightGray => new Color(204, 204, 204);
+        public static Color LightBlue => new Color(173, 216, 230);
         public static implicit operator int(Color c) => c.ToArgb();
     }
 
