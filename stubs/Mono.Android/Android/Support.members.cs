@@ -1,4 +1,3 @@
-// Stand-in of small Android/Java types the member screens name (Mono.Android).
 // Stand-in of small Android/Java types and members the member screens name (Mono.Android).
 using System;
 using Android.App;
