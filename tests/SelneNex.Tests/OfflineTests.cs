@@ -53,5 +53,34 @@ namespace SelneNex.Tests
             Assert.Equal(3, Count("SELECT COUNT(*) FROM TBL_OFFLINE_DISTRICT"));
             Assert.Equal(5, Count("SELECT COUNT(*) FROM TBL_OFFLINE_VDC1"));
         }
+
+        void OfflineLogin(string user, string password)
+        {
+            Device.Back();
+            Assert.Equal("SUBACTIVITY", TopName);
+            Device.Network(false);
+            Device.Type("etUserName", user);
+            Device.Type("etPassWord", password);
+            Device.Click("btnlofflogin");
+        }
+
+        [Fact]
+        public void OfflineLoginAfterSyncReachesTheHomeMenu()
+        {
+            SyncFirstDate();
+            OfflineLogin("ram", "ram123");
+            Assert.Equal("MainActivity", TopName);
+            Assert.Equal(1, Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).GetInt("IsOffline", 0)));
+            Assert.Contains("Ram Bahadur Thapa", Screen);
+        }
+
+        [Fact]
+        public void OfflineLoginWithAWrongPasswordIsRefused()
+        {
+            SyncFirstDate();
+            OfflineLogin("ram", "wrong");
+            Assert.Contains("toast: Invalid username or password", Screen);
+            Assert.Equal("SUBACTIVITY", TopName);
+        }
     }
 }
