@@ -1,5 +1,3 @@
-using Android.Database.Sqlite;
-
 namespace SelneNex
 {
     /// <summary>

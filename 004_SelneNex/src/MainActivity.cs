@@ -28,7 +28,7 @@ namespace SelneNex
             null,
             null,
             null,
-            null,
+            typeof(OpenAccount),
             null,
             null,
             null,
@@ -37,6 +37,10 @@ namespace SelneNex
 
         static readonly Dictionary<string, Type> OptionScreens = new Dictionary<string, Type>
         {
+            { "About", typeof(About) },
+            { "Files", typeof(FilePickerActivity) },
+            { "GroupEntry", typeof(GroupEntry) },
+            { "Message", typeof(messageActivity) },
             { "Register", typeof(Register) },
             { "SyncAll", typeof(offlineSy) },
         };
