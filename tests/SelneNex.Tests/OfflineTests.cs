@@ -35,7 +35,9 @@ namespace SelneNex.Tests
             Assert.Equal("offlineSy", TopName);
             Device.Select("spinnerCenter", 0);
             Device.Click("imageViewSync");
-            Device.Idle(60000);
+            // the summary dialog comes at the end of the sync thread
+            for (int i = 0; i < 600 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
+            Device.Idle();
         }
 
         [Fact]
