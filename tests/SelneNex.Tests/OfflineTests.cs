@@ -35,7 +35,9 @@ namespace SelneNex.Tests
             Assert.Equal("offlineSy", TopName);
             Device.Select("spinnerCenter", 0);
             Device.Click("imageViewSync");
-            Device.Idle(60000);
+            // the summary dialog comes at the end of the sync thread
+            for (int i = 0; i < 600 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
+            Device.Idle();
         }
 
         [Fact]
@@ -52,6 +54,35 @@ namespace SelneNex.Tests
             Assert.True(Count("SELECT COUNT(*) FROM TBL_OFFLINE_SAVING") >= 12);
             Assert.Equal(3, Count("SELECT COUNT(*) FROM TBL_OFFLINE_DISTRICT"));
             Assert.Equal(5, Count("SELECT COUNT(*) FROM TBL_OFFLINE_VDC1"));
+        }
+
+        void OfflineLogin(string user, string password)
+        {
+            Device.Back();
+            Assert.Equal("SUBACTIVITY", TopName);
+            Device.Network(false);
+            Device.Type("etUserName", user);
+            Device.Type("etPassWord", password);
+            Device.Click("btnlofflogin");
+        }
+
+        [Fact]
+        public void OfflineLoginAfterSyncReachesTheHomeMenu()
+        {
+            SyncFirstDate();
+            OfflineLogin("ram", "ram123");
+            Assert.Equal("MainActivity", TopName);
+            Assert.Equal(1, Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).GetInt("IsOffline", 0)));
+            Assert.Contains("Ram Bahadur Thapa", Screen);
+        }
+
+        [Fact]
+        public void OfflineLoginWithAWrongPasswordIsRefused()
+        {
+            SyncFirstDate();
+            OfflineLogin("ram", "wrong");
+            Assert.Contains("toast: Invalid username or password", Screen);
+            Assert.Equal("SUBACTIVITY", TopName);
         }
     }
 }
