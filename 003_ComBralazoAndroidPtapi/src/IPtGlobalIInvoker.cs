@@ -29,7 +29,7 @@ namespace Com.Bralazo.Android.Ptapi {
 			get { return typeof (IPtGlobalIInvoker); }
 		}
 
-		public static new global::Com.Bralazo.Android.Ptapi.IPtGlobalI GetObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public static new global::Com.Bralazo.Android.Ptapi.IPtGlobalI GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Bralazo.Android.Ptapi.IPtGlobalI> (handle, transfer);
 		}

@@ -6,7 +6,6 @@ using Java.Interop;
 namespace Com.Bralazo.Android.Ptapi {
 	public partial class PtConnection : global::Java.Lang.Object, global::Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedI, global::Com.Bralazo.Android.Ptapi.IPtConnectionI {
 
-		static IntPtr id_enroll_BLcom_bralazo_android_ptapi_struct_PtInputBir_Lcom_bralazo_android_ptapi_resultarg_PtBirArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_arrayBILcom_bralazo_android_ptapi_resultarg_PtBirArgI_arrayBLcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_;
 		#pragma warning disable 0169
 
 		[global::Android.Runtime.Register ("enroll", "(BLcom/bralazo/android/ptapi/struct/PtInputBir;Lcom/bralazo/android/ptapi/resultarg/PtBirArgI;Lcom/bralazo/android/ptapi/resultarg/IntegerArgI;[BILcom/bralazo/android/ptapi/resultarg/PtBirArgI;[BLcom/bralazo/android/ptapi/resultarg/ByteArrayArgI;)V", "GetEnroll_BLcom_bralazo_android_ptapi_struct_PtInputBir_Lcom_bralazo_android_ptapi_resultarg_PtBirArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_arrayBILcom_bralazo_android_ptapi_resultarg_PtBirArgI_arrayBLcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Handler")]
@@ -63,7 +62,6 @@ namespace Com.Bralazo.Android.Ptapi {
 			}
 		}
 
-		static IntPtr id_extendedInfo;
 		/// <summary>
 		/// The delegate is created lazily and kept in a static field, so every registration reuses
 		/// one instance that stays rooted while native code can call it.
@@ -98,7 +96,6 @@ namespace Com.Bralazo.Android.Ptapi {
 				return global::Java.Lang.Object.GetObject<global::Com.Bralazo.Android.Ptapi.Struct.PtExtendedInfo> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "extendedInfo", "()Lcom/bralazo/android/ptapi/struct/PtExtendedInfo;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static IntPtr id_formatInternalNVM_IarrayBarrayB;
 		static Delegate GetFormatInternalNVM_IarrayBarrayBHandler ()
 		{
 			if (cb_formatInternalNVM_IarrayBarrayB == null)
@@ -159,7 +156,6 @@ namespace Com.Bralazo.Android.Ptapi {
 			}
 		}
 
-		static IntPtr id_generateDeviceKeyPair_IIII;
 		static Delegate GetGenerateDeviceKeyPair_IIIIHandler ()
 		{
 			if (cb_generateDeviceKeyPair_IIII == null)
@@ -194,7 +190,6 @@ namespace Com.Bralazo.Android.Ptapi {
 				return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "generateDeviceKeyPair", "(IIII)[B"), __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
-		static IntPtr id_getAccessRights_I;
 		static Delegate GetGetAccessRights_IHandler ()
 		{
 			if (cb_getAccessRights_I == null)
@@ -227,7 +222,6 @@ namespace Com.Bralazo.Android.Ptapi {
 				return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAccessRights", "(I)[B"), __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
-		static IntPtr id_getAppData_I;
 		static Delegate GetGetAppData_IHandler ()
 		{
 			if (cb_getAppData_I == null)
@@ -255,7 +249,6 @@ namespace Com.Bralazo.Android.Ptapi {
 				return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAppData", "(I)[B"), __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
-		static IntPtr id_getAvailableMemory_I;
 		static Delegate GetGetAvailableMemory_IHandler ()
 		{
 			if (cb_getAvailableMemory_I == null)
@@ -286,7 +279,6 @@ namespace Com.Bralazo.Android.Ptapi {
 				return JNIEnv.CallNonvirtualIntMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAvailableMemory", "(I)I"), __args);
 		}
 
-		static IntPtr id_getFingerData_I;
 		static Delegate GetGetFingerData_IHandler ()
 		{
 			if (cb_getFingerData_I == null)
@@ -315,7 +307,6 @@ namespace Com.Bralazo.Android.Ptapi {
 				return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFingerData", "(I)[B"), __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
-		static IntPtr id_getFingerDataEx_Lcom_bralazo_android_ptapi_struct_PtInputBir_I;
 		static Delegate GetGetFingerDataEx_Lcom_bralazo_android_ptapi_struct_PtInputBir_IHandler ()
 		{
 			if (cb_getFingerDataEx_Lcom_bralazo_android_ptapi_struct_PtInputBir_I == null)
@@ -350,7 +341,6 @@ namespace Com.Bralazo.Android.Ptapi {
 			return __ret;
 		}
 
-		static IntPtr id_getImageFormat_I;
 		static Delegate GetGetImageFormat_IHandler ()
 		{
 			if (cb_getImageFormat_I == null)
@@ -380,7 +370,6 @@ namespace Com.Bralazo.Android.Ptapi {
 				return global::Java.Lang.Object.GetObject<global::Com.Bralazo.Android.Ptapi.Struct.PtImgFormat> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getImageFormat", "(I)Lcom/bralazo/android/ptapi/struct/PtImgFormat;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static IntPtr id_getLED_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_;
 		static Delegate GetGetLED_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Handler ()
 		{
 			if (cb_getLED_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_ == null)
@@ -418,7 +407,6 @@ namespace Com.Bralazo.Android.Ptapi {
 				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLED", "(Lcom/bralazo/android/ptapi/resultarg/IntegerArgI;Lcom/bralazo/android/ptapi/resultarg/IntegerArgI;Lcom/bralazo/android/ptapi/resultarg/IntegerArgI;)V"), __args);
 		}
 
-		static IntPtr id_getSessionCfgEx_S;
 		static Delegate GetGetSessionCfgEx_SHandler ()
 		{
 			if (cb_getSessionCfgEx_S == null)

@@ -37,7 +37,6 @@ namespace Com.Bralazo.Android.Ptapi {
 		/// Static, so the delegate stays rooted for the life of the process while native code holds
 		/// a pointer to it. It is created on first request and reused afterwards.
 		/// </summary>
-		static Delegate cb_getSwipeInfo_Lcom_bralazo_android_ptapi_resultarg_PtSwipeInfoArgI_Lcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Lcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Found by name through the third string in the Register attribute on GetSwipeInfo.
@@ -74,7 +73,6 @@ namespace Com.Bralazo.Android.Ptapi {
 		/// once, on its first call. The signature string must stay identical to the one in the
 		/// Register attribute, or the lookup fails.
 		/// </summary>
-		IntPtr id_getSwipeInfo_Lcom_bralazo_android_ptapi_resultarg_PtSwipeInfoArgI_Lcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Lcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/class[@name='PtConnection']/method[@name='getSwipeInfo' and count(parameter)=3 and parameter[1][@type='com.bralazo.android.ptapi.resultarg.PtSwipeInfoArgI'] and parameter[2][@type='com.bralazo.android.ptapi.resultarg.ByteArrayArgI'] and parameter[3][@type='com.bralazo.android.ptapi.resultarg.ByteArrayArgI']]"
 		[global::Android.Runtime.Register ("getSwipeInfo", "(Lcom/bralazo/android/ptapi/resultarg/PtSwipeInfoArgI;Lcom/bralazo/android/ptapi/resultarg/ByteArrayArgI;Lcom/bralazo/android/ptapi/resultarg/ByteArrayArgI;)V", "GetGetSwipeInfo_Lcom_bralazo_android_ptapi_resultarg_PtSwipeInfoArgI_Lcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Lcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Handler")]
 		public unsafe virtual void GetSwipeInfo (global::Com.Bralazo.Android.Ptapi.Resultarg.IPtSwipeInfoArgI p0, global::Com.Bralazo.Android.Ptapi.Resultarg.IByteArrayArgI p1, global::Com.Bralazo.Android.Ptapi.Resultarg.IByteArrayArgI p2)
@@ -91,7 +89,6 @@ namespace Com.Bralazo.Android.Ptapi {
 				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSwipeInfo", "(Lcom/bralazo/android/ptapi/resultarg/PtSwipeInfoArgI;Lcom/bralazo/android/ptapi/resultarg/ByteArrayArgI;Lcom/bralazo/android/ptapi/resultarg/ByteArrayArgI;)V"), __args);
 		}
 
-		static Delegate cb_grab_BIZarrayBLcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_;
 #pragma warning disable 0169
 		static Delegate GetGrab_BIZarrayBLcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Handler ()
 		{
@@ -121,7 +118,6 @@ namespace Com.Bralazo.Android.Ptapi {
 		/// Grab takes p3 as an in/out buffer and returns a separate byte array. p0 maps to a Java
 		/// byte, so values range from -128 to 127.
 		/// </summary>
-		IntPtr id_grab_BIZarrayBLcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/class[@name='PtConnection']/method[@name='grab' and count(parameter)=5 and parameter[1][@type='byte'] and parameter[2][@type='int'] and parameter[3][@type='boolean'] and parameter[4][@type='byte[]'] and parameter[5][@type='com.bralazo.android.ptapi.resultarg.ByteArrayArgI']]"
 		[global::Android.Runtime.Register ("grab", "(BIZ[BLcom/bralazo/android/ptapi/resultarg/ByteArrayArgI;)[B", "GetGrab_BIZarrayBLcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Handler")]
 		public unsafe virtual byte[] Grab (sbyte p0, int p1, bool p2, byte[] p3, global::Com.Bralazo.Android.Ptapi.Resultarg.IByteArrayArgI p4)
@@ -162,7 +158,6 @@ namespace Com.Bralazo.Android.Ptapi {
 			}
 		}
 
-		static Delegate cb_grabWindow_BIZIIIIIIarrayBLcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_;
 #pragma warning disable 0169
 		static Delegate GetGrabWindow_BIZIIIIIIarrayBLcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Handler ()
 		{
@@ -190,7 +185,6 @@ namespace Com.Bralazo.Android.Ptapi {
 		/// signature. Here p9 is the in/out buffer and p10 is the last argument. Reordering
 		/// parameters here requires the same change in the signature strings.
 		/// </summary>
-		IntPtr id_grabWindow_BIZIIIIIIarrayBLcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/class[@name='PtConnection']/method[@name='grabWindow' and count(parameter)=11 and parameter[1][@type='byte'] and parameter[2][@type='int'] and parameter[3][@type='boolean'] and parameter[11][@type='com.bralazo.android.ptapi.resultarg.ByteArrayArgI']]"
 		[global::Android.Runtime.Register ("grabWindow", "(BIZIIIIII[BLcom/bralazo/android/ptapi/resultarg/ByteArrayArgI;)[B", "GetGrabWindow_BIZIIIIIIarrayBLcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Handler")]
 		public unsafe virtual byte[] GrabWindow (sbyte p0, int p1, bool p2, int p3, int p4, int p5, int p6, int p7, int p8, byte[] p9, global::Com.Bralazo.Android.Ptapi.Resultarg.IByteArrayArgI p10)
@@ -229,7 +223,6 @@ namespace Com.Bralazo.Android.Ptapi {
 			}
 		}
 
-		static Delegate cb_identifyMatchOnHost_Ljava_lang_Integer_Ljava_lang_Integer_Ljava_lang_Boolean_Lcom_bralazo_android_ptapi_struct_PtInputBir_arrayLcom_bralazo_android_ptapi_struct_PtInputBir_Lcom_bralazo_android_ptapi_resultarg_PtBirArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Lcom_bralazo_android_ptapi_struct_PtMatchOnHostParams_;
 #pragma warning disable 0169
 		static Delegate GetIdentifyMatchOnHost_Ljava_lang_Integer_Ljava_lang_Integer_Ljava_lang_Boolean_Lcom_bralazo_android_ptapi_struct_PtInputBir_arrayLcom_bralazo_android_ptapi_struct_PtInputBir_Lcom_bralazo_android_ptapi_resultarg_PtBirArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Lcom_bralazo_android_ptapi_struct_PtMatchOnHostParams_Handler ()
 		{
@@ -264,7 +257,6 @@ namespace Com.Bralazo.Android.Ptapi {
 		/// p0, p1 and p2 are boxed Java Integer and Boolean objects, not primitives, so they travel
 		/// as object references. The Java method returns a short.
 		/// </summary>
-		IntPtr id_identifyMatchOnHost_Ljava_lang_Integer_Ljava_lang_Integer_Ljava_lang_Boolean_Lcom_bralazo_android_ptapi_struct_PtInputBir_arrayLcom_bralazo_android_ptapi_struct_PtInputBir_Lcom_bralazo_android_ptapi_resultarg_PtBirArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Lcom_bralazo_android_ptapi_struct_PtMatchOnHostParams_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/class[@name='PtConnection']/method[@name='identifyMatchOnHost' and count(parameter)=10 and parameter[1][@type='java.lang.Integer'] and parameter[2][@type='java.lang.Integer'] and parameter[3][@type='java.lang.Boolean'] and parameter[4][@type='com.bralazo.android.ptapi.struct.PtInputBir'] and parameter[5][@type='com.bralazo.android.ptapi.struct.PtInputBir[]'] and parameter[6][@type='com.bralazo.android.ptapi.resultarg.PtBirArgI'] and parameter[7][@type='com.bralazo.android.ptapi.resultarg.IntegerArgI'] and parameter[8][@type='com.bralazo.android.ptapi.resultarg.IntegerArgI'] and parameter[9][@type='com.bralazo.android.ptapi.resultarg.ByteArrayArgI'] and parameter[10][@type='com.bralazo.android.ptapi.struct.PtMatchOnHostParams']]"
 		[global::Android.Runtime.Register ("identifyMatchOnHost", "(Ljava/lang/Integer;Ljava/lang/Integer;Ljava/lang/Boolean;Lcom/bralazo/android/ptapi/struct/PtInputBir;[Lcom/bralazo/android/ptapi/struct/PtInputBir;Lcom/bralazo/android/ptapi/resultarg/PtBirArgI;Lcom/bralazo/android/ptapi/resultarg/IntegerArgI;Lcom/bralazo/android/ptapi/resultarg/IntegerArgI;Lcom/bralazo/android/ptapi/resultarg/ByteArrayArgI;Lcom/bralazo/android/ptapi/struct/PtMatchOnHostParams;)S", "GetIdentifyMatchOnHost_Ljava_lang_Integer_Ljava_lang_Integer_Ljava_lang_Boolean_Lcom_bralazo_android_ptapi_struct_PtInputBir_arrayLcom_bralazo_android_ptapi_struct_PtInputBir_Lcom_bralazo_android_ptapi_resultarg_PtBirArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Lcom_bralazo_android_ptapi_struct_PtMatchOnHostParams_Handler")]
 		public unsafe virtual short IdentifyMatchOnHost (global::Java.Lang.Integer p0, global::Java.Lang.Integer p1, global::Java.Lang.Boolean p2, global::Com.Bralazo.Android.Ptapi.Struct.PtInputBir p3, global::Com.Bralazo.Android.Ptapi.Struct.PtInputBir[] p4, global::Com.Bralazo.Android.Ptapi.Resultarg.IPtBirArgI p5, global::Com.Bralazo.Android.Ptapi.Resultarg.IIntegerArgI p6, global::Com.Bralazo.Android.Ptapi.Resultarg.IIntegerArgI p7, global::Com.Bralazo.Android.Ptapi.Resultarg.IByteArrayArgI p8, global::Com.Bralazo.Android.Ptapi.Struct.PtMatchOnHostParams p9)
@@ -304,7 +296,6 @@ namespace Com.Bralazo.Android.Ptapi {
 			}
 		}
 
-		static Delegate cb_info;
 #pragma warning disable 0169
 		static Delegate GetInfoHandler ()
 		{

@@ -4,97 +4,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Bralazo.Android.Ptapi {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']"
-	[global::Android.Runtime.Register ("com/bralazo/android/ptapi/PtConnectionAdvancedI", "", "Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker")]
-	public partial interface IPtConnectionAdvancedI : IPtConnectionI {
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='controlLastMatchData' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='byte[]']]"
-		[Register ("controlLastMatchData", "(I[B)V", "GetControlLastMatchData_IarrayBHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		void ControlLastMatchData (int p0, byte[] p1);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='copyFingerData' and count(parameter)=5 and parameter[1][@type='com.bralazo.android.ptapi.struct.PtInputBir'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
-		[Register ("copyFingerData", "(Lcom/bralazo/android/ptapi/struct/PtInputBir;IIII)V", "GetCopyFingerData_Lcom_bralazo_android_ptapi_struct_PtInputBir_IIIIHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		void CopyFingerData (Com.Bralazo.Android.Ptapi.Struct.PtInputBir p0, int p1, int p2, int p3, int p4);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='copyFingerDataWrapped' and count(parameter)=5 and parameter[1][@type='com.bralazo.android.ptapi.struct.PtInputBir'] and parameter[2][@type='int'] and parameter[3][@type='com.bralazo.android.ptapi.struct.PtInputBir'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
-		[Register ("copyFingerDataWrapped", "(Lcom/bralazo/android/ptapi/struct/PtInputBir;ILcom/bralazo/android/ptapi/struct/PtInputBir;II)Lcom/bralazo/android/ptapi/struct/PtBir;", "GetCopyFingerDataWrapped_Lcom_bralazo_android_ptapi_struct_PtInputBir_ILcom_bralazo_android_ptapi_struct_PtInputBir_IIHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		Com.Bralazo.Android.Ptapi.Struct.PtBir CopyFingerDataWrapped (Com.Bralazo.Android.Ptapi.Struct.PtInputBir p0, int p1, Com.Bralazo.Android.Ptapi.Struct.PtInputBir p2, int p3, int p4);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='createProfileWrapped' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='byte[]']]"
-		[Register ("createProfileWrapped", "([B[B)[B", "GetCreateProfileWrapped_arrayBarrayBHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		byte[] CreateProfileWrapped (byte[] p0, byte[] p1);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='deviceControl' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='byte[]']]"
-		[Register ("deviceControl", "(I[B)V", "GetDeviceControl_IarrayBHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		void DeviceControl (int p0, byte[] p1);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='diagnostics' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='com.bralazo.android.ptapi.resultarg.IntegerArgI']]"
-		[Register ("diagnostics", "([BLcom/bralazo/android/ptapi/resultarg/IntegerArgI;)[B", "GetDiagnostics_arrayBLcom_bralazo_android_ptapi_resultarg_IntegerArgI_Handler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		byte[] Diagnostics (byte[] p0, Com.Bralazo.Android.Ptapi.Resultarg.IIntegerArgI p1);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='generateDeviceKeyPair' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
-		[Register ("generateDeviceKeyPair", "(IIII)I", "GetGenerateDeviceKeyPair_IIIIHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		int GenerateDeviceKeyPair (int p0, int p1, int p2, int p3);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='getFingerDataEx' and count(parameter)=2 and parameter[1][@type='com.bralazo.android.ptapi.struct.PtInputBir'] and parameter[2][@type='int']]"
-		[Register ("getFingerDataEx", "(Lcom/bralazo/android/ptapi/struct/PtInputBir;I)[B", "GetGetFingerDataEx_Lcom_bralazo_android_ptapi_struct_PtInputBir_IHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		byte[] GetFingerDataEx (Com.Bralazo.Android.Ptapi.Struct.PtInputBir p0, int p1);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='loadFingerEx' and count(parameter)=2 and parameter[1][@type='com.bralazo.android.ptapi.struct.PtInputBir'] and parameter[2][@type='boolean']]"
-		[Register ("loadFingerEx", "(Lcom/bralazo/android/ptapi/struct/PtInputBir;Z)V", "GetLoadFingerEx_Lcom_bralazo_android_ptapi_struct_PtInputBir_ZHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		void LoadFingerEx (Com.Bralazo.Android.Ptapi.Struct.PtInputBir p0, bool p1);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='queryFingerData' and count(parameter)=2 and parameter[1][@type='com.bralazo.android.ptapi.struct.PtInputBir'] and parameter[2][@type='int']]"
-		[Register ("queryFingerData", "(Lcom/bralazo/android/ptapi/struct/PtInputBir;I)I", "GetQueryFingerData_Lcom_bralazo_android_ptapi_struct_PtInputBir_IHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		int QueryFingerData (Com.Bralazo.Android.Ptapi.Struct.PtInputBir p0, int p1);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='setDevicePrivateKey' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='byte[]']]"
-		[Register ("setDevicePrivateKey", "(I[B)V", "GetSetDevicePrivateKey_IarrayBHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		void SetDevicePrivateKey (int p0, byte[] p1);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='setFingerDataEx' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='byte[]']]"
-		[Register ("setFingerDataEx", "(III[B)V", "GetSetFingerDataEx_IIIarrayBHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		void SetFingerDataEx (int p0, int p1, int p2, byte[] p3);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='setFingerDataExWrapped' and count(parameter)=4 and parameter[1][@type='com.bralazo.android.ptapi.struct.PtInputBir'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='byte[]']]"
-		[Register ("setFingerDataExWrapped", "(Lcom/bralazo/android/ptapi/struct/PtInputBir;II[B)V", "GetSetFingerDataExWrapped_Lcom_bralazo_android_ptapi_struct_PtInputBir_IIarrayBHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		void SetFingerDataExWrapped (Com.Bralazo.Android.Ptapi.Struct.PtInputBir p0, int p1, int p2, byte[] p3);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='setProfileWrapped' and count(parameter)=1 and parameter[1][@type='byte[]']]"
-		[Register ("setProfileWrapped", "([B)V", "GetSetProfileWrapped_arrayBHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		void SetProfileWrapped (byte[] p0);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='storeFingerWrapped' and count(parameter)=1 and parameter[1][@type='com.bralazo.android.ptapi.struct.PtInputBir']]"
-		[Register ("storeFingerWrapped", "(Lcom/bralazo/android/ptapi/struct/PtInputBir;)V", "GetStoreFingerWrapped_Lcom_bralazo_android_ptapi_struct_PtInputBir_Handler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		void StoreFingerWrapped (Com.Bralazo.Android.Ptapi.Struct.PtInputBir p0);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='useFingerData' and count(parameter)=4 and parameter[1][@type='com.bralazo.android.ptapi.struct.PtInputBir'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='byte[]']]"
-		[Register ("useFingerData", "(Lcom/bralazo/android/ptapi/struct/PtInputBir;II[B)V", "GetUseFingerData_Lcom_bralazo_android_ptapi_struct_PtInputBir_IIarrayBHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		void UseFingerData (Com.Bralazo.Android.Ptapi.Struct.PtInputBir p0, int p1, int p2, byte[] p3);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='useSetFingerData' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='byte[]']]"
-		[Register ("useSetFingerData", "(IIII[B)V", "GetUseSetFingerData_IIIIarrayBHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		void UseSetFingerData (int p0, int p1, int p2, int p3, byte[] p4);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='useSetFingerDataWrapped' and count(parameter)=6 and parameter[1][@type='com.bralazo.android.ptapi.struct.PtInputBir'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='byte[]'] and parameter[6][@type='com.bralazo.android.ptapi.resultarg.ByteArrayArgI']]"
-		[Register ("useSetFingerDataWrapped", "(Lcom/bralazo/android/ptapi/struct/PtInputBir;III[BLcom/bralazo/android/ptapi/resultarg/ByteArrayArgI;)V", "GetUseSetFingerDataWrapped_Lcom_bralazo_android_ptapi_struct_PtInputBir_IIIarrayBLcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Handler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		void UseSetFingerDataWrapped (Com.Bralazo.Android.Ptapi.Struct.PtInputBir p0, int p1, int p2, int p3, byte[] p4, Com.Bralazo.Android.Ptapi.Resultarg.IByteArrayArgI p5);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='useUpdateFingerData' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='byte[]']]"
-		[Register ("useUpdateFingerData", "(III[B)V", "GetUseUpdateFingerData_IIIarrayBHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		void UseUpdateFingerData (int p0, int p1, int p2, byte[] p3);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='useUpdateFingerDataWrapped' and count(parameter)=5 and parameter[1][@type='com.bralazo.android.ptapi.struct.PtInputBir'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='byte[]'] and parameter[5][@type='com.bralazo.android.ptapi.resultarg.ByteArrayArgI']]"
-		[Register ("useUpdateFingerDataWrapped", "(Lcom/bralazo/android/ptapi/struct/PtInputBir;II[BLcom/bralazo/android/ptapi/resultarg/ByteArrayArgI;)V", "GetUseUpdateFingerDataWrapped_Lcom_bralazo_android_ptapi_struct_PtInputBir_IIarrayBLcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Handler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		void UseUpdateFingerDataWrapped (Com.Bralazo.Android.Ptapi.Struct.PtInputBir p0, int p1, int p2, byte[] p3, Com.Bralazo.Android.Ptapi.Resultarg.IByteArrayArgI p4);
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi']/interface[@name='PtConnectionAdvancedI']/method[@name='isStrongEncryptionEnabled' and count(parameter)=0]"
-		[Register ("isStrongEncryptionEnabled", "()Z", "GetIsStrongEncryptionEnabledHandler:Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedIInvoker, PtLibrary")]
-		bool IsStrongEncryptionEnabled ();
-		
-	}
-
-	[global::Android.Runtime.Register ("com/bralazo/android/ptapi/PtConnectionAdvancedI", DoNotGenerateAcw=true)]
 	internal partial class IPtConnectionAdvancedIInvoker : global::Java.Lang.Object, IPtConnectionAdvancedI {
 		
 		/// <summary>
@@ -407,38 +316,10 @@ namespace Com.Bralazo.Android.Ptapi {
 		static Delegate cb_grabWindow_BIZIIIIIIarrayBLcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_;
 		IntPtr id_grabWindow_BIZIIIIIIarrayBLcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_;
 		static Delegate cb_identifyMatchOnHost_Ljava_lang_Integer_Ljava_lang_Integer_Ljava_lang_Boolean_Lcom_bralazo_android_ptapi_struct_PtInputBir_arrayLcom_bralazo_android_ptapi_struct_PtInputBir_Lcom_bralazo_android_ptapi_resultarg_PtBirArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Lcom_bralazo_android_ptapi_struct_PtMatchOnHostParams_;
-		IntPtr id_identifyMatchOnHost_Ljava_lang_Integer_Ljava_lang_Integer_Ljava_lang_Boolean_Lcom_bralazo_android_ptapi_struct_PtInputBir_arrayLcom_bralazo_android_ptapi_struct_PtInputBir_Lcom_bralazo_android_ptapi_resultarg_PtBirArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_IntegerArgI_Lcom_bralazo_android_ptapi_resultarg_ByteArrayArgI_Lcom_bralazo_android_ptapi_struct_PtMatchOnHostParams_;
-		static Delegate cb_info;
-		IntPtr id_info;
-		static Delegate cb_listAllFingers;
-		IntPtr id_listAllFingers;
-		static Delegate cb_loadFinger_IZ;
-		IntPtr id_loadFinger_IZ;
-		static Delegate cb_navigate_ILcom_bralazo_android_ptapi_callback_PtNavigationCallback_arrayB;
-		IntPtr id_navigate_ILcom_bralazo_android_ptapi_callback_PtNavigationCallback_arrayB;
-		static Delegate cb_navigateWithSleep_IILcom_bralazo_android_ptapi_callback_PtNavigationCallback_arrayB;
-		IntPtr id_navigateWithSleep_IILcom_bralazo_android_ptapi_callback_PtNavigationCallback_arrayB;
-		static Delegate cb_openSession_Ljava_lang_String_;
-		IntPtr id_openSession_Ljava_lang_String_;
-		static Delegate cb_scanQuality;
-		IntPtr id_scanQuality;
-		static Delegate cb_secureChannel_III;
-		IntPtr id_secureChannel_III;
-		static Delegate cb_secureChannelEx_IIII;
-		IntPtr id_secureChannelEx_IIII;
-		static Delegate cb_setAppData_IarrayB;
-		IntPtr id_setAppData_IarrayB;
-		static Delegate cb_setFingerData_IarrayB;
-		IntPtr id_setFingerData_IarrayB;
-		static Delegate cb_setFingerPayload_IarrayB;
-		IntPtr id_setFingerPayload_IarrayB;
 		/// <summary>
 		/// This pair relates to the streaming and state callbacks defined above, which are passed
 		/// together in one call.
 		/// </summary>
-		static Delegate cb_setGUICallbacks_Lcom_bralazo_android_ptapi_callback_PtGuiStreamingCallback_Lcom_bralazo_android_ptapi_callback_PtGuiStateCallback_;
-		IntPtr id_setGUICallbacks_Lcom_bralazo_android_ptapi_callback_PtGuiStreamingCallback_Lcom_bralazo_android_ptapi_callback_PtGuiStateCallback_;
-		static Delegate cb_setImageFormat_ILcom_bralazo_android_ptapi_struct_PtImgFormat_I;
 		IntPtr id_setImageFormat_ILcom_bralazo_android_ptapi_struct_PtImgFormat_I;
 		static Delegate cb_setLED_III;
 		IntPtr id_setLED_III;

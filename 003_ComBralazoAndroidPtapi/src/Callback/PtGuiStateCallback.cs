@@ -4,20 +4,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Bralazo.Android.Ptapi.Callback {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.bralazo.android.ptapi.callback']/interface[@name='PtGuiStateCallback']"
-	[global::Android.Runtime.Register ("com/bralazo/android/ptapi/callback/PtGuiStateCallback", "", "Com.Bralazo.Android.Ptapi.Callback.IPtGuiStateCallbackInvoker")]
-	public partial interface IPtGuiStateCallback : global::Java.Lang.IRunnable {
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi.callback']/interface[@name='PtGuiStateCallback']/method[@name='deactivated' and count(parameter)=0]"
-		[Register ("deactivated", "()V", "GetDeactivatedHandler:Com.Bralazo.Android.Ptapi.Callback.IPtGuiStateCallbackInvoker, PtLibrary")]
-		void Deactivated ();
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi.callback']/interface[@name='PtGuiStateCallback']/method[@name='run' and count(parameter)=0]"
-		[Register ("run", "()V", "GetRunHandler:Java.Lang.IRunnableInvoker, Mono.Android")]
-		void Run ();
-		
-	}
-
 	[global::Android.Runtime.Register ("com/bralazo/android/ptapi/callback/PtGuiStateCallback", DoNotGenerateAcw=true)]
 	internal partial class IPtGuiStateCallbackInvoker : global::Java.Lang.Object, IPtGuiStateCallback {
 		
@@ -103,7 +89,7 @@ namespace Com.Bralazo.Android.Ptapi.Callback {
 		static void n_Deactivated (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Bralazo.Android.Ptapi.Callback.IPtGuiStateCallback __this = global::Java.Lang.Object.GetObject<Com.Bralazo.Android.Ptapi.Callback.IPtGuiStateCallback> (native__this, JniHandleOwnership.DoNotTransfer);
-			__this.Deactivated ();
+			((IPtGuiStateCallbackInvoker) __this).Deactivated ();
 		}
 		
 		IntPtr id_deactivated;

@@ -4,32 +4,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Bralazo.Android.Ptapi.Callback {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.bralazo.android.ptapi.callback']/interface[@name='PtGuiStreamingCallback']"
-	[global::Android.Runtime.Register ("com/bralazo/android/ptapi/callback/PtGuiStreamingCallback", "", "Com.Bralazo.Android.Ptapi.Callback.IPtGuiStreamingCallbackInvoker")]
-	public partial interface IPtGuiStreamingCallback : global::Java.Lang.IRunnable {
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi.callback']/interface[@name='PtGuiStreamingCallback']/method[@name='getData' and count(parameter)=0]"
-		[Register ("getData", "()[B", "GetGetDataHandler:Com.Bralazo.Android.Ptapi.Callback.IPtGuiStreamingCallbackInvoker, PtLibrary")]
-		byte[] GetData ();
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi.callback']/interface[@name='PtGuiStreamingCallback']/method[@name='getFormat' and count(parameter)=0]"
-		[Register ("getFormat", "()I", "GetGetFormatHandler:Com.Bralazo.Android.Ptapi.Callback.IPtGuiStreamingCallbackInvoker, PtLibrary")]
-		int GetFormat ();
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi.callback']/interface[@name='PtGuiStreamingCallback']/method[@name='getPitch' and count(parameter)=0]"
-		[Register ("getPitch", "()I", "GetGetPitchHandler:Com.Bralazo.Android.Ptapi.Callback.IPtGuiStreamingCallbackInvoker, PtLibrary")]
-		int GetPitch ();
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi.callback']/interface[@name='PtGuiStreamingCallback']/method[@name='getSize' and count(parameter)=0]"
-		[Register ("getSize", "()Lcom/bralazo/android/ptapi/resultarg/IntegerResultArg;", "GetGetSizeHandler:Com.Bralazo.Android.Ptapi.Callback.IPtGuiStreamingCallbackInvoker, PtLibrary")]
-		Com.Bralazo.Android.Ptapi.Resultarg.IntegerResultArg Size { get; }
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.bralazo.android.ptapi.callback']/interface[@name='PtGuiStreamingCallback']/method[@name='run' and count(parameter)=0]"
-		[Register ("run", "()V", "GetRunHandler:Java.Lang.IRunnableInvoker, Mono.Android")]
-		void Run ();
-		
-	}
-
 	[global::Android.Runtime.Register ("com/bralazo/android/ptapi/callback/PtGuiStreamingCallback", DoNotGenerateAcw=true)]
 	internal partial class IPtGuiStreamingCallbackInvoker : global::Java.Lang.Object, IPtGuiStreamingCallback {
 		
@@ -112,7 +86,7 @@ namespace Com.Bralazo.Android.Ptapi.Callback {
 		static IntPtr n_GetData (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Bralazo.Android.Ptapi.Callback.IPtGuiStreamingCallback __this = global::Java.Lang.Object.GetObject<Com.Bralazo.Android.Ptapi.Callback.IPtGuiStreamingCallback> (native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewArray (__this.GetData ());
+			return JNIEnv.NewArray (((IPtGuiStreamingCallbackInvoker) __this).GetData ());
 		}
 		
 		IntPtr id_getData;
@@ -143,7 +117,7 @@ namespace Com.Bralazo.Android.Ptapi.Callback {
 		static int n_GetFormat (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Bralazo.Android.Ptapi.Callback.IPtGuiStreamingCallback __this = global::Java.Lang.Object.GetObject<Com.Bralazo.Android.Ptapi.Callback.IPtGuiStreamingCallback> (native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.GetFormat ();
+			return ((IPtGuiStreamingCallbackInvoker) __this).GetFormat ();
 		}
 		
 		IntPtr id_getFormat;
@@ -169,7 +143,7 @@ namespace Com.Bralazo.Android.Ptapi.Callback {
 		static int n_GetPitch (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Bralazo.Android.Ptapi.Callback.IPtGuiStreamingCallback __this = global::Java.Lang.Object.GetObject<Com.Bralazo.Android.Ptapi.Callback.IPtGuiStreamingCallback> (native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.GetPitch ();
+			return ((IPtGuiStreamingCallbackInvoker) __this).GetPitch ();
 		}
 		
 		IntPtr id_getPitch;
@@ -195,7 +169,7 @@ namespace Com.Bralazo.Android.Ptapi.Callback {
 		static IntPtr n_GetSize (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Bralazo.Android.Ptapi.Callback.IPtGuiStreamingCallback __this = global::Java.Lang.Object.GetObject<Com.Bralazo.Android.Ptapi.Callback.IPtGuiStreamingCallback> (native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.Size);
+			return JNIEnv.ToLocalJniHandle (((IPtGuiStreamingCallbackInvoker) __this).Size);
 		}
 		
 		IntPtr id_getSize;

@@ -17,11 +17,11 @@ namespace Java.Lang
 
         internal void AttachHandle(IntPtr value) { Handle = value; }
 
-        public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
-            => (T)JNIEnv.GetObject(handle, typeof(T));
+        public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class
+            => (T)(object)JNIEnv.GetObject(handle, typeof(T));
 
-        public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
-            => (T)JNIEnv.GetObject(handle, typeof(T));
+        public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class
+            => (T)(object)JNIEnv.GetObject(handle, typeof(T));
     }
 
     public partial class Throwable : System.Exception, IJavaObject, IDisposable
