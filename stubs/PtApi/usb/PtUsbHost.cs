@@ -3,6 +3,6 @@ namespace com.bralazo.android.ptapi.usb
 {
     public class PtUsbHost
     {
-        public static bool ptUsbCheckDevice(object context, int deviceIndex) => Sensor.Attached;
+        public static bool PtUsbCheckDevice(object context, int deviceIndex) => Sensor.Attached;
     }
 }
