@@ -57,6 +57,9 @@ namespace SelneNex
             IList<FileSystemInfo> fsi = new List<FileSystemInfo>();
             var dirInfo = new DirectoryInfo(directory);
             _directory = dirInfo;
+            if (dirInfo.Exists) foreach (var item in dirInfo.GetFileSystemInfos().Where(item => item.IsVisible())) fsi.Add(item);
+            _adapter.Clear();
+            _adapter.AddAll(fsi);
           
             ListView.RefreshDrawableState();
             Log.Verbose("FileListFragment", "Displaying the contents of directory {0}.", directory);
