@@ -5,25 +5,15 @@ using Android.Runtime;
 using Android.Views;
 using Android.OS;
 using SelneNex;
-using detailsreturn;
 using Android.Preferences;
 using SelneNex.Classes;
-using CSDataLink;
-using API;
-using CAPTUREInstanceConnection;
 using System.Net.NetworkInformation;
-using Plugin.Connectivity;
 using SelneNex.CollectionSheet;
 using Android.Provider;
 using Android.Graphics;
 
 using Com.Bralazo.Android.Ptapi.Struct;
-using SelneNex.Android;
-using SelneNex.FP;
-using Class1;
 
-using APILibrary;
-using Android.Hardware.Fingerprints;
 using System.Threading;
 
 namespace SelneNex

@@ -14,24 +14,19 @@ using Android.Graphics;
 using CommonSampleLibrary;
 
 using System.Drawing;
-using Melletia;
 using Com.Bralazo.Android.Ptapi;
 using Com.Bralazo.Android.Ptapi.Struct;
 using Com.Bralazo.Android.Ptapi.Callback;
 using Com.Bralazo.Android.Ptapi.Usb;
 using Android.Hardware.Usb;
-using Com.Bralazo.Android.Ptapi.Utils;
 using Android.Net;
 using Android.Preferences;
-using Android.Database.Sqlite;
 using System.Data;
 using System.IO;
 using Android.Support.V7.App;
 using SelneNex.CollectionSheet;
-using static Android.Manifest;
 using Java.IO;
 using System.Threading;
-using ISelneNex.Android;
 
 namespace SelneNex
 {

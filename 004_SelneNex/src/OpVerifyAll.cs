@@ -3,7 +3,6 @@ using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
 using Android.Text;
-using Android.Text.Method;
 using Android.Views;
 using Android.Widget;
 using System;

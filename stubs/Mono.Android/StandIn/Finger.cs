@@ -11,6 +11,9 @@ namespace StandIn
 
         public static int FingerOnSensor => AppDomain.CurrentDomain.GetData(FingerSlot) is int n ? n : 0;
 
+        // An exception a Java.Lang.Thread's Run lets out ends the app, as on a phone.
+        internal void ReportCrash(Exception e) => Crash(e);
+
         public void Finger(int n)
         {
             AppDomain.CurrentDomain.SetData(FingerSlot, n);
