@@ -153,6 +153,7 @@ namespace SelneNex
 
 
                         var photoUpload = photomem;
+                        if (photoUpload != null) {
 
                         // This is only an initial allocation; ToArray below replaces it with an
                         // array of the actual encoded length.
@@ -170,10 +171,12 @@ namespace SelneNex
                             service.UploadImg(photos, drive, name);
                             MainApplication.bitmap = null;
                         }
-                        catch (Java.Lang.Exception e) { }
+                        catch (System.Exception e) { }
+                        }
 
 
                         var signatureUpload = signaturemem;
+                        if (signatureUpload != null) {
 
                         byte[] signs = new byte[20480]; // A large buffer for your picture
                         using (var ms = new System.IO.MemoryStream(20480))
@@ -189,12 +192,12 @@ namespace SelneNex
                             service.UploadImg(signs, drive, name1);
                             MainApplication.bitmap = null;
                         }
-                        catch (Java.Lang.Exception e) { }
+                        catch (System.Exception e) { }
+                        }
 
                     }
                     // The dialog belongs to the UI thread, so it is hidden from there.
-                    RunOnUiThread(() => progressDialog.Hide());
-                })).Start();
+                    RunOnUiThread(() => { progressDialog.Hide();
                 progress.Dismiss();
                 if (msgValue == 0)
                 {
@@ -209,6 +212,8 @@ namespace SelneNex
                     var dateTime1 = dateTime.Create();
                     dateTime1.Show();
                 }
+                    });
+                })).Start();
 
 
             };
@@ -276,6 +281,7 @@ namespace SelneNex
                     {
                         bt_deltempfun();
                     };
+                    bstVerifyAll.Click += delegate { BstVerifyAll_Click(); };
                     btLeftThumb.Click += delegate
                     {
 
@@ -288,6 +294,7 @@ namespace SelneNex
 
         private void TakeAPicture(object sender, EventArgs eventArgs)
         {
+            value = 0;
             var intent = new Intent(MediaStore.ActionImageCapture);
             // There is no underscore before MemberId here, for example MobileApp_Photo42.jpg. As
             // with the signature, a retake overwrites the same file.
@@ -337,6 +344,7 @@ Android.App.Result resultCode, Intent data)
 
             int height = this.Resources.DisplayMetrics.HeightPixels;
             int heightOfImageView = _imageView.Height;
+            MainApplication.bitmap = resultCode == Result.Ok ? MainApplication._file.Path.Pic(_imageView.Width, heightOfImageView) : null;
 
             if (value == 0)
             {
@@ -376,6 +384,7 @@ Android.App.Result resultCode, Intent data)
             btGrab = FindViewById<Button>(Resource.Id.btnEnroll);
             // This is the same imgView that mImgv points at.
             btLeftThumb = FindViewById<ImageView>(Resource.Id.imgView);
+            bstVerifyAll = FindViewById<Button>(Resource.Id.btnVerify);
         }
         /// <summary>
         /// Applies status text on the UI thread. Only messages with What == 1 are handled; the text

@@ -61,7 +61,7 @@ namespace SelneNex
                 {
                     // systemNavigation false keeps longTouchTime unshifted; orientation is 0.
                     sbyte[] settings = mSettings.serialize(false, 0);
-                    bytes = settings.Cast<byte>().ToArray();
+                    bytes = (byte[])(System.Array)settings;
                 }
                 // Blocks until NavigationCallbackInvoke returns 0 or Interrupt cancels the call.
                 mConn.Navigate(-1,this,bytes);

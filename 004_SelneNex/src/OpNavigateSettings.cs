@@ -229,7 +229,7 @@ namespace SelneNex
 			{
             // Writes go into ret, which backs the buffer.
             sbyte[] ret = new sbyte[NAV_PROP_SERIALIZED_LENGTH];
-            ByteBuffer targetBuffer = ByteBuffer.wrap(ret);
+            Java.Nio.ByteBuffer targetBuffer = Java.Nio.ByteBuffer.Wrap((byte[])(Array)ret);
 
             int _longTouchTime = longTouchTime;
             if (systemNavigation)
@@ -245,75 +245,75 @@ namespace SelneNex
 
             // Must come before any putInt or putFloat, since a new buffer is big-endian. Single
             // bytes do not depend on order.
-            targetBuffer.order(Java.Nio.ByteOrder.LittleEndian);
-            targetBuffer.put(clickEnabled ? (sbyte)1 : (sbyte)0);
+            targetBuffer.Order(Java.Nio.ByteOrder.LittleEndian);
+            targetBuffer.Put(clickEnabled ? (sbyte)1 : (sbyte)0);
             // Padding so the mask int starts at offset 4.
-            targetBuffer.put((sbyte)0);
-            targetBuffer.put((sbyte)0);
-            targetBuffer.put((sbyte)0);
+            targetBuffer.Put((sbyte)0);
+            targetBuffer.Put((sbyte)0);
+            targetBuffer.Put((sbyte)0);
 
             // Bit 0x1 is tapping and 0x2 is pressure; both together give 3.
             int mask = tappingClickProcessingEnabled ? 0x1 : 0;
             if (pressureClickProcessingEnabled)
                 mask |= 0x2;
 
-            targetBuffer.putInt(mask);
+            targetBuffer.PutInt(mask);
 
             if (modeParams is MouseModeParams)
 				{
                 // Offsets 8..39 hold the same eight values in both modes, so keep the two blocks
                 // in step.
-                targetBuffer.putInt(0); // non-zero only when running on SMM
-                targetBuffer.putInt(longTouchMode);
-                targetBuffer.putInt(_longTouchTime);
-                targetBuffer.putInt(longTouchMaxMovement);
-                targetBuffer.putFloat(inputMultiplierX);
-                targetBuffer.putFloat(inputMultiplierY);
-                targetBuffer.putInt(orientation);
-                targetBuffer.putInt(sensorButtonEnabled ? 1 : 0);
+                targetBuffer.PutInt(0); // non-zero only when running on SMM
+                targetBuffer.PutInt(longTouchMode);
+                targetBuffer.PutInt(_longTouchTime);
+                targetBuffer.PutInt(longTouchMaxMovement);
+                targetBuffer.PutFloat(inputMultiplierX);
+                targetBuffer.PutFloat(inputMultiplierY);
+                targetBuffer.PutInt(orientation);
+                targetBuffer.PutInt(sensorButtonEnabled ? 1 : 0);
 
                 MouseModeParams @params = (MouseModeParams) modeParams;
 
                 // Mouse values take offsets 40..83.
-                targetBuffer.putInt(@params.cursorAccelThreshold);
-                targetBuffer.putFloat(@params.cursorAccelMultiplier);
-                targetBuffer.putInt(@params.cursorMaxSpeed);
-                targetBuffer.putInt(@params.gridDivisorX);
-                targetBuffer.putInt(@params.gridDivisorY);
-                targetBuffer.putInt(@params.straighteningFactor);
-                targetBuffer.putFloat(@params.inertialMaxSpeed);
-                targetBuffer.putFloat(@params.inertialFriction);
-                targetBuffer.putFloat(@params.repeatedSpeedMultiplier);
-                targetBuffer.putInt(@params.repeatDelay);
-                targetBuffer.putFloat(@params.noFingerMaxSpeed);
+                targetBuffer.PutInt(@params.cursorAccelThreshold);
+                targetBuffer.PutFloat(@params.cursorAccelMultiplier);
+                targetBuffer.PutInt(@params.cursorMaxSpeed);
+                targetBuffer.PutInt(@params.gridDivisorX);
+                targetBuffer.PutInt(@params.gridDivisorY);
+                targetBuffer.PutInt(@params.straighteningFactor);
+                targetBuffer.PutFloat(@params.inertialMaxSpeed);
+                targetBuffer.PutFloat(@params.inertialFriction);
+                targetBuffer.PutFloat(@params.repeatedSpeedMultiplier);
+                targetBuffer.PutInt(@params.repeatDelay);
+                targetBuffer.PutFloat(@params.noFingerMaxSpeed);
 				}
             else if (modeParams is ArrowModeParams)
 				{
-                targetBuffer.putInt(0); // non-zero only when running on SMM
-                targetBuffer.putInt(longTouchMode);
-                targetBuffer.putInt(_longTouchTime);
-                targetBuffer.putInt(longTouchMaxMovement);
-                targetBuffer.putFloat(inputMultiplierX);
-                targetBuffer.putFloat(inputMultiplierY);
-                targetBuffer.putInt(orientation);
-                targetBuffer.putInt(sensorButtonEnabled ? 1 : 0);
+                targetBuffer.PutInt(0); // non-zero only when running on SMM
+                targetBuffer.PutInt(longTouchMode);
+                targetBuffer.PutInt(_longTouchTime);
+                targetBuffer.PutInt(longTouchMaxMovement);
+                targetBuffer.PutFloat(inputMultiplierX);
+                targetBuffer.PutFloat(inputMultiplierY);
+                targetBuffer.PutInt(orientation);
+                targetBuffer.PutInt(sensorButtonEnabled ? 1 : 0);
 
                 ArrowModeParams @params = (ArrowModeParams) modeParams;
 
-                targetBuffer.putInt(@params.keyThreshold);
-                targetBuffer.putInt(@params.keyRepeatDelay);
-                targetBuffer.putInt(@params.keyRepeatRate);
+                targetBuffer.PutInt(@params.keyThreshold);
+                targetBuffer.PutInt(@params.keyRepeatDelay);
+                targetBuffer.PutInt(@params.keyRepeatRate);
                 // One byte plus three padding bytes keep the next ints 4-byte aligned:
                 // preAccelPeriodLength lands at 56 and fastKeyRepeatRate at 64.
-                targetBuffer.put(@params.accelEnabled ? (sbyte)1 : (sbyte)0);
+                targetBuffer.Put(@params.accelEnabled ? (sbyte)1 : (sbyte)0);
 
-                targetBuffer.put((sbyte)0);
-                targetBuffer.put((sbyte)0);
-                targetBuffer.put((sbyte)0);
+                targetBuffer.Put((sbyte)0);
+                targetBuffer.Put((sbyte)0);
+                targetBuffer.Put((sbyte)0);
 
-                targetBuffer.putInt(@params.preAccelPeriodLength);
-                targetBuffer.putInt(@params.accelPeriodLength);
-                targetBuffer.putInt(@params.fastKeyRepeatRate);
+                targetBuffer.PutInt(@params.preAccelPeriodLength);
+                targetBuffer.PutInt(@params.accelPeriodLength);
+                targetBuffer.PutInt(@params.fastKeyRepeatRate);
 				}
             else
 				{

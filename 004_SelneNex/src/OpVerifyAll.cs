@@ -153,7 +153,7 @@ namespace SelneNex
                                             foo.Close();
                                         }
                                     }
-                                    id = dtresult.Rows[dtresult.Rows.Count - 2][1].ToString();
+                                    id = dtresult.Rows.Count > 1 ? dtresult.Rows[dtresult.Rows.Count - 1][1].ToString() : id;
                                     onDisplayMessage(id + "/finger matched");
                                 }
                                 else
