@@ -14,12 +14,9 @@ namespace SelneNex
     using SelneNex.Classes;
     using SelneNex.CollectionSheet;
 
-    using SelneNex.NewCollection;
     using Android.Graphics;
     using System.IO;
-    using Org.Json;
     using Android.Content.PM;
-    using SelneNex.Object;
     using Android.Support.V7.App;
     using Mono.Data.Sqlite;
 
@@ -30,8 +27,6 @@ namespace SelneNex
     using System.Net.NetworkInformation;
     using Android.Net;
     using System.Xml.Serialization;
-    using CloudPrintSample;
-    using Google.CloudPrint;
 
     using Environment = System.Environment;
 
@@ -116,7 +111,7 @@ namespace SelneNex
                 try
                 {
                     btnback.SetBackgroundColor(Color.Red);
-                    Intent i = new Intent(this, typeof(UMMain));
+                    Intent i = new Intent(this, typeof(MainActivity));
                     StartActivity(i);
                     Finish();
 
@@ -212,7 +207,7 @@ m_Dialog.Hide();
 
                         View v = gvSavingList.GetChildAt(i);
                         TextView etAmount = (TextView)v.FindViewById(Resource.Id.txtAmount);
-                        TextView actbalance = (TextView)v.FindViewById(Resource.Id.txtBalance);
+                        TextView actbalance = (TextView)v.FindViewById(Resource.Id.collV_Balance);
 
                         // An amount equal to the balance is allowed. Example: balance 500, amount
                         // 500 passes; amount 501 opens the alert.
@@ -267,7 +262,7 @@ m_Dialog.Hide();
                     View row = gvSavingList.GetChildAt(position);
 
                     TextView etAmount = (TextView)row.FindViewById(Resource.Id.txtAmount);
-                    TextView lblAccName = (TextView)row.FindViewById(Resource.Id.txtName);
+                    TextView lblAccName = (TextView)row.FindViewById(Resource.Id.collV_MemberName);
 
                     LayoutInflater layoutInflater = LayoutInflater.From(this);
                     View view = layoutInflater.Inflate(Resource.Layout.activity_withdrawalert, null);
@@ -383,9 +378,9 @@ m_Dialog.Hide();
                     {
                         View ls2 = gvSavingList.GetChildAt(i);
 
-                        TextView txtAccNo = (TextView)ls2.FindViewById(Resource.Id.txtAcNo);
+                        TextView txtAccNo = (TextView)ls2.FindViewById(Resource.Id.collV_AccountNo);
                         TextView txtAmount = (TextView)ls2.FindViewById(Resource.Id.txtAmount);
-                        TextView txtName = (TextView)ls2.FindViewById(Resource.Id.txtName);
+                        TextView txtName = (TextView)ls2.FindViewById(Resource.Id.collV_MemberName);
                       if (txtAmount.Text != "0")
                         {
 
@@ -1212,7 +1207,7 @@ m_Dialog.Hide();
             {
 
                 base.OnBackPressed();
-                Intent i = new Intent(this, typeof(UMMain));
+                Intent i = new Intent(this, typeof(MainActivity));
                 StartActivity(i);
                 Finish();
             }
