@@ -23,7 +23,6 @@ namespace SelneNex
     using Dialog = Android.App.Dialog;
     using Uri = System.Uri;
     using Android.Telephony;
-    using Android.Util;
     using System.Net.NetworkInformation;
     using Android.Net;
     using System.Xml.Serialization;
