@@ -25,7 +25,7 @@ namespace SelneNex
             null,
             null,
             null,
-            null,
+            typeof(BulkWithDraw1),
             null,
             null,
             null,

@@ -46,6 +46,7 @@ namespace SelneNex.Tests
             Device.Click("textView88");
             Assert.Equal("1000", Device.Find<Android.Widget.TextView>("textView87").Text);
             Device.Click("button153");
+            Assert.Equal("receipt", TopName);
             Assert.Equal(before - 1000, Convert.ToDecimal(ServerScalar("SELECT Balance FROM SavingAccount WHERE Account_No = 'GS-1001'")));
             Assert.Equal(1L, ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No = 'GS-1001' AND Dr = 1000"));
         }
