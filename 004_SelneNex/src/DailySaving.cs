@@ -10,14 +10,12 @@ using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Runtime;
-using Android.Support.V4.Widget;
 using Android.Support.V7.App;
 using Android.Text;
 using Android.Views;
 using Android.Widget;
 using Mono.Data.Sqlite;
 using SelneNex.Classes;
-using SelneNex.dbfunctionalClass;
 using SelneNex.CollectionSheet;
 using Android.Preferences;
 
@@ -56,8 +54,8 @@ namespace SelneNex
                 // is subtracted; e.Position alone would pick the wrong row after scrolling.
                 View view = gvSavingList.GetChildAt(selectedItem - gvSavingList.FirstVisiblePosition);
 
-                TextView Memname = (TextView)view.FindViewById(Resource.Id.gvdailysavingmembername);
-                TextView savingId = (TextView)view.FindViewById(Resource.Id.gvdailysavingmemberId);
+                TextView Memname = (TextView)view.FindViewById(Resource.Id.idtxtmemName);
+                TextView savingId = (TextView)view.FindViewById(Resource.Id.idtxtmemId);
 
                 var preferences1 = PreferenceManager.GetDefaultSharedPreferences(this);
                 var editor = preferences1.Edit();
@@ -224,7 +222,7 @@ namespace SelneNex
                     {
                         MemberId = Convert.ToString(row["MEMNO"].ToString()),
                         MemberName = Convert.ToString(row["NAME"]),
-                        AccId = Convert.ToInt64(0)
+                        AccId = Convert.ToInt32(0)
 
                     };
 
@@ -297,7 +295,7 @@ namespace SelneNex
                     {
                         MemberId = Convert.ToString(row["MEMNO"].ToString()),
                         MemberName = Convert.ToString(row["NAME"]),
-                        AccId = Convert.ToInt64(0)
+                        AccId = Convert.ToInt32(0)
 
                     };
 
@@ -357,7 +355,7 @@ namespace SelneNex
             // top.
             base.OnBackPressed();
 
-            var intent = new Intent(this, typeof(and));
+            var intent = new Intent(this, typeof(MainActivity));
             StartActivity(intent);
             Finish();
         }

@@ -6,7 +6,6 @@ using Android.Content;
 using Android.OS;
 using Android.Preferences;
 using Android.Runtime;
-using Android.Util;
 using Android.Views;
 using Android.Widget;
 using SelneNex.CollectionSheet;
@@ -102,8 +101,8 @@ namespace SelneNex
                 // OpDate is read as year/month/...: the first '/' part is the year and the second
                 // is the month. A value with fewer than two parts makes the indexing throw.
                 string[] strSpl = opDate.Split('/');
-                string month = strSpl[1];
-                string year = strSpl[0];
+                string month = strSpl[0];
+                string year = strSpl[2];
                 string returnvalue = "";
 
                 // Column names form the XML the service receives. Only the online branch fills
@@ -367,7 +366,7 @@ namespace SelneNex
         public override void OnBackPressed()
         {
             base.OnBackPressed();
-            Intent intent1 = new Intent(this, typeof(and));
+            Intent intent1 = new Intent(this, typeof(MainActivity));
             this.StartActivity(intent1);
             Finish();
         }
@@ -503,7 +502,7 @@ namespace SelneNex
             btnback.Click += (sender, e) =>
             {
                 btnback.SetBackgroundColor(Android.Graphics.Color.Red);
-                Intent intent1 = new Intent(this, typeof(and));
+                Intent intent1 = new Intent(this, typeof(MainActivity));
                 this.StartActivity(intent1);
                 Finish();
             };
@@ -624,7 +623,7 @@ namespace SelneNex
 
                 case 2:
 
-                    Intent intent2 = new Intent(this, typeof(and));
+                    Intent intent2 = new Intent(this, typeof(MainActivity));
                     this.StartActivity(intent2);
                     Finish();
                     return true;
@@ -636,7 +635,7 @@ namespace SelneNex
         public override void OnBackPressed()
         {
             base.OnBackPressed();
-            Intent intent1 = new Intent(this, typeof(and));
+            Intent intent1 = new Intent(this, typeof(MainActivity));
             this.StartActivity(intent1);
             Finish();
         }

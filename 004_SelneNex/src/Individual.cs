@@ -39,7 +39,7 @@ namespace SelneNex
                 try
                 {
 
-                    var Center_page = new Intent(this, typeof(Melletia));
+                    var Center_page = new Intent(this, typeof(MainActivity));
                     StartActivity(Center_page);
                     Finish();
                 }
@@ -69,8 +69,8 @@ namespace SelneNex
                 var rowview = e.View;
                 // The views are looked up on the tapped row, so the values come from what that
                 // cell currently shows, not from the adapter's list.
-                TextView membernameId = (TextView)rowview.FindViewById(Resource.Id.txtmembName);
-                TextView membernameId1 = (TextView)rowview.FindViewById(Resource.Id.txtMemberId);
+                TextView membernameId = (TextView)rowview.FindViewById(Resource.Id.idtxtmemId);
+                TextView membernameId1 = (TextView)rowview.FindViewById(Resource.Id.idtxtmemName);
                 var prefs = PreferenceManager.GetDefaultSharedPreferences(this);
                 var prefEditor = prefs.Edit();
                 string mName= membernameId1.Text;
@@ -291,7 +291,7 @@ namespace SelneNex
         public override void OnBackPressed()
         {
             base.OnBackPressed();
-            var Branch_page = new Intent(this, typeof(Melletia));
+            var Branch_page = new Intent(this, typeof(MainActivity));
             StartActivity(Branch_page);
             Finish();
         }

@@ -37,6 +37,9 @@ namespace SelneNex
 
         static readonly Dictionary<string, Type> OptionScreens = new Dictionary<string, Type>
         {
+            { "Daily Saving", typeof(DailySaving) },
+            { "Daily Saving By Types", typeof(DailySavingByTypes) },
+            { "Individual", typeof(Individual_1) },
             { "Register", typeof(Register) },
         };
 

@@ -64,5 +64,15 @@ namespace SelneNex.Tests
             Assert.Contains("You Can not Proceed At Total", Screen);
             Assert.Equal(0L, ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No = 'GS-1002' AND Dr = 99999"));
         }
+        [Fact]
+        public void IndividualMemberListOpensTheCollection()
+        {
+            Login("ram", "ram123");
+            Device.Menu("Individual");
+            Assert.Equal("Individual_1", TopName);
+            Assert.Contains("Gita", Screen);
+            Device.Item("gvSavingList", 0);
+            Assert.Equal("IndividualCollActivity", TopName);
+        }
     }
 }
