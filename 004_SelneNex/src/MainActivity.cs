@@ -28,7 +28,7 @@ namespace SelneNex
             typeof(BulkWithDraw1),
             null,
             null,
-            null,
+            typeof(OpenAccount),
             null,
             null,
             null,
@@ -40,7 +40,12 @@ namespace SelneNex
             { "Daily Saving", typeof(DailySaving) },
             { "Daily Saving By Types", typeof(DailySavingByTypes) },
             { "Individual", typeof(Individual_1) },
+            { "About", typeof(About) },
+            { "Files", typeof(FilePickerActivity) },
+            { "GroupEntry", typeof(GroupEntry) },
+            { "Message", typeof(messageActivity) },
             { "Register", typeof(Register) },
+            { "SyncAll", typeof(offlineSy) },
         };
 
         protected override void OnCreate(Bundle bundle)
