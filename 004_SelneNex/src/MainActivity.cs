@@ -25,7 +25,7 @@ namespace SelneNex
             null,
             null,
             null,
-            typeof(BulkWithDraw1),
+            null,
             null,
             null,
             typeof(OpenAccount),
@@ -37,9 +37,6 @@ namespace SelneNex
 
         static readonly Dictionary<string, Type> OptionScreens = new Dictionary<string, Type>
         {
-            { "Daily Saving", typeof(DailySaving) },
-            { "Daily Saving By Types", typeof(DailySavingByTypes) },
-            { "Individual", typeof(Individual_1) },
             { "About", typeof(About) },
             { "Files", typeof(FilePickerActivity) },
             { "GroupEntry", typeof(GroupEntry) },
