@@ -222,6 +222,7 @@ namespace StandIn
             {
                 case Context.TelephonyService: return new Android.Telephony.TelephonyManager();
                 case Context.ConnectivityService: return new Android.Net.ConnectivityManager();
+                case Context.PrintService: return new Android.Print.PrintManager();
                 case Context.LayoutInflaterService: return LayoutInflater.From(context);
                 default: return null;
             }
