@@ -10,7 +10,6 @@ using Android.Text;
 using Android.Views;
 using Android.Widget;
 using SelneNex.Classes;
-using SelneNex.dbfunctionalClass;
 using SelneNex.CollectionSheet;
 using Android.Preferences;
 

@@ -16,7 +16,6 @@ using View = Android.Views.View;
 using Mono.Data.Sqlite;
 using Android.Print;
 using Android.Print.Pdf;
-using SelneNex.TransactionService;
 using SelneNex.Classes;
 using SelneNex.CollectionSheet;
 namespace SelneNex

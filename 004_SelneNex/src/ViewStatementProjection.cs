@@ -13,7 +13,6 @@ using System.Data;
 using Android.Graphics;
 using Android.Media;
 using Android.Content.Res;
-using Xamarin.Calligraphy;
 using Android.Support.V7.App;
 using Android.Support.V4.View;
 using Android.Preferences;

@@ -8,7 +8,6 @@ using Android.Support.V7.App;
 using Android.Views;
 using Android.Widget;
 using Mono.Data.Sqlite;
-using OCPP.PrinterThermal.Bluetooth.Bindings.XamarinAndroid;
 using System;
 using System.Collections.Generic;
 using System.Data;
