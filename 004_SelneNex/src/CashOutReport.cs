@@ -70,7 +70,7 @@ namespace SelneNex
             btnback.Click += (sender, e) =>
             {
                 btnback.SetBackgroundColor(Color.Red);
-                Intent intent = new Intent(this, typeof(and));
+                Intent intent = new Intent(this, typeof(MainActivity));
                 StartActivity(intent);
                 Finish();
             };
@@ -234,7 +234,7 @@ namespace SelneNex
 
                 case 6:
 
-                    Intent intent = new Intent(this, typeof(and));
+                    Intent intent = new Intent(this, typeof(MainActivity));
                     StartActivity(intent);
                     Finish();
                     return true;

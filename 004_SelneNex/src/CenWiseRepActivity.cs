@@ -78,7 +78,7 @@ namespace SelneNex
             btnback.Click += delegate
             {
                 btnback.SetBackgroundColor(Color.Red);
-                Intent intent = new Intent(this, typeof(and));
+                Intent intent = new Intent(this, typeof(MainActivity));
                 StartActivity(intent);
                 Finish();
             };

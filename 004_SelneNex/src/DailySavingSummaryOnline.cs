@@ -55,7 +55,7 @@ namespace SelneNex
             btnback.Click += delegate
             {
                 btnback.SetBackgroundColor(Color.Red);
-                var intent = new Intent(this, typeof(and));
+                var intent = new Intent(this, typeof(MainActivity));
                 StartActivity(intent);
                 Finish();
             };
@@ -107,7 +107,7 @@ namespace SelneNex
             try
             {
                 // This reads txtOpDate, a different id from the txtDateA field used by GetAccount.
-                EditText opDate1 = FindViewById<EditText>(Resource.Id.txtOpDate);
+                EditText opDate1 = FindViewById<EditText>(Resource.Id.txtDateA);
                 var preferences = PreferenceManager.GetDefaultSharedPreferences(this);
                 int userId = preferences.GetInt("UserId", 0);
                 int branchId = preferences.GetInt("BranchId", 0);
@@ -187,7 +187,7 @@ namespace SelneNex
                     Finish();
                     return true;
                 case 6:
-                    var intent24 = new Intent(this, typeof(and));
+                    var intent24 = new Intent(this, typeof(MainActivity));
                     StartActivity(intent24);
                     Finish();
                     return true;
@@ -220,7 +220,7 @@ namespace SelneNex
             // base.OnBackPressed already finishes the activity, and the explicit navigation to the
             // dashboard follows it.
             base.OnBackPressed();
-            var intent = new Intent(this, typeof(and));
+            var intent = new Intent(this, typeof(MainActivity));
             StartActivity(intent);
             Finish();
         }

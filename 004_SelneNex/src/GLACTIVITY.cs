@@ -65,7 +65,7 @@ namespace SelneNex
             btnback.Click += (sender, e) =>
             {
                 btnback.SetBackgroundColor(Android.Graphics.Color.Red);
-                var intent = new Intent(this, typeof(and));
+                var intent = new Intent(this, typeof(MainActivity));
                 StartActivity(intent);
                 Finish();
             };
@@ -215,7 +215,7 @@ namespace SelneNex
                     Finish();
                     return true;
                 case 6:
-                    var dashBoard = new Intent(this, typeof(and));
+                    var dashBoard = new Intent(this, typeof(MainActivity));
                     StartActivity(dashBoard);
                     Finish();
                     return true;
@@ -257,7 +257,7 @@ namespace SelneNex
         /// </summary>
         public override void OnBackPressed()
         {
-            var intent = new Intent(this, typeof(and));
+            var intent = new Intent(this, typeof(MainActivity));
             StartActivity(intent);
             Finish();
         }

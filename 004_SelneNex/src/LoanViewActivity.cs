@@ -76,8 +76,8 @@ namespace SelneNex
                 for (int i = 0; i < adapter.Count; i++)
                 {
                     var item = gvLoanList.GetChildAt(i);
-                    EditText txvTodaysCollInterestGrid = (EditText)item.FindViewById(Resource.Id.txvTodaysCollInterestGrid);
-                    EditText txvTodaysCollPrincipalGrid = (EditText)item.FindViewById(Resource.Id.txvTodaysCollPrincipalGrid);
+                    EditText txvTodaysCollInterestGrid = (EditText)item.FindViewById(Resource.Id.collV_loaninterest);
+                    EditText txvTodaysCollPrincipalGrid = (EditText)item.FindViewById(Resource.Id.collV_loanprinciple);
                     // The names are crossed, since the principal field goes into interest and the
                     // reverse, but only their sum is used, so the total is not affected. For
                     // example 1000 and 150 give 1150.

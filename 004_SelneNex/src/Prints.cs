@@ -44,7 +44,7 @@ namespace SelneNex
             {
                 PrintManager printManager = (PrintManager)GetSystemService(Context.PrintService);
                 TextView PrintDetail1 = FindViewById<TextView>(Resource.Id.PrintText);
-                var adapter = new GenericPrintAdapter(this, PrintDetail1);
+                var adapter = new accountStatement.GenericPrintAdapter(this, PrintDetail1);
                 printManager.Print("MyPrintJob", adapter, null);
 
             };

@@ -205,7 +205,7 @@ namespace SelneNex
 
                             View view = gvAbplsd.GetChildAt(i);
 
-                            TextView txtAccounth = (TextView)view.FindViewById(Resource.Id.txtMemberName);
+                            TextView txtAccounth = (TextView)view.FindViewById(Resource.Id.txtNb);
 
                             try
                             {

@@ -49,7 +49,7 @@ namespace SelneNex
             {
                 try
                 {
-                    var activity2 = new Intent(this, typeof(MainMenuActivity));
+                    var activity2 = new Intent(this, typeof(MainActivity));
                     StartActivity(activity2);
                     Finish();
                 }
@@ -243,7 +243,7 @@ namespace SelneNex
                         var progressDialog = ProgressDialog.Show(this, "Please wait...", "Loading...", true);
                         new Thread(new ThreadStart(delegate
                         {
-                            var MemberSummary1 = new Intent(this, typeof(Individualreport));
+                            var MemberSummary1 = new Intent(this, typeof(unycreportactivity));
                             StartActivity(MemberSummary1);
                             Finish();
                             RunOnUiThread(() => progressDialog.Hide());
@@ -292,7 +292,7 @@ namespace SelneNex
             try
             {
                 base.OnBackPressed();
-                var activity2 = new Intent(this, typeof(MainMenuActivity));
+                var activity2 = new Intent(this, typeof(MainActivity));
                 StartActivity(activity2);
                 Finish();
             }

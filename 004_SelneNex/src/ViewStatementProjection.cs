@@ -152,8 +152,8 @@ namespace SelneNex
                     ISharedPreferencesEditor editor = saved_value1.Edit();
 
                     View CurrentPos = e.View;
-                    TextView saveidtext = (TextView)CurrentPos.FindViewById(Resource.Id.tv_disburse_id);
-                    TextView loannameText = (TextView)CurrentPos.FindViewById(Resource.Id.tv_loan_name);
+                    TextView saveidtext = (TextView)CurrentPos.FindViewById(Resource.Id.idacctxt);
+                    TextView loannameText = (TextView)CurrentPos.FindViewById(Resource.Id.txtname);
                     string loanNo = saveidtext.Text;
                     string loanType = loannameText.Text;
 

@@ -153,7 +153,7 @@ namespace SelneNex // accountStatement.cs
                     // The last visible grid row is read as the closing balance. With no rows the
                     // lookup yields null, and the empty catch ends the click without printing.
                     View item = gvGLList.GetChildAt(gvGLList.ChildCount - 1);
-                    TextView tvTotamount = (TextView)item.FindViewById(Resource.Id.lblamount);
+                    TextView tvTotamount = (TextView)item.FindViewById(Resource.Id.idbaltxt);
 
                     // Convert.ToBoolean(1) evaluates to true.
                     var nepalitotal = NumberToEnglish.changeToWords(tvTotamount.Text.ToString(), Convert.ToBoolean(1));

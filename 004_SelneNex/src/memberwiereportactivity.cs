@@ -165,7 +165,7 @@ namespace SelneNex
                             DataTable dt = new DataTable();
 
                             View gvAbplsdTitleBar = gvAbplsd.GetChildAt(i);
-                            TextView name1 = (TextView)gvAbplsdTitleBar.FindViewById(Resource.Id.id);
+                            TextView name1 = (TextView)gvAbplsdTitleBar.FindViewById(Resource.Id.txtAccno);
                             try
                             {
                                 using (SqliteConnection con = new SqliteConnection(connectionString))
@@ -215,7 +215,7 @@ namespace SelneNex
                     // GetChildAt takes an index among visible children. If the child is null, the
                     // cast or lookup throws and the long click does nothing.
                     View gvAbplsdTitleBar = gvAbplsd.GetChildAt(position);
-                    TextView name1 = (TextView)gvAbplsdTitleBar.FindViewById(Resource.Id.txtid);
+                    TextView name1 = (TextView)gvAbplsdTitleBar.FindViewById(Resource.Id.txtMemname);
 
                     ISharedPreferencesEditor editor = prefs.Edit();
                     // Apply updates the in-memory preferences at once and writes to disk later, so

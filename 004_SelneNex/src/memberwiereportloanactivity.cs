@@ -135,7 +135,7 @@ namespace SelneNex
                         DataTable dt = new DataTable();
 
                         View v = gvAbplsd.GetChildAt(j);
-                        TextView pno = (TextView)v.FindViewById(Resource.Id.txtcustomerid);
+                        TextView pno = (TextView)v.FindViewById(Resource.Id.savingview_accountno);
                         try
                         {
                             using (var connection = new SqliteConnection(connectionString))
@@ -504,7 +504,7 @@ namespace SelneNex
         {
 
             base.OnBackPressed();
-            Intent intent = new Intent(this, typeof(and));
+            Intent intent = new Intent(this, typeof(MainActivity));
             StartActivity(intent);
             Finish();
         }

@@ -75,7 +75,7 @@ namespace SelneNex
                 try
                 {
                     btnback.SetBackgroundColor(Color.Red);
-                    Intent transferIntent = new Intent(this, typeof(saving));
+                    Intent transferIntent = new Intent(this, typeof(SavingCollActivity));
                     StartActivity(transferIntent);
                 }
                 catch
@@ -797,7 +797,7 @@ namespace SelneNex
         public override void OnBackPressed()
         {
             base.OnBackPressed();
-            Intent transferIntent = new Intent(this, typeof(saving));
+            Intent transferIntent = new Intent(this, typeof(SavingCollActivity));
             StartActivity(transferIntent);
             Finish();
         }
