@@ -17,3 +17,12 @@ namespace Android.App
         public virtual bool MoveTaskToBack(bool nonRoot) => true;
     }
 }
+
+namespace Android.Views
+{
+    public partial class View
+    {
+        public int MinimumHeight { get; private set; }
+        public void SetMinimumHeight(int minHeight) { MinimumHeight = minHeight; }
+    }
+}
