@@ -173,7 +173,7 @@ namespace SelneNex
                             objConnection.OpenAsync();
                             using (SqliteCommand cmd = objConnection.CreateCommand())
                             {
-                                cmd.CommandText = "SELECT TBL_OFFLINE_LOANDETAILS.ID,TBL_OFFLINE_LOANDETAILS_SAVED.NAME,(TBL_OFFLINE_LOANDETAILS_SAVED.PRINCIPAL+TBL_OFFLINE_LOANDETAILS_SAVED.INTEREST+) as tobe,0 as collected,0 as access FROM TBL_OFFLINE_LOANDETAILS_SAVED INNER JOIN TBL_OFFLINE_LOANDETAILS ON TBL_OFFLINE_LOANDETAILS_SAVED.LOANNO = TBL_OFFLINE_LOANDETAILS.LOANNO " +
+                                cmd.CommandText = "SELECT TBL_OFFLINE_LOANDETAILS.ID,TBL_OFFLINE_LOANDETAILS_SAVED.NAME,(TBL_OFFLINE_LOANDETAILS_SAVED.PRINCIPAL+TBL_OFFLINE_LOANDETAILS_SAVED.INTEREST) as tobe,0 as collected,0 as access FROM TBL_OFFLINE_LOANDETAILS_SAVED INNER JOIN TBL_OFFLINE_LOANDETAILS ON TBL_OFFLINE_LOANDETAILS_SAVED.LOANNO = TBL_OFFLINE_LOANDETAILS.LOANNO " +
                                     "    group by TBL_OFFLINE_LOANDETAILS.ID";
                                 cmd.CommandType = CommandType.Text;
                                 SqliteDataAdapter oda = new SqliteDataAdapter(cmd);
@@ -197,7 +197,7 @@ namespace SelneNex
                             MemberName = Convert.ToString(dr["NAME"]),
                             Cr = Convert.ToString(dr["tobe"]),
                             Dr = Convert.ToString(dr["collected"]),
-                            Amount = Convert.ToDecimal(dr["Excess"]),
+                            Amount = Convert.ToDecimal(dr["access"]),
                         };
                         liscollection.Add(e);
                     }

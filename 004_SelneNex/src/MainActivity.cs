@@ -32,7 +32,7 @@ namespace SelneNex
             null,
             null,
             null,
-            null,
+            typeof(SummaryActivity),
         };
 
         static readonly Dictionary<string, Type> OptionScreens = new Dictionary<string, Type>
@@ -40,6 +40,12 @@ namespace SelneNex
             { "GroupEntry", typeof(GroupEntry) },
             { "Message", typeof(messageActivity) },
             { "Register", typeof(Register) },
+            { "Daily Summary", typeof(DailySavingSummaryOnline) },
+            { "Details Summary", typeof(GLACTIVITY) },
+            { "Center Report", typeof(CenWiseRepActivity) },
+            { "Center Report Offline", typeof(centerrep) },
+            { "Member Loan Report", typeof(memberwiereportloanactivity) },
+            { "Print", typeof(Prints) },
         };
 
         protected override void OnCreate(Bundle bundle)
