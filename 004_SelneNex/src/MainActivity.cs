@@ -28,7 +28,7 @@ namespace SelneNex
             null,
             null,
             null,
-            null,
+            typeof(OpenAccount),
             null,
             null,
             null,
@@ -37,6 +37,8 @@ namespace SelneNex
 
         static readonly Dictionary<string, Type> OptionScreens = new Dictionary<string, Type>
         {
+            { "About", typeof(About) },
+            { "Files", typeof(FilePickerActivity) },
             { "GroupEntry", typeof(GroupEntry) },
             { "Message", typeof(messageActivity) },
             { "Register", typeof(Register) },
@@ -46,6 +48,7 @@ namespace SelneNex
             { "Center Report Offline", typeof(centerrep) },
             { "Member Loan Report", typeof(memberwiereportloanactivity) },
             { "Print", typeof(Prints) },
+            { "SyncAll", typeof(offlineSy) },
         };
 
         protected override void OnCreate(Bundle bundle)
