@@ -14,7 +14,6 @@ using Android.Graphics;
 using Android.Media;
 using Android.Content.Res;
 using Android.Support.V7.App;
-using Android.Support.V4.View;
 using Android.Preferences;
 using Android.Util;
 
