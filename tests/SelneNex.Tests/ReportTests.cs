@@ -1,5 +1,5 @@
 using System.IO;
-using System.Linq;
+using Android.Preferences;
 using Xunit;
 
 namespace SelneNex.Tests
@@ -19,6 +19,19 @@ namespace SelneNex.Tests
             Assert.Equal("SummaryActivity", TopName);
         }
 
+        /// The member-list long-press (collection screens) writes MemberId and opens the statements screen.
+        void OpenMemberStatements(string memberId)
+        {
+            Login("ram", "ram123");
+            Device.Run(() =>
+            {
+                PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutString("MemberId", memberId).PutString("MemberName", "Gita Tamang").Apply();
+                Device.Top.StartActivity(Device.App.GetType("SelneNex.ViewStatementProjection"));
+            });
+            Device.Idle();
+            Assert.Equal("ViewStatementProjection", TopName);
+        }
+
         [Fact]
         public void CashInReportAddsUpTheDaysDeposits()
         {
@@ -28,11 +41,114 @@ namespace SelneNex.Tests
             Assert.Equal("CashInReport", TopName);
             Device.Type("txt_from_date", SeedDay);
             Device.Click("txtSearch");
-            Device.Idle();
             var screen = Screen;
-            System.Console.WriteLine(screen);
-            Assert.Contains("General Saving (Saving Deposit)", screen);
-            Assert.Contains("2000", screen);
+            Assert.Contains("General Saving (Saving Deposit) | 2000 | 0", screen);
+            Assert.Contains("General Loan (Loan Principal) | 7833 | 0", screen);
+        }
+
+        [Fact]
+        public void CashOutReportShowsTheDaysWithdrawal()
+        {
+            OpenReports();
+            Device.Click("btnCashOutDaily");
+            Device.Idle();
+            Assert.Equal("CashOutReport", TopName);
+            Device.Type("editText_Date", SeedDay);
+            Device.Click("tvGetCash");
+            var screen = Screen;
+            Assert.Contains("General Saving (Saving Withdrawal) | 0 | 1500", screen);
+            Assert.DoesNotContain("Saving Deposit", screen);
+        }
+
+        [Fact]
+        public void DetailsSummaryShowsCashInAndOut()
+        {
+            Login("ram", "ram123");
+            Device.Menu("Details Summary");
+            Assert.Equal("GLACTIVITY", TopName);
+            Device.Type("etDate", SeedDay);
+            Device.Click("btnFetchGl");
+            var screen = Screen;
+            Assert.Contains("Compulsory Saving (Saving Deposit) | 800 | 0", screen);
+            Assert.Contains("General Saving (Saving Withdrawal) | 0 | 1500", screen);
+        }
+
+        [Fact]
+        public void DailySummaryAddsUpTheUsersSavings()
+        {
+            Login("ram", "ram123");
+            Device.Menu("Daily Summary");
+            Assert.Equal("DailySavingSummaryOnline", TopName);
+            Assert.Contains("Bhairab Center", Screen);
+            Device.Type("txtDateA", SeedDay);
+            Device.Click("btnGo");
+            Assert.Contains("General Saving (Saving) | 3000 | 1500", Screen);
+        }
+
+        [Fact]
+        public void DayWithoutTransactionsGivesAnEmptyReport()
+        {
+            OpenReports();
+            Device.Click("btnCashInDaily");
+            Device.Idle();
+            Device.Type("txt_from_date", "2083/08/01");
+            Device.Click("txtSearch");
+            Assert.Contains("gridview_cashin GridView (0)", Screen);
+        }
+
+        [Fact]
+        public void AccountStatementListsTheAccountAndPrints()
+        {
+            OpenMemberStatements("1001");
+            Assert.Contains("GS-1001", Screen);
+            Device.Item("gridview_dataList_savingList", 0);
+            Device.Idle();
+            Assert.Equal("accountStatement", TopName);
+            var screen = Screen;
+            Assert.Contains("5000", screen);
+            Assert.Contains("5500", screen);
+            Device.Click("btn_Save");
+            Device.Idle();
+            var print = File.ReadAllText(Path.Combine(DataDir, "print", "MyPrintJob"));
+            Assert.StartsWith("%PDF", print);
+            Assert.Contains("GS-1001", print);
+            Assert.Contains("Five Thousand Five Hundred", print);
+        }
+
+        [Fact]
+        public void LoanStatementShowsTheRepayments()
+        {
+            OpenMemberStatements("1001");
+            Assert.Contains("LN-1001", Screen);
+            Device.Item("gridview_dataList_loanList", 0);
+            Device.Dialog("LoanStatement");
+            Device.Idle();
+            Assert.Equal("LoanStatement", TopName);
+            var screen = Screen;
+            Assert.Contains("4665", screen);
+            Assert.Contains("50612", screen);
+        }
+
+        [Fact]
+        public void LoanProjectionGivesTheSchedule()
+        {
+            OpenMemberStatements("1001");
+            Device.Item("gridview_dataList_loanList", 0);
+            Device.Dialog("LoanProjection");
+            Device.Idle();
+            Assert.Equal("LoanProjection", TopName);
+            var screen = Screen;
+            Assert.Contains("listsaving GridView (12)", screen);
+        }
+
+        [Fact]
+        public void PrintScreenWritesThePrintFile()
+        {
+            Login("ram", "ram123");
+            Device.Menu("Print");
+            Assert.Equal("Prints", TopName);
+            Device.Click("btnPrint");
+            Assert.True(File.Exists(Path.Combine(DataDir, "print", "MyPrintJob")));
         }
     }
 }
