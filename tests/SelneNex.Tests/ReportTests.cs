@@ -1,5 +1,6 @@
 using System.IO;
 using Android.Preferences;
+using Mono.Data.Sqlite;
 using Xunit;
 
 namespace SelneNex.Tests
@@ -105,14 +106,14 @@ namespace SelneNex.Tests
             Device.Idle();
             Assert.Equal("accountStatement", TopName);
             var screen = Screen;
-            Assert.Contains("5000", screen);
-            Assert.Contains("5500", screen);
+            Assert.Contains("2026-10-15 | 6000.00 | 0.00 | 6000", screen);
+            Assert.Contains("2026-11-13 | 500.00 | 0.00 | 6500", screen);
             Device.Click("btn_Save");
             Device.Idle();
             var print = File.ReadAllText(Path.Combine(DataDir, "print", "MyPrintJob"));
             Assert.StartsWith("%PDF", print);
             Assert.Contains("GS-1001", print);
-            Assert.Contains("Five Thousand Five Hundred", print);
+            Assert.Contains("Six Thousand Five Hundred", print);
         }
 
         [Fact]
@@ -139,6 +140,39 @@ namespace SelneNex.Tests
             Assert.Equal("LoanProjection", TopName);
             var screen = Screen;
             Assert.Contains("listsaving GridView (12)", screen);
+        }
+
+        static string LocalDb => Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "MFMOBILE.db");
+
+        [Fact]
+        public void CenterReportAddsUpTheSavedOfflineLoans()
+        {
+            Login("ram", "ram123");
+            Device.Menu("SyncAll");
+            Device.Select("spinnerCenter", 0);
+            Device.Click("imageViewSync");
+            Device.Idle(60000);
+            try
+            {
+                // What an earlier offline loan collection saves.
+                using (var c = new SqliteConnection("Data Source=" + LocalDb + ";Version=3;"))
+                {
+                    c.Open();
+                    using (var cmd = c.CreateCommand())
+                    {
+                        cmd.CommandText = "INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES, CENTERID, BRANCHID, Id, NAME, LOANNO, PRINCIPAL, INTEREST) VALUES ('General Loan', 1, 1, '1001', 'Gita Tamang', 'LN-1001', 4781, 633)";
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+                Device.Back();
+                Login("ram", "ram123");
+                Device.Menu("Center Report Offline");
+                Assert.Equal("centerrep", TopName);
+                Device.Click("up");
+                Assert.Contains("Gita Tamang", Screen);
+                Assert.Contains("5414", Screen);
+            }
+            finally { File.Delete(LocalDb); }
         }
 
         [Fact]
