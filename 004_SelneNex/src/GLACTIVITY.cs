@@ -10,7 +10,6 @@ using Android.Text;
 using Android.Views;
 using Android.Widget;
 using SelneNex.Classes;
-using SelneNex.dbfunctionalClass;
 using SelneNex.CollectionSheet;
 using Android.Preferences;
 
@@ -66,7 +65,7 @@ namespace SelneNex
             btnback.Click += (sender, e) =>
             {
                 btnback.SetBackgroundColor(Android.Graphics.Color.Red);
-                var intent = new Intent(this, typeof(and));
+                var intent = new Intent(this, typeof(MainActivity));
                 StartActivity(intent);
                 Finish();
             };
@@ -216,7 +215,7 @@ namespace SelneNex
                     Finish();
                     return true;
                 case 6:
-                    var dashBoard = new Intent(this, typeof(and));
+                    var dashBoard = new Intent(this, typeof(MainActivity));
                     StartActivity(dashBoard);
                     Finish();
                     return true;
@@ -258,7 +257,7 @@ namespace SelneNex
         /// </summary>
         public override void OnBackPressed()
         {
-            var intent = new Intent(this, typeof(and));
+            var intent = new Intent(this, typeof(MainActivity));
             StartActivity(intent);
             Finish();
         }

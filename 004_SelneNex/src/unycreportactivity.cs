@@ -8,7 +8,6 @@ using Android.Support.V7.App;
 using Android.Views;
 using Android.Widget;
 using Mono.Data.Sqlite;
-using OCPP.PrinterThermal.Bluetooth.Bindings.XamarinAndroid;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -76,7 +75,7 @@ namespace SelneNex
                 try
                 {
                     btnback.SetBackgroundColor(Color.Red);
-                    Intent transferIntent = new Intent(this, typeof(saving));
+                    Intent transferIntent = new Intent(this, typeof(SavingCollActivity));
                     StartActivity(transferIntent);
                 }
                 catch
@@ -798,7 +797,7 @@ namespace SelneNex
         public override void OnBackPressed()
         {
             base.OnBackPressed();
-            Intent transferIntent = new Intent(this, typeof(saving));
+            Intent transferIntent = new Intent(this, typeof(SavingCollActivity));
             StartActivity(transferIntent);
             Finish();
         }
