@@ -8,7 +8,6 @@ using Android.Content;
 using Android.Content.PM;
 using Android.OS;
 using Android.Preferences;
-using Android.Support.V4.App;
 using Android.Support.V7.App;
 using Android.Text;
 using Android.Util;
@@ -102,7 +101,7 @@ namespace SelneNex
             btnback.Click += (sender, e) =>
             {
                 btnback.SetBackgroundColor(Android.Graphics.Color.Red);
-                Intent intent = new Intent(this, typeof(SelneNex.and));
+                Intent intent = new Intent(this, typeof(MainActivity));
                 StartActivity(intent);
                 Finish();
 
@@ -180,7 +179,7 @@ namespace SelneNex
                     {
                         DataTable dtblcoll = new DataTable();
                         View gridview = gvAbplsd.GetChildAt(i);
-                        TextView txtId = (TextView)gridview.FindViewById(Resource.Id.txtSubId);
+                        TextView txtId = (TextView)gridview.FindViewById(Resource.Id.idtxtmemId);
 
                         try
                         {
@@ -234,8 +233,8 @@ namespace SelneNex
                 View gridview = gvAbplsd.GetChildAt(i);
 
 
-                TextView Name_LongClick = (TextView)gridview.FindViewById(Resource.Id.txtname);
-                TextView ID_LongClick = (TextView)gridview.FindViewById(Resource.Id.txtSubId);
+                TextView Name_LongClick = (TextView)gridview.FindViewById(Resource.Id.idtxtmemName);
+                TextView ID_LongClick = (TextView)gridview.FindViewById(Resource.Id.idtxtmemId);
 
                 Spinner spinnerCenter1 = FindViewById<Spinner>(Resource.Id.spinnerCenter);
                 // The positions come from the spinner handlers. GetItemIdAtPosition returns the id
@@ -321,8 +320,8 @@ namespace SelneNex
                     int i = args.Position;
 
                     View gridview = gvAbplsd.GetChildAt(i);
-                    TextView txtId = (TextView)gridview.FindViewById(Resource.Id.txtname);
-                    TextView txtIndex = (TextView)gridview.FindViewById(Resource.Id.txtSubId);
+                    TextView txtId = (TextView)gridview.FindViewById(Resource.Id.idtxtmemName);
+                    TextView txtIndex = (TextView)gridview.FindViewById(Resource.Id.idtxtmemId);
 
 
                     Spinner spinnerCenter1 = FindViewById<Spinner>(Resource.Id.spinnerCenter);
@@ -831,7 +830,7 @@ namespace SelneNex
         public override void OnBackPressed()
         {
             base.OnBackPressed();
-            Intent intent = new Intent(this, typeof(SelneNex.and));
+            Intent intent = new Intent(this, typeof(MainActivity));
             StartActivity(intent);
             Finish();
         }

@@ -404,9 +404,9 @@ namespace SelneNex
                         {
                             View childViewww = gvSavingListwithdraw.GetChildAt(i1);
                            
-                            TextView etAmount = (TextView)childViewww.FindViewById(Resource.Id.AmountP);
+                            TextView etAmount = (TextView)childViewww.FindViewById(Resource.Id.txtAmount);
 
-                            TextView Balance= (TextView)childViewww.FindViewById(Resource.Id.checkbalance);
+                            TextView Balance= (TextView)childViewww.FindViewById(Resource.Id.txtBalance);
                             if(Convert.ToDecimal(etAmount.Text)<= Convert.ToDecimal(Balance.Text))
                             {
                                 if (etAmount.Text != "0")
@@ -711,9 +711,9 @@ namespace SelneNex
                                 {
                                     View childViewww = gvSavingListwithdraw.GetChildAt(i1);
 
-                                    TextView etAmount = (TextView)childViewww.FindViewById(Resource.Id.AmountP);
+                                    TextView etAmount = (TextView)childViewww.FindViewById(Resource.Id.txtAmount);
 
-                                    TextView Balance = (TextView)childViewww.FindViewById(Resource.Id.checkbalance);
+                                    TextView Balance = (TextView)childViewww.FindViewById(Resource.Id.txtBalance);
                                     if (Convert.ToDecimal(etAmount.Text) <= Convert.ToDecimal(Balance.Text))
                                     {
                                         if (etAmount.Text != "0")
@@ -1563,9 +1563,9 @@ namespace SelneNex
                             for (int i = 0; i < 1; i++)
                             {
                                 View childView = gvSavingListwithdraw.GetChildAt(i);
-                                TextView etBalance = (TextView)childView.FindViewById(Resource.Id.BalanceP);
-                                TextView etAmount = (TextView)childView.FindViewById(Resource.Id.AmountP);
-                                TextView etProductName = (TextView)childView.FindViewById(Resource.Id.ProductNameP);
+                                TextView etBalance = (TextView)childView.FindViewById(Resource.Id.txtAccNo);
+                                TextView etAmount = (TextView)childView.FindViewById(Resource.Id.txtAmount);
+                                TextView etProductName = (TextView)childView.FindViewById(Resource.Id.txtDetails);
                                 if (etAmount.Text != "0")
                                 {
 
@@ -1909,7 +1909,7 @@ namespace SelneNex
                                 // member of the group is opened.
                                 if (ids == "0")
                                 {
-                                    Intent intent1 = new Intent(this, typeof(MainNfcActivity));
+                                    Intent intent1 = new Intent(this, typeof(MainActivity));
                                     StartActivity(intent1);
                                     Finish();
                                 }
@@ -2626,7 +2626,7 @@ namespace SelneNex
             int it_position = e.Position;
 
             View childView = gvSavingListwithdraw.GetChildAt(it_position);
-            TextView etAmount = (TextView)childView.FindViewById(Resource.Id.AmountP);
+            TextView etAmount = (TextView)childView.FindViewById(Resource.Id.txtAmount);
 
             LayoutInflater layoutInflater = LayoutInflater.From(this);
             View promptView = layoutInflater.Inflate(Resource.Layout.SavingPaymentData, null);

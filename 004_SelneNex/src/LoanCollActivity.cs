@@ -21,7 +21,6 @@ using Android.Database;
 using Android.Provider;
 using System.IO;
 using Android.Graphics;
-using Uri = Android.Net.Uri;
 using Android.Support.V7.App;
 using static Android.Support.V7.App.AlertDialog;
 
@@ -67,7 +66,7 @@ namespace SelneNex
                    btnback.SetBackgroundColor(Color.Red);
                    try
                    {
-                       Intent intent = new Intent(this, typeof(and));
+                       Intent intent = new Intent(this, typeof(MainActivity));
                        StartActivity(intent);
                        Finish();
                    }
@@ -273,7 +272,7 @@ namespace SelneNex
                 {
                     // The loop bound comes from the offline list count in both modes, while the
                     // values come from the rendered grid children.
-                    List<LoanCollection> loancollection = GetOfflineLoanDetails();
+                    List<LoanCollection> loancollection = isOffline == 1 ? GetOfflineLoanDetails() : GetLoanDetails();
                     adapter = new LoanAdapter(this, loancollection);
 
                     decimal Sum = 0;
@@ -1243,7 +1242,7 @@ namespace SelneNex
             {
                 base.OnBackPressed();
                 // Back always reopens the and activity and finishes this one.
-                Intent intent = new Intent(this, typeof(and));
+                Intent intent = new Intent(this, typeof(MainActivity));
                 StartActivity(intent);
                 Finish();
             }

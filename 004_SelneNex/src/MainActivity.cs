@@ -22,9 +22,9 @@ namespace SelneNex
         {
             typeof(SUBACTIVITY),
             null,
-            null,
-            null,
-            null,
+            typeof(AdvancedListActivity),
+            typeof(SavingCollActivity),
+            typeof(LoanCollActivity),
             null,
             null,
             null,

@@ -126,7 +126,7 @@ namespace SelneNex
             {
                 try
                 {                    
-                    Intent i = new Intent(this, typeof(Dashboard));
+                    Intent i = new Intent(this, typeof(MainActivity));
                     StartActivity(i);                                      
                     Finish();
                 }
@@ -199,7 +199,7 @@ namespace SelneNex
                     {
 
                         View v = gvSavingList.GetChildAt(i);
-                        TextView etAmount = (TextView)v.FindViewById(Resource.Id.editTextAmount);
+                        TextView etAmount = (TextView)v.FindViewById(Resource.Id.collV_Amount);
                         // Any text reaching this length is reset to "0". Any non-numeric text
                         // makes Convert.ToInt32 throw, the empty catch ends the loop, and the
                         // total is left unchanged.
@@ -230,8 +230,8 @@ namespace SelneNex
             {
                 int position = e.Position;
                 View v = gvSavingList.GetChildAt(position);
-                TextView etAmount = (TextView)v.FindViewById(Resource.Id.editTextAmount);
-                TextView accNo = (TextView)v.FindViewById(Resource.Id.textViewAccNo);
+                TextView etAmount = (TextView)v.FindViewById(Resource.Id.collV_Amount);
+                TextView accNo = (TextView)v.FindViewById(Resource.Id.collV_AccountNo);
                 LayoutInflater inflater = LayoutInflater.From(this);
                 View viewdata = inflater.Inflate(Resource.Layout.ItemDetails,
                    null);
@@ -329,9 +329,9 @@ namespace SelneNex
                             for (int i = 0; i < adapter.Count; i++)
                             {
                                 View v = gvSavingList.GetChildAt(i);
-                                TextView dr = (TextView)v.FindViewById(Resource.Id.textViewDr);
-                                TextView etAmount = (TextView)v.FindViewById(Resource.Id.editTextAmount);
-                                TextView name1 = (TextView)v.FindViewById(Resource.Id.textViewName);
+                                TextView dr = (TextView)v.FindViewById(Resource.Id.collV_AccountNo);
+                                TextView etAmount = (TextView)v.FindViewById(Resource.Id.collV_Amount);
+                                TextView name1 = (TextView)v.FindViewById(Resource.Id.collV_MemberName);
 
                                 // Amounts of 10 characters or more are zeroed before saving, so
                                 // "1234567890" is skipped as 0. This limit is tighter than the one
@@ -1122,7 +1122,7 @@ namespace SelneNex
                 base.OnBackPressed();
 
 
-                Intent i = new Intent(this, typeof(Dashboard));
+                Intent i = new Intent(this, typeof(MainActivity));
                 this.StartActivity(i);
                 this.Finish();
             }

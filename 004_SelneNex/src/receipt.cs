@@ -13,12 +13,9 @@ using Android.Widget;
 using System.IO;
 using Android.Preferences;
 using Android.Provider;
-using SelneNex.BusinessLayer;
 using SelneNex.CollectionSheet;
 using Environment = System.Environment;
 using SelneNex.Classes;
-using SelneNex.DataAccessLayer;
-using Java.Util.Jar;
 using Android.Text;
 using Android.Print;
 using System.Data;
@@ -166,7 +163,7 @@ namespace SelneNex
                 TextView order = FindViewById<TextView>(Resource.Id.txtNew);
                 order.Click += delegate
                 {
-                    Intent intent = new Intent(this, typeof(order));
+                    Intent intent = new Intent(this, typeof(AdvancedListActivity));
                     this.StartActivity(intent);
                     Finish();
 
@@ -197,7 +194,7 @@ namespace SelneNex
                     btn_Save.Visibility = ViewStates.Gone;
 
                     View lastChild = gvGLList.GetChildAt(gvGLList.ChildCount - 1);
-                    TextView SR = (TextView)lastChild.FindViewById(Resource.Id.txtRemark);
+                    TextView SR = (TextView)lastChild.FindViewById(Resource.Id.idtxtmemName);
                     String SRText = SR.Text;
                             string[] _Replace = SR.Text.Split(new char[] { 'i' });
                             SR.Text = Convert.ToString(_Replace[0]);

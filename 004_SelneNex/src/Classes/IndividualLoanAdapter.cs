@@ -38,15 +38,15 @@ namespace SelneNex.Classes
             if (convertView == null)
                 convertView = _CurrentContext.LayoutInflater.Inflate(Resource.Layout.listLoanIndivi, null);
 
-            convertView.FindViewById<TextView>(Resource.Id.txtname).Text = _Obj_ReadingInfo.MemberName;
-            convertView.FindViewById<TextView>(Resource.Id.idacctxt).Text = (_Obj_ReadingInfo.LoanNo).ToString();
+            convertView.FindViewById<TextView>(Resource.Id.Acc_h).Text = _Obj_ReadingInfo.MemberName;
+            convertView.FindViewById<TextView>(Resource.Id.accno).Text = (_Obj_ReadingInfo.LoanNo).ToString();
             // Each amount uses the default ToString of its field.
-            convertView.FindViewById<TextView>(Resource.Id.idodptxt).Text = (_Obj_ReadingInfo.ODP).ToString();
-            convertView.FindViewById<TextView>(Resource.Id.idFinetxt).Text = (_Obj_ReadingInfo.FINE).ToString();
-            convertView.FindViewById<TextView>(Resource.Id.idPrntxt).Text = (_Obj_ReadingInfo.Principal).ToString();
-            convertView.FindViewById<TextView>(Resource.Id.idinttxt).Text = (_Obj_ReadingInfo.Interest).ToString();
-            convertView.FindViewById<TextView>(Resource.Id.idbaltxt).Text = (_Obj_ReadingInfo.Balance).ToString();
-            convertView.FindViewById<TextView>(Resource.Id.idinstxt).Text = (_Obj_ReadingInfo.Installment).ToString();
+            convertView.FindViewById<TextView>(Resource.Id.ODP).Text = (_Obj_ReadingInfo.ODP).ToString();
+            convertView.FindViewById<TextView>(Resource.Id.FINe).Text = (_Obj_ReadingInfo.FINE).ToString();
+            convertView.FindViewById<TextView>(Resource.Id.principle).Text = (_Obj_ReadingInfo.Principal).ToString();
+            convertView.FindViewById<TextView>(Resource.Id.intrst).Text = (_Obj_ReadingInfo.Interest).ToString();
+            convertView.FindViewById<TextView>(Resource.Id.balance).Text = (_Obj_ReadingInfo.Balance).ToString();
+            convertView.FindViewById<TextView>(Resource.Id.individualpaidam).Text = (_Obj_ReadingInfo.Installment).ToString();
 
             return convertView;
         }

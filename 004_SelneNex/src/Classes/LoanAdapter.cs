@@ -45,14 +45,14 @@ namespace SelneNex.Classes
 
 
             //Here we set list data    
-            convertView.FindViewById<TextView>(Resource.Id.collV_MemberName).Text = item.MemberName;
-            convertView.FindViewById<TextView>(Resource.Id.collV_LoanNo).Text = item.LoanNo.ToString();
-            convertView.FindViewById<TextView>(Resource.Id.collV_ODP).Text = item.ODP.ToString();
-            convertView.FindViewById<TextView>(Resource.Id.collV_FINE).Text = item.FINE.ToString();
-            convertView.FindViewById<TextView>(Resource.Id.collV_loanprinciple).Text = item.Principal.ToString();
-            convertView.FindViewById<TextView>(Resource.Id.collV_loaninterest).Text = item.Interest.ToString();
-            convertView.FindViewById<TextView>(Resource.Id.collV_Balance).Text = item.Balance.ToString();
-            convertView.FindViewById<TextView>(Resource.Id.collv_installment).Text = item.Installment.ToString();
+            convertView.FindViewById<TextView>(Resource.Id.textView3).Text = item.MemberName;
+            convertView.FindViewById<TextView>(Resource.Id.LoanNo).Text = item.LoanNo.ToString();
+            convertView.FindViewById<TextView>(Resource.Id.MemberId).Text = item.ODP.ToString();
+            convertView.FindViewById<TextView>(Resource.Id.textView10).Text = item.FINE.ToString();
+            convertView.FindViewById<TextView>(Resource.Id.textView8).Text = item.Principal.ToString();
+            convertView.FindViewById<TextView>(Resource.Id.textView9).Text = item.Interest.ToString();
+            convertView.FindViewById<TextView>(Resource.Id.textView5).Text = item.Balance.ToString();
+            convertView.FindViewById<TextView>(Resource.Id.ETAmount).Text = item.Installment.ToString();
             return convertView;
         }
         public override int Count

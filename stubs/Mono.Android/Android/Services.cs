@@ -53,6 +53,8 @@ namespace Android.Graphics
         public static Color Transparent => new Color(0, 0, 0, 0);
         public static Color DarkGray => new Color(68, 68, 68);
         public static Color LightGray => new Color(204, 204, 204);
+        public static Color MediumVioletRed => new Color(199, 21, 133);
+        public static Color CadetBlue => new Color(95, 158, 160);
         public static implicit operator int(Color c) => c.ToArgb();
     }
 

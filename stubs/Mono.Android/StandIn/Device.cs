@@ -223,6 +223,8 @@ namespace StandIn
                 case Context.TelephonyService: return new Android.Telephony.TelephonyManager();
                 case Context.ConnectivityService: return new Android.Net.ConnectivityManager();
                 case Context.LayoutInflaterService: return LayoutInflater.From(context);
+                case Context.PrintService: return new Android.Print.PrintManager();
+                case Context.LocationService: return new Android.Locations.LocationManager();
                 default: return null;
             }
         }

@@ -1,0 +1,28 @@
+// Stand-in of Android.Support.V7.App (AppCompat): its AlertDialog, shown by the device like the platform one.
+using System;
+using Android.Content;
+using Android.Views;
+
+namespace Android.Support.V7.App
+{
+    public partial class AlertDialog : Android.App.AlertDialog
+    {
+        public AlertDialog(Context context) : base(context) { }
+
+        public new partial class Builder : Java.Lang.Object
+        {
+            readonly AlertDialog dialog;
+            public Builder(Context context) { dialog = new AlertDialog(context); }
+            public Builder(Context context, int themeResId) : this(context) { }
+            public Builder SetTitle(string title) { dialog.SetTitle(title); return this; }
+            public Builder SetMessage(string message) { dialog.SetMessage(message); return this; }
+            public Builder SetCancelable(bool cancelable) => this;
+            public Builder SetView(View view) { dialog.SetView(view); return this; }
+            public Builder SetPositiveButton(string text, EventHandler<Android.App.DialogClickEventArgs> handler) { dialog.AddButton(text, handler, -1); return this; }
+            public Builder SetNegativeButton(string text, EventHandler<Android.App.DialogClickEventArgs> handler) { dialog.AddButton(text, handler, -2); return this; }
+            public Builder SetNeutralButton(string text, EventHandler<Android.App.DialogClickEventArgs> handler) { dialog.AddButton(text, handler, -3); return this; }
+            public AlertDialog Create() => dialog;
+            public AlertDialog Show() { dialog.Show(); return dialog; }
+        }
+    }
+}
