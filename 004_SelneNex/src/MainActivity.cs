@@ -37,6 +37,9 @@ namespace SelneNex
 
         static readonly Dictionary<string, Type> OptionScreens = new Dictionary<string, Type>
         {
+            { "About", typeof(About) },
+            { "Files", typeof(FilePickerActivity) },
+            { "Register", typeof(Register) },
         };
 
         protected override void OnCreate(Bundle bundle)
