@@ -1,0 +1,60 @@
+using System.IO;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace SelneNex.Tests
+{
+    public class CollectionTests : AppTest, System.IDisposable
+    {
+        public CollectionTests(ServerFixture server) : base(server) { }
+
+        // Where the app's SpecialFolder.Personal points (Mono keeps the HOME it first saw).
+        static string Db => Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "MFMOBILE.db");
+
+        void System.IDisposable.Dispose()
+        {
+            Dispose();
+            File.Delete(Db);
+        }
+
+        static object Scalar(string db, string sql)
+        {
+            using (var c = new SqliteConnection("Data Source=" + db + ";Version=3;"))
+            {
+                c.Open();
+                using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; return cmd.ExecuteScalar(); }
+            }
+        }
+
+        /// The local receipt tables as offlineSy creates them (the online screens write the receipt there).
+        static void ReceiptTables() => Scalar(Db, "CREATE TABLE IF NOT EXISTS receipt(header ntext, amount ntext,bal ntext);" +
+            "CREATE TABLE IF NOT EXISTS reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);");
+
+        void OpenTile(int tile, string screen)
+        {
+            Login("ram", "ram123");
+            Assert.Equal("MainActivity", TopName);
+            Device.Item("gridHome", tile);
+            Assert.Equal(screen, TopName);
+        }
+
+        [Fact]
+        public void SavingCollectionIsCommittedOnlineAndShowsTheReceipt()
+        {
+            ReceiptTables();
+            OpenTile(3, "SavingCollActivity");
+            Device.Click("textViewLoad");
+            Assert.Contains("GS-1001", Screen);
+            Device.Item("gridViewSaving", 0);
+            Device.Type("etDetails", "700");
+            Device.Dialog("Okay");
+            Device.Click("textView6");
+            Assert.Equal("1200", Device.Find<Android.Widget.TextView>("textViewtotamt").Text);
+            Device.Click("button1");
+            Device.Dialog("yes");
+            Assert.Equal("receipt", TopName);
+            Assert.Contains("Total ", Screen);
+            Assert.Equal(1, System.Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1001' AND Cr=700 AND Txn_Date='2026-12-13'")));
+        }
+    }
+}
