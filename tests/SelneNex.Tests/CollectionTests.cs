@@ -56,5 +56,60 @@ namespace SelneNex.Tests
             Assert.Contains("Total ", Screen);
             Assert.Equal(1, System.Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1001' AND Cr=700 AND Txn_Date='2026-12-13'")));
         }
+
+        [Fact]
+        public void LoanCollectionIsCommittedOnline()
+        {
+            ReceiptTables();
+            OpenTile(4, "LoanCollActivity");
+            Device.Click("TextView16");
+            Assert.Contains("LN-1001", Screen);
+            Device.Click("textView13");
+            Assert.Equal("5415.50", Device.Find<Android.Widget.TextView>("btnAmount").Text);
+            Device.Click("btnSave");
+            Assert.Contains("Transaction Committed Sucessfully", Screen);
+            Device.Dialog("OK");
+            Assert.Equal("receipt", TopName);
+            Assert.Equal(1, System.Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN-1001' AND Txn_Date='2026-12-13'")));
+        }
+
+        [Fact]
+        public void SavingWithTotalZeroIsRefused()
+        {
+            ReceiptTables();
+            OpenTile(3, "SavingCollActivity");
+            Device.Click("button1");
+            Device.Dialog("yes");
+            Assert.Contains("You Can not Proceed At Total  Amount '0'", Screen);
+            Assert.Equal("SavingCollActivity", TopName);
+        }
+
+        [Fact]
+        public void ReceiptPrintsTheTotalInWords()
+        {
+            ReceiptTables();
+            OpenTile(3, "SavingCollActivity");
+            Device.Click("textViewLoad");
+            Device.Click("textView6");
+            Device.Click("button1");
+            Device.Dialog("yes");
+            Assert.Equal("receipt", TopName);
+            Device.Click("btnSave");
+            var printed = File.ReadAllText(Path.Combine(DataDir, "print", "MyPrintJob"));
+            Assert.Contains("1000", printed);
+            Assert.Contains("जम्मा  रकम  रू. एक हजार रुपैयाँ मात्र", printed);
+        }
+
+        [Fact]
+        public void MemberListOpensTheIndividualCollection()
+        {
+            ReceiptTables();
+            OpenTile(2, "AdvancedListActivity");
+            Device.Click("btncontinue");
+            System.Console.WriteLine(Screen);
+            Device.Item("gvActualAbpls", 0);
+            System.Console.WriteLine(Screen);
+            Assert.Equal("IndividualCollActivity", TopName);
+        }
     }
 }
