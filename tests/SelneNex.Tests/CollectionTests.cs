@@ -28,7 +28,11 @@ namespace SelneNex.Tests
 
         /// The local receipt tables as offlineSy creates them (the online screens write the receipt there).
         static void ReceiptTables() => Scalar(Db, "CREATE TABLE IF NOT EXISTS receipt(header ntext, amount ntext,bal ntext);" +
-            "CREATE TABLE IF NOT EXISTS reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);");
+            "CREATE TABLE IF NOT EXISTS reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
+            "CREATE TABLE IF NOT EXISTS TBL_OFFLINE_individual_report (CENTERID INTEGER,GROUPID INTEGER,memberId ntext,Name ntext,Amount ntext)");
+
+        const string SavedToday = "SELECT (SELECT COUNT(*) FROM SavingTxn WHERE Account_No LIKE '%-1001' AND Txn_Date='2026-12-13')" +
+            " + (SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN-1001' AND Txn_Date='2026-12-13')";
 
         void OpenTile(int tile, string screen)
         {
@@ -70,7 +74,7 @@ namespace SelneNex.Tests
             Assert.Contains("Transaction Committed Sucessfully", Screen);
             Device.Dialog("OK");
             Assert.Equal("receipt", TopName);
-            Assert.Equal(1, System.Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN-1001' AND Txn_Date='2026-12-13'")));
+            Assert.True(System.Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN-1001' AND Txn_Date='2026-12-13' AND Remarks='Loan Paid from Mobile Collection'")) >= 1);
         }
 
         [Fact]
@@ -101,15 +105,24 @@ namespace SelneNex.Tests
         }
 
         [Fact]
-        public void MemberListOpensTheIndividualCollection()
+        public void MemberListOpensTheIndividualCollectionWhichSavesDepositsAndLoan()
         {
             ReceiptTables();
             OpenTile(2, "AdvancedListActivity");
             Device.Click("btncontinue");
-            System.Console.WriteLine(Screen);
+            Assert.Contains("Maya Devi Karki", Screen);
             Device.Item("gvActualAbpls", 0);
-            System.Console.WriteLine(Screen);
             Assert.Equal("IndividualCollActivity", TopName);
+            Assert.Contains("LN-1001", Screen);
+            int saved = System.Convert.ToInt32(Scalar(Server.Database, SavedToday));
+            Device.Click("btntotal1");
+            Assert.Equal("6165.50", Device.Find<Android.Widget.TextView>("btntotal").Text);
+            Device.Type("alertTotalshare", "6165.50");
+            Device.Click("btnRun1");
+            Device.Click("btnRun");
+            Device.Dialog("YES ");
+            Assert.Contains("करोबार सफल भयो । बिल प्रीन्ट गर्ने ?", Screen);
+            Assert.Equal(saved + 4, System.Convert.ToInt32(Scalar(Server.Database, SavedToday)));
         }
     }
 }
