@@ -1,0 +1,128 @@
+using System.IO;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace SelneNex.Tests
+{
+    public class CollectionTests : AppTest, System.IDisposable
+    {
+        public CollectionTests(ServerFixture server) : base(server) { }
+
+        // Where the app's SpecialFolder.Personal points (Mono keeps the HOME it first saw).
+        static string Db => Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "MFMOBILE.db");
+
+        void System.IDisposable.Dispose()
+        {
+            Dispose();
+            File.Delete(Db);
+        }
+
+        static object Scalar(string db, string sql)
+        {
+            using (var c = new SqliteConnection("Data Source=" + db + ";Version=3;"))
+            {
+                c.Open();
+                using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; return cmd.ExecuteScalar(); }
+            }
+        }
+
+        /// The local receipt tables as offlineSy creates them (the online screens write the receipt there).
+        static void ReceiptTables() => Scalar(Db, "CREATE TABLE IF NOT EXISTS receipt(header ntext, amount ntext,bal ntext);" +
+            "CREATE TABLE IF NOT EXISTS reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
+            "CREATE TABLE IF NOT EXISTS TBL_OFFLINE_individual_report (CENTERID INTEGER,GROUPID INTEGER,memberId ntext,Name ntext,Amount ntext)");
+
+        const string SavedToday = "SELECT (SELECT COUNT(*) FROM SavingTxn WHERE Account_No LIKE '%-1001' AND Txn_Date='2026-12-13')" +
+            " + (SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN-1001' AND Txn_Date='2026-12-13')";
+
+        void OpenTile(int tile, string screen)
+        {
+            Login("ram", "ram123");
+            Assert.Equal("MainActivity", TopName);
+            Device.Item("gridHome", tile);
+            Assert.Equal(screen, TopName);
+        }
+
+        [Fact]
+        public void SavingCollectionIsCommittedOnlineAndShowsTheReceipt()
+        {
+            ReceiptTables();
+            OpenTile(3, "SavingCollActivity");
+            Device.Click("textViewLoad");
+            Assert.Contains("GS-1001", Screen);
+            Device.Item("gridViewSaving", 0);
+            Device.Type("etDetails", "700");
+            Device.Dialog("Okay");
+            Device.Click("textView6");
+            Assert.Equal("1200", Device.Find<Android.Widget.TextView>("textViewtotamt").Text);
+            Device.Click("button1");
+            Device.Dialog("yes");
+            Assert.Equal("receipt", TopName);
+            Assert.Contains("Total ", Screen);
+            Assert.Equal(1, System.Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1001' AND Cr=700 AND Txn_Date='2026-12-13'")));
+        }
+
+        [Fact]
+        public void LoanCollectionIsCommittedOnline()
+        {
+            ReceiptTables();
+            OpenTile(4, "LoanCollActivity");
+            Device.Click("TextView16");
+            Assert.Contains("LN-1001", Screen);
+            Device.Click("textView13");
+            Assert.Equal("5415.50", Device.Find<Android.Widget.TextView>("btnAmount").Text);
+            Device.Click("btnSave");
+            Assert.Contains("Transaction Committed Sucessfully", Screen);
+            Device.Dialog("OK");
+            Assert.Equal("receipt", TopName);
+            Assert.True(System.Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN-1001' AND Txn_Date='2026-12-13' AND Remarks='Loan Paid from Mobile Collection'")) >= 1);
+        }
+
+        [Fact]
+        public void SavingWithTotalZeroIsRefused()
+        {
+            ReceiptTables();
+            OpenTile(3, "SavingCollActivity");
+            Device.Click("button1");
+            Device.Dialog("yes");
+            Assert.Contains("You Can not Proceed At Total  Amount '0'", Screen);
+            Assert.Equal("SavingCollActivity", TopName);
+        }
+
+        [Fact]
+        public void ReceiptPrintsTheTotalInWords()
+        {
+            ReceiptTables();
+            OpenTile(3, "SavingCollActivity");
+            Device.Click("textViewLoad");
+            Device.Click("textView6");
+            Device.Click("button1");
+            Device.Dialog("yes");
+            Assert.Equal("receipt", TopName);
+            Device.Click("btnSave");
+            var printed = File.ReadAllText(Path.Combine(DataDir, "print", "MyPrintJob"));
+            Assert.Contains("1000", printed);
+            Assert.Contains("जम्मा  रकम  रू. एक हजार रुपैयाँ मात्र", printed);
+        }
+
+        [Fact]
+        public void MemberListOpensTheIndividualCollectionWhichSavesDepositsAndLoan()
+        {
+            ReceiptTables();
+            OpenTile(2, "AdvancedListActivity");
+            Device.Click("btncontinue");
+            Assert.Contains("Maya Devi Karki", Screen);
+            Device.Item("gvActualAbpls", 0);
+            Assert.Equal("IndividualCollActivity", TopName);
+            Assert.Contains("LN-1001", Screen);
+            int saved = System.Convert.ToInt32(Scalar(Server.Database, SavedToday));
+            Device.Click("btntotal1");
+            Assert.Equal("6165.50", Device.Find<Android.Widget.TextView>("btntotal").Text);
+            Device.Type("alertTotalshare", "6165.50");
+            Device.Click("btnRun1");
+            Device.Click("btnRun");
+            Device.Dialog("YES ");
+            Assert.Contains("करोबार सफल भयो । बिल प्रीन्ट गर्ने ?", Screen);
+            Assert.Equal(saved + 4, System.Convert.ToInt32(Scalar(Server.Database, SavedToday)));
+        }
+    }
+}
