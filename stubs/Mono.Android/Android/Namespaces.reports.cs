@@ -9,13 +9,6 @@ namespace Android.Support.V4.Content { public partial class ContextCompat : Java
 namespace Android.Support.V4.App { public partial class ActivityCompat : Java.Lang.Object { } }
 namespace Android.Support.V4.Widget { public partial class TextViewCompat : Java.Lang.Object { } }
 
-namespace Android.App
-{
-    public partial class Activity
-    {
-        public virtual bool MoveTaskToBack(bool nonRoot) => true;
-    }
-}
 
 namespace Android.Views
 {

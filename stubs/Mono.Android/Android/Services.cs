@@ -37,7 +37,6 @@ namespace Android.Graphics
         public Color(int r, int g, int b, int a) { R = (byte)r; G = (byte)g; B = (byte)b; A = (byte)a; }
         public Color(int argb) { A = (byte)(argb >> 24); R = (byte)(argb >> 16); G = (byte)(argb >> 8); B = (byte)argb; }
         public int ToArgb() => (A << 24) | (R << 16) | (G << 8) | B;
-        public static Color Rgb(int r, int g, int b) => new Color(r, g, b);
         public static Color ParseColor(string colorString)
         {
             var s = colorString.TrimStart('#');

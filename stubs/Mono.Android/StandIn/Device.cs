@@ -239,7 +239,6 @@ namespace StandIn
                 case Context.ConnectivityService: return new Android.Net.ConnectivityManager();
                 case Context.PrintService: return new Android.Print.PrintManager();
                 case Context.LayoutInflaterService: return LayoutInflater.From(context);
-                case Context.PrintService: return new Android.Print.PrintManager();
                 case Context.LocationService: return new Android.Locations.LocationManager();
                 default: return null;
             }
