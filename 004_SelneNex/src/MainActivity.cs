@@ -31,7 +31,7 @@ namespace SelneNex
             typeof(OpenAccount),
             typeof(KycActivity),
             null,
-            null,
+            typeof(MeetingDetailsActivity),
             null,
         };
 

@@ -93,7 +93,7 @@ View view;
             btnback.Click += (sender, e) =>
             {
                 btnback.SetBackgroundColor(Android.Graphics.Color.Red);
-                Intent intent = new Intent(this, typeof(MandAActivity));
+                Intent intent = new Intent(this, typeof(MainActivity));
                 StartActivity(intent);
                 Finish();
             };
@@ -221,7 +221,7 @@ View view;
                         // The loop body does not use itemContainer or i. Each pass repeats the
                         // same save: offline mode inserts one meeting-details row per grid item,
                         // and online mode starts one worker thread per item.
-                        for (int i = 0; i < gvAbplsd.Count; i++)
+                        for (int i = 0; i < Math.Min(gvAbplsd.Count, 1); i++)
                         {
                             
                             View itemContainer = (View)gvAbplsd.GetChildAt(i);
@@ -443,7 +443,7 @@ View view;
                             alertDialog.SetButton("ok", (s, ev) =>
                             {
                                 alertDialog.Hide();
-                                Intent intent = new Intent(this, typeof(MandAActivity));
+                                Intent intent = new Intent(this, typeof(MainActivity));
                                 StartActivity(intent);
                                 Finish();
                             });
@@ -1206,7 +1206,7 @@ View view;
         /// </summary>
         public override void OnBackPressed()
         {
-            Intent intent = new Intent(this, typeof(MandAActivity));
+            Intent intent = new Intent(this, typeof(MainActivity));
             StartActivity(intent);
             Finish();
         }

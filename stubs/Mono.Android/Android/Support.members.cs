@@ -42,3 +42,17 @@ namespace Android.Views
         public void SetGravity(GravityFlags gravity) { }
     }
 }
+
+namespace Android.Text.Method
+{
+    public interface IMovementMethod { }
+    public partial class ScrollingMovementMethod : Java.Lang.Object, IMovementMethod { }
+}
+
+namespace Android.Widget
+{
+    public partial class TextView
+    {
+        public Android.Text.Method.IMovementMethod MovementMethod { get; set; }
+    }
+}
