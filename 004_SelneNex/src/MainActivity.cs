@@ -41,6 +41,8 @@ namespace SelneNex
             { "Files", typeof(FilePickerActivity) },
             { "GroupEntry", typeof(GroupEntry) },
             { "Message", typeof(messageActivity) },
+            { "Camera", typeof(camera) },
+            { "PhotoUpload", typeof(photoupload) },
             { "Register", typeof(Register) },
             { "SyncAll", typeof(offlineSy) },
         };

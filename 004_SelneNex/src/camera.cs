@@ -115,6 +115,7 @@ namespace SelneNex
             int width = _imageView.Height;
             // The image view is filled only when MainApplication.bitmap holds a bitmap, and the
             // field is cleared so it is shown once.
+            MainApplication.bitmap = MainApplication._file.Path.Pic(width, height);
             if (MainApplication.bitmap != null)
             {
                 _imageView.SetImageBitmap(MainApplication.bitmap);

@@ -3,6 +3,7 @@ using Android.OS;
 using Android.Widget;
 using System;
 using System.IO;
+using System.Linq;
 using SelneNex.CollectionSheet;
 
 namespace SelneNex
@@ -48,7 +49,7 @@ namespace SelneNex
                 string photoPath = (Android.OS.Environment.ExternalStorageDirectory.AbsolutePath + "/Pictures/SelneNex").ToString();
                 string file_path = System.IO.Path.GetFullPath(photoPath);
 
-                imageData = System.IO.File.ReadAllBytes(file_path);
+                imageData = System.IO.File.ReadAllBytes(Directory.GetFiles(file_path).OrderBy(System.IO.File.GetLastWriteTimeUtc).Last());
 
 
             }

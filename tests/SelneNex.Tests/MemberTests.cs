@@ -169,5 +169,20 @@ namespace SelneNex.Tests
             Assert.NotNull(Device.Find<Android.Widget.EditText>("et_CitizenNo").Error);
             Assert.Equal(0L, ServerScalar("SELECT COUNT(*) FROM Member WHERE firstname = 'Sarita'"));
         }
+    
+        [Fact]
+        public void PhotoIsTakenShownAndStored()
+        {
+            Home();
+            Device.Menu("Camera");
+            Assert.Equal("camera", TopName);
+            Device.Click("myButton");
+            var shown = Device.Find<Android.Widget.ImageView>("imageView1").Bitmap;
+            Assert.NotNull(shown);
+            Device.Back();
+            Device.Menu("PhotoUpload");
+            Device.Idle();
+            Assert.Equal(Convert.ToInt64(shown.Data.Length), ServerScalar("SELECT length(Data) FROM Photo ORDER BY Photo_Id DESC LIMIT 1"));
+        }
     }
 }
