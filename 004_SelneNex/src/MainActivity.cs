@@ -33,6 +33,8 @@ namespace SelneNex
             null,
             null,
             typeof(SummaryActivity),
+            typeof(MeetingDetailsActivity),
+            null,
         };
 
         static readonly Dictionary<string, Type> OptionScreens = new Dictionary<string, Type>
@@ -41,6 +43,8 @@ namespace SelneNex
             { "Files", typeof(FilePickerActivity) },
             { "GroupEntry", typeof(GroupEntry) },
             { "Message", typeof(messageActivity) },
+            { "Camera", typeof(camera) },
+            { "PhotoUpload", typeof(photoupload) },
             { "Register", typeof(Register) },
             { "Daily Summary", typeof(DailySavingSummaryOnline) },
             { "Details Summary", typeof(GLACTIVITY) },
