@@ -336,6 +336,7 @@ namespace SelneNex
 Android.App.Result resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
+            if (resultCode != Result.Ok || MainApplication._file == null) return; // the grabbed-image screen returns here too
             // The media scan broadcast makes the saved file show up in gallery apps.
             Intent intent = new Intent(Intent.ActionMediaScannerScanFile);
             global::Android.Net.Uri photoUri = Android.Net.Uri.FromFile(MainApplication._file);

@@ -276,7 +276,7 @@ namespace SelneNex
                     {
                         // Both columns come from mFingerId. fingerid holds the byte form that
                         // OpVerifyAll looks up, e.g. 300 gives memberid "300" and fingerid "44".
-                        bar.CommandText = "INSERT INTO finger(memberid, fingerid) VALUES(@memberid, @fingerid)";
+                        bar.CommandText = "CREATE TABLE IF NOT EXISTS finger(memberid ntext, fingerid int); " + "INSERT INTO finger(memberid, fingerid) VALUES(@memberid, @fingerid)";
                         bar.Parameters.AddWithValue("@memberid", mFingerId.ToString());
                         bar.Parameters.AddWithValue("@fingerid", byteUserData[0].ToString());
                         bar.CommandType = CommandType.Text;
