@@ -148,7 +148,10 @@ namespace SelneNex.Tests
         public void CenterReportAddsUpTheSavedOfflineLoans()
         {
             Login("ram", "ram123");
+            File.Delete(LocalDb);
             Device.Menu("SyncAll");
+            Device.Idle();
+            Assert.Equal("offlineSy", TopName);
             Device.Select("spinnerCenter", 0);
             Device.Click("imageViewSync");
             Device.Idle(60000);
