@@ -27,9 +27,9 @@ namespace SelneNex
             null,
             null,
             null,
-            null,
-            null,
-            null,
+            typeof(Mlist),
+            typeof(OpenAccount),
+            typeof(KycActivity),
             null,
             null,
             null,
@@ -39,7 +39,10 @@ namespace SelneNex
         {
             { "About", typeof(About) },
             { "Files", typeof(FilePickerActivity) },
+            { "GroupEntry", typeof(GroupEntry) },
+            { "Message", typeof(messageActivity) },
             { "Register", typeof(Register) },
+            { "SyncAll", typeof(offlineSy) },
         };
 
         protected override void OnCreate(Bundle bundle)

@@ -13,10 +13,14 @@ namespace Java.Interop
             lock (TypeManager.packages) TypeManager.packages.Add(new KeyValuePair<string[], Converter<string, Type>[]>(packages, lookups));
         }
 
-        public static Type LookupTypeMapping(string[] mappings, string javaType)
+        // Each mapping is "java/class/Name:Managed.Type.Name"; the managed name of javaType, or null.
+        public static string LookupTypeMapping(string[] mappings, string javaType)
         {
-            for (int i = 0; i + 1 < mappings.Length; i += 2)
-                if (mappings[i] == javaType) return Type.GetType(mappings[i + 1], false);
+            foreach (var m in mappings)
+            {
+                int colon = m.IndexOf(':');
+                if (colon == javaType.Length && string.CompareOrdinal(m, 0, javaType, 0, colon) == 0) return m.Substring(colon + 1);
+            }
             return null;
         }
     }

@@ -1,8 +1,8 @@
-// Stand-in of Android.Support.V7.App.AlertDialog (Xamarin.Android.Support.v7.AppCompat): shown like Android.App.AlertDialog.
+// Stand-in of Android.Support.V7.App.AlertDialog (Xamarin.Android.Support.v7.AppCompat): an Android.App.AlertDialog built by its own Builder.
 using System;
+using Android.App;
 using Android.Content;
 using Android.Views;
-using DialogClickEventArgs = Android.App.DialogClickEventArgs;
 
 namespace Android.Support.V7.App
 {
@@ -10,13 +10,12 @@ namespace Android.Support.V7.App
     {
         public AlertDialog(Context context) : base(context) { }
 
-        public new partial class Builder : Java.Lang.Object
+        public partial class Builder : Java.Lang.Object
         {
             readonly AlertDialog dialog;
             public Builder(Context context) { dialog = new AlertDialog(context); }
             public Builder(Context context, int themeResId) : this(context) { }
             public Builder SetTitle(string title) { dialog.title = title; return this; }
-            public Builder SetTitle(int titleId) { dialog.SetTitle(titleId); return this; }
             public Builder SetMessage(string message) { dialog.message = message; return this; }
             public Builder SetIcon(int iconId) => this;
             public Builder SetCancelable(bool cancelable) => this;
