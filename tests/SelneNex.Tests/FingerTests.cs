@@ -1,0 +1,88 @@
+using System.IO;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace SelneNex.Tests
+{
+    public class FingerTests : AppTest
+    {
+        public FingerTests(ServerFixture server) : base(server) { }
+
+        string Status => Device.Find<Android.Widget.TextView>("enrollment").Text;
+
+        /// Logs in and opens the fingerprint screen from the member list's long-press dialog, for the first member.
+        string OpenFingerScreen()
+        {
+            Login("ram", "ram123");
+            Device.Item("gridHome", 2);
+            Device.Click("btncontinue");
+            Device.LongItem("gvActualAbpls", 0);
+            Device.Dialog("Finger");
+            Assert.Equal("MainActivityfinger", TopName);
+            return Device.Find<Android.Widget.TextView>("membername").Text;
+        }
+
+        void Enroll(int finger)
+        {
+            Device.Finger(finger);
+            Device.Click("imgView");
+            Device.Idle();
+        }
+
+        /// The member list of the offline tables that verification looks the matched finger up in.
+        void OfflineMember(string memberId)
+        {
+            using (var c = new SqliteConnection("Data Source=" + Path.Combine(DataDir, "MFMOBILE.db") + ";Version=3;"))
+            {
+                c.Open();
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = "CREATE TABLE IF NOT EXISTS TBL_OFFLINE_SAVING (id ntext); INSERT INTO TBL_OFFLINE_SAVING (id) VALUES (@id)";
+                    cmd.Parameters.AddWithValue("@id", memberId);
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        [Fact]
+        public void EnrolledFingerIdentifiesTheMemberAndAnotherFingerDoesNot()
+        {
+            OpenFingerScreen();
+            Enroll(3);
+            string memberId = Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Application).GetString("MemberId", ""));
+            OfflineMember(memberId);
+            Device.Finger(3);
+            Device.Click("btnVerify");
+            Device.Idle();
+            Assert.Contains(memberId + "/finger matched", Status);
+            Device.Finger(4);
+            Device.Click("btnVerify");
+            Device.Idle();
+            Assert.Contains("No match found.", Status);
+        }
+
+        [Fact]
+        public void GrabShowsTheImage()
+        {
+            OpenFingerScreen();
+            Device.Finger(5);
+            Device.Click("btnEnroll");
+            Device.Idle();
+            Assert.NotNull(Device.Find<Android.Widget.ImageView>("imgView").Bitmap);
+        }
+
+        [Fact]
+        public void DeleteAllEmptiesTheSensor()
+        {
+            OpenFingerScreen();
+            Enroll(6);
+            Device.Click("btdeltemplete");
+            Device.Idle();
+            Assert.Contains("All fingers deleted", Status);
+            Device.Finger(6);
+            Device.Click("btnVerify");
+            Device.Idle();
+            Assert.Contains("No match found.", Status);
+        }
+    }
+}
