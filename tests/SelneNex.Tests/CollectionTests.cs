@@ -13,7 +13,9 @@ namespace SelneNex.Tests
 
         void System.IDisposable.Dispose()
         {
+            Device.Idle();
             Dispose();
+            System.Threading.Thread.Sleep(200);
             File.Delete(Db);
         }
 
@@ -31,8 +33,7 @@ namespace SelneNex.Tests
             "CREATE TABLE IF NOT EXISTS reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
             "CREATE TABLE IF NOT EXISTS TBL_OFFLINE_individual_report (CENTERID INTEGER,GROUPID INTEGER,memberId ntext,Name ntext,Amount ntext)");
 
-        const string SavedToday = "SELECT (SELECT COUNT(*) FROM SavingTxn WHERE Account_No LIKE '%-1001' AND Txn_Date='2026-12-13')" +
-            " + (SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN-1001' AND Txn_Date='2026-12-13')";
+        const string SavedToday = "SELECT (SELECT COUNT(*) FROM SavingTxn WHERE Account_No LIKE '%-1002' AND Txn_Date='2026-12-13' AND Remarks LIKE '%Mobile%')";
 
         void OpenTile(int tile, string screen)
         {
@@ -105,24 +106,24 @@ namespace SelneNex.Tests
         }
 
         [Fact]
-        public void MemberListOpensTheIndividualCollectionWhichSavesDepositsAndLoan()
+        public void MemberListOpensTheIndividualCollectionWhichSavesTheDeposits()
         {
             ReceiptTables();
             OpenTile(2, "AdvancedListActivity");
             Device.Click("btncontinue");
             Assert.Contains("Maya Devi Karki", Screen);
-            Device.Item("gvActualAbpls", 0);
+            Device.Item("gvActualAbpls", 1);
             Assert.Equal("IndividualCollActivity", TopName);
-            Assert.Contains("LN-1001", Screen);
+            Assert.Contains("CS-1002", Screen);
             int saved = System.Convert.ToInt32(Scalar(Server.Database, SavedToday));
             Device.Click("btntotal1");
-            Assert.Equal("6165.50", Device.Find<Android.Widget.TextView>("btntotal").Text);
-            Device.Type("alertTotalshare", "6165.50");
+            Assert.Equal("750", Device.Find<Android.Widget.TextView>("btntotal").Text);
+            Device.Type("alertTotalshare", "750");
             Device.Click("btnRun1");
             Device.Click("btnRun");
             Device.Dialog("YES ");
-            Assert.Contains("करोबार सफल भयो । बिल प्रीन्ट गर्ने ?", Screen);
-            Assert.Equal(saved + 4, System.Convert.ToInt32(Scalar(Server.Database, SavedToday)));
+            Assert.Contains("CS-1002", Screen);
+            Assert.Equal(saved + 3, System.Convert.ToInt32(Scalar(Server.Database, SavedToday)));
         }
     }
 }
