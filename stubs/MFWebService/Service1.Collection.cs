@@ -7,8 +7,6 @@ namespace MFWebService;
 
 public partial interface IService1
 {
-    [OperationContract] Items<Center> GetCenters(int SanchalakId, int UserId, string OPDate);
-    [OperationContract] Items<Group> GetGroups(int officeId, long CenterID);
     [OperationContract] Items<SavingCollection> GetAccountDetailsMemlist(int branchId);
     [OperationContract] Items<SavingCollection> GetAccountDetails(int flag, int branchId, int UserId, long centerId, long groupId, long accId, string meetingDate);
     [OperationContract] Items<SavingCollection> GetIndividualSavingDetailsOnline(int flag, int branchId, string meetingDate, string memberId, string code);
@@ -32,17 +30,6 @@ public partial class Service1
             GroupCode = r.S("GroupCode"), GroupId = r.I("Group_Id"), MemberId = r.S("Mem_Id"), MemberName = r.S("MemberName"), MemberNameN = r.S("MemberNameN"),
             MemberNo = r.S("Member_No"), SavingType = r.S("SavingType"), branchId = r.S("Branch_Id"), id = r.I("Mem_Id"),
         }, ps).ToArray();
-
-    /// The branch's centers of this user (or of no user) that meet on the Nepali date; every center of theirs when no date is given.
-    public Items<Center> GetCenters(int SanchalakId, int UserId, string OPDate) =>
-        Db.List(@"SELECT c.Center_Id, c.CenterName FROM Center c WHERE c.Branch_Id = @b AND (@u <= 0 OR c.User_Id IS NULL OR c.User_Id = @u)
-              AND (@d = '' OR c.Center_Id IN (SELECT Center_Id FROM MeetingDay WHERE MeetingDate = @d)) ORDER BY c.Center_Id",
-            r => new Center { CenterId = r.I("Center_Id"), CenterName = r.S("CenterName") },
-            "@b", SanchalakId, "@u", UserId, "@d", IsNepali(Db.DateKey(OPDate)) ? Db.DateKey(OPDate) : "").ToArray();
-
-    public Items<Group> GetGroups(int officeId, long CenterID) =>
-        Db.List("SELECT Group_Id, GroupName FROM [Group] WHERE Center_Id = @c ORDER BY GroupCode, Group_Id",
-            r => new Group { GroupId = r.I("Group_Id"), GroupName = r.S("GroupName") }, "@c", CenterID).ToArray();
 
     public Items<SavingCollection> GetAccountDetailsMemlist(int branchId) =>
         Db.List(@"SELECT m.Mem_Id, m.MemberName, m.Member_No, m.Center_Id, m.Group_Id, m.GroupCode,
