@@ -56,9 +56,6 @@ namespace Android.Graphics
         public static Color LightBlue => new Color(173, 216, 230);
         public static Color MediumVioletRed => new Color(199, 21, 133);
         public static Color CadetBlue => new Color(95, 158, 160);
-        public static Color MediumVioletRed => new Color(199, 21, 133);
-        public static Color CadetBlue => new Color(95, 158, 160);
-        public static Color LightBlue => new Color(173, 216, 230);
         public static implicit operator int(Color c) => c.ToArgb();
     }
 
