@@ -130,8 +130,8 @@ namespace SelneNex
                       {
                           View v = gvSavingList.GetChildAt(i);
 
-                          TextView accountno = v.FindViewById<TextView>(Resource.Id.lblgvAccountNo);
-                          EditText amount = v.FindViewById<EditText>(Resource.Id.txtgvAmount);
+                          TextView accountno = v.FindViewById<TextView>(Resource.Id.savingview_accountno);
+                          EditText amount = v.FindViewById<EditText>(Resource.Id.savingview_amount);
                           // The offline path is chosen per row, but the database file and
                           // connection string are rebuilt on each pass.
                           if (isOffline == 1)

@@ -256,8 +256,8 @@ namespace SelneNex
                     // Values are read from the grid's row views, not from lstAccountDetails, so
                     // the numbers saved are the ones typed on screen.
                     var childview = gvSavingList.GetChildAt(i);
-                    var savingnotxt = (TextView)childview.FindViewById(Resource.Id.tvacno);
-                    var amounttxt = (EditText)childview.FindViewById(Resource.Id.etamount);
+                    var savingnotxt = (TextView)childview.FindViewById(Resource.Id.savingview_accountno);
+                    var amounttxt = (EditText)childview.FindViewById(Resource.Id.savingview_amount);
 
 
                     // With IsOffline = 1 the local database is updated per row. Otherwise each row

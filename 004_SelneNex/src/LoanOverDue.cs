@@ -52,7 +52,7 @@ namespace SelneNex
                 try
                 {
                     btnback.SetBackgroundColor(Color.Red);
-                    var intent = new Intent(this, typeof(CollectionActivity));
+                    var intent = new Intent(this, typeof(MainActivity));
                     StartActivity(intent);
                     Finish();
                 }
@@ -123,7 +123,7 @@ namespace SelneNex
                         // Cells are taken from the grid's child views by position. A missing view
                         // throws, and that member is skipped by the catch below.
                         View myView = gvAbplsd.GetChildAt(count);
-                        TextView txtMemberId = (TextView)myView.FindViewById(Resource.Id.txtUserId);
+                        TextView txtMemberId = (TextView)myView.FindViewById(Resource.Id.txtMemname);
                         try
                         {
                             using (SqliteConnection con = new SqliteConnection(connectionString1))
@@ -163,7 +163,7 @@ namespace SelneNex
                     int position = e.Position;
                     View view = gvAbplsd.GetChildAt(position);
                     // txtId holds the member id used as the key into TBL_OFFLINE_LOANDETAILS_OD.
-                    TextView txtMemberName1 = (TextView)view.FindViewById(Resource.Id.txtId);
+                    TextView txtMemberName1 = (TextView)view.FindViewById(Resource.Id.txtMemname);
                     var editor1 = prefs.Edit();
                     editor1.PutString("Id", txtMemberName1.Text);
                     string folder11 = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
@@ -199,8 +199,6 @@ namespace SelneNex
                         // editor.Apply runs before editor1.Apply, so the stored "Id" ends up as
                         // the tapped member's txtId text, not "1".
                         editor.PutString("Id", "1");
-                        var intent = new Intent(this, typeof(ODPAYMENT));
-                        StartActivity(intent);
                         editor.Apply();
 
                     }
@@ -289,7 +287,7 @@ namespace SelneNex
             // base.OnBackPressed already finishes this activity, and CollectionActivity is then
             // started on top.
             base.OnBackPressed();
-            var intent = new Intent(this, typeof(CollectionActivity));
+            var intent = new Intent(this, typeof(MainActivity));
             StartActivity(intent);
             Finish();
         }

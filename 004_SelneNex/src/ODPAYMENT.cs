@@ -1628,7 +1628,7 @@ namespace SelneNex
         {
             if (ids == "0")
             {
-                var nfcIntent = new Intent(this, typeof(MainNfcActivity));
+                var nfcIntent = new Intent(this, typeof(MainActivity));
                 StartActivity(nfcIntent);
                 Finish();
                 return;
@@ -1663,7 +1663,7 @@ namespace SelneNex
             SaveIndividualReport(totalpay, false);
             // This query uses "top 1", which SQLite does not accept. The lookup then throws, and
             // the exception leaves this handler.
-            ShowNextMember("SELECT top 1 name,id from reportunyc where id>@memberId and groupid=@group order by id ");
+            ShowNextMember("SELECT name,id from reportunyc where id>@memberId and groupid=@group order by id LIMIT 1");
         }
 
         void OnLoanPrintAccepted(EditText totalpay)
@@ -1976,7 +1976,7 @@ namespace SelneNex
                         using (var command = connection.CreateCommand())
                         {
                             // comand text
-                            command.CommandText = " select DISTINCT ID,SAVINGTYPES, NAME,GROUPCODE,ACNO,BALANCE,AMOUNT,count from ( SELECT  DISTINCT ID,SAVINGTYPES, NAME,GROUPCODE,ACNO,BALANCE,AMOUNT,2 as count from TBL_OFFLINE_SAVING_OD  WHERE  Convert(Int, ID)=@memberId ) order by  count desc";
+                            command.CommandText = " select DISTINCT ID,SAVINGTYPES, NAME,GROUPCODE,ACNO,BALANCE,AMOUNT,count from ( SELECT  DISTINCT ID,SAVINGTYPES, NAME,GROUPCODE,ACNO,BALANCE,AMOUNT,2 as count from TBL_OFFLINE_SAVING_OD  WHERE  CAST(ID AS INTEGER)=@memberId ) order by  count desc";
                             command.Parameters.AddWithValue("@memberId", _preferences.GetString("MemberId", ""));
                             command.CommandType = CommandType.Text;
                             Mono.Data.Sqlite.SqliteDataAdapter da = new Mono.Data.Sqlite.SqliteDataAdapter(command);

@@ -84,8 +84,8 @@ namespace SelneNex
                 for (int i = 0; i < adapter.Count; i++)
                 {
                     View listItem = gvLoanList.GetChildAt(i);
-                    EditText amount = (EditText)listItem.FindViewById(Resource.Id.ptxtCollection);
-                    EditText intere = (EditText)listItem.FindViewById(Resource.Id.itxtCollection);
+                    EditText amount = (EditText)listItem.FindViewById(Resource.Id.collV_loanprinciple);
+                    EditText intere = (EditText)listItem.FindViewById(Resource.Id.collV_loaninterest);
                     inte = Convert.ToDecimal(intere.Text);
                     princ = Convert.ToDecimal(amount.Text);
                     decimal tot = princ + inte;
@@ -131,9 +131,9 @@ namespace SelneNex
                         View listItem = gvLoanList.GetChildAt(i);
                         // tvName is reassigned here to each row's Name view. It no longer points
                         // at the header TextView.
-                        tvName = (TextView)listItem.FindViewById(Resource.Id.Name);
-                        EditText originalPrincipal = (EditText)listItem.FindViewById(Resource.Id.itxtCollection);
-                        EditText originalInterest = (EditText)listItem.FindViewById(Resource.Id.ptxtCollection);
+                        tvName = (TextView)listItem.FindViewById(Resource.Id.collV_loanmembername);
+                        EditText originalPrincipal = (EditText)listItem.FindViewById(Resource.Id.collV_loanprinciple);
+                        EditText originalInterest = (EditText)listItem.FindViewById(Resource.Id.collV_loaninterest);
 
                         // The loan number is taken after the last '-' because MemberName is built
                         // as NAME-LOANNO. A name with hyphens still works, but a LOANNO that
