@@ -345,8 +345,8 @@ namespace SelneNex
                     for (int j = 0; j < 1; j++)
                     {
                         var childView = gvSavingListwithdraw.GetChildAt(j);
-                        var id_savingaccount = (TextView)childView.FindViewById(Resource.Id.amountTextView6);
-                        var id_amountbalance = (TextView)childView.FindViewById(Resource.Id.id_amountbalance);
+                        var id_savingaccount = (TextView)childView.FindViewById(Resource.Id.txtAmount);
+                        var id_amountbalance = (TextView)childView.FindViewById(Resource.Id.txtBalance);
                         if (Convert.ToDecimal(id_savingaccount.Text) <= Convert.ToDecimal(id_amountbalance.Text))
                         {
                             // Zero amounts are matched by the exact text "0", so an entry such as
@@ -378,7 +378,7 @@ namespace SelneNex
                     for (int k = 0; k < adapter1.Count; k++)
                     {
                         var childView = gvSavingList.GetChildAt(k);
-                        var childamt = (TextView)childView.FindViewById(Resource.Id.amountTextView6);
+                        var childamt = (TextView)childView.FindViewById(Resource.Id.AmountP);
 
                         if (childamt.Text != "0")
                         {
@@ -393,7 +393,7 @@ namespace SelneNex
                     for (int k = 0; k < adapter.Count; k++)
                     {
                         var childView = gvLoanList.GetChildAt(k);
-                        var etAmount1 = (TextView)childView.FindViewById(Resource.Id.amount);
+                        var etAmount1 = (TextView)childView.FindViewById(Resource.Id.individualpaidam);
                         decimal amt1 = Convert.ToDecimal(etAmount1.Text);
                         total = total + amt1;
                     }
@@ -422,13 +422,13 @@ namespace SelneNex
                 {
                     var childView1 = gvLoanList.GetChildAt(j);
                     var etPrincipal = (TextView) childView1.FindViewById(Resource.Id.principle);
-                    var etInterest = (TextView) childView1.FindViewById(Resource.Id.interest);
-                    var individualpaidam = (TextView) childView1.FindViewById(Resource.Id.amount);
-                    var etFINe = (TextView) childView1.FindViewById(Resource.Id.fine);
-                    var etPPC = (TextView) childView1.FindViewById(Resource.Id.ppc);
+                    var etInterest = (TextView) childView1.FindViewById(Resource.Id.intrst);
+                    var individualpaidam = (TextView) childView1.FindViewById(Resource.Id.individualpaidam);
+                    var etFINe = (TextView) childView1.FindViewById(Resource.Id.FINe);
+                    var etPPC = (TextView) childView1.FindViewById(Resource.Id.PPC);
                     var balance = (TextView) childView1.FindViewById(Resource.Id.balance);
 
-                    var individualProvId = (TextView) childView1.FindViewById(Resource.Id.amount);
+                    var individualProvId = (TextView) childView1.FindViewById(Resource.Id.individualpaidam);
                     if (etPPC.Text == "")
                     {
                         etPPC.Text = "0";
@@ -527,7 +527,7 @@ namespace SelneNex
                                             // The excess always goes to the savings row at
                                             // position 0, whatever the account type.
                                             childView1 = gvSavingList.GetChildAt(0);
-                                            var etAmount2 = (TextView) childView1.FindViewById(Resource.Id.amountTextView6);
+                                            var etAmount2 = (TextView) childView1.FindViewById(Resource.Id.AmountP);
                                             etAmount2.Text = (Convert.ToDecimal(etAmount2.Text) +
                                                               (individualpaidamt - decimal.Parse(Balance))).ToString();
                                             principle = Balance;
@@ -545,7 +545,7 @@ namespace SelneNex
                                                 for (int i1 = 0; i1 < adapter1.Count; i1++)
                                                 {
                                                     childView1 = gvSavingList.GetChildAt(i1);
-                                                    var childamt = (TextView) childView1.FindViewById(Resource.Id.amountTextView6);
+                                                    var childamt = (TextView) childView1.FindViewById(Resource.Id.AmountP);
 
                                                     if (childamt.Text != "0")
                                                     {
@@ -558,7 +558,7 @@ namespace SelneNex
                                                 for (int i1 = 0; i1 < adapter.Count; i1++)
                                                 {
                                                     childView1 = gvLoanList.GetChildAt(i1);
-                                                    etInterest = (TextView) childView1.FindViewById(Resource.Id.amount);
+                                                    etInterest = (TextView) childView1.FindViewById(Resource.Id.individualpaidam);
                                                     decimal amt1 = Convert.ToDecimal(etInterest.Text);
                                                     total = total + amt1;
                                                 }
@@ -605,8 +605,8 @@ namespace SelneNex
                         for (int w = 0; w < 1; w++)
                         {
                             var withdrawView = gvSavingListwithdraw.GetChildAt(w);
-                            var id_savingaccount = (TextView)withdrawView.FindViewById(Resource.Id.amountTextView6);
-                            var id_amountbalance = (TextView)withdrawView.FindViewById(Resource.Id.id_amountbalance);
+                            var id_savingaccount = (TextView)withdrawView.FindViewById(Resource.Id.txtAmount);
+                            var id_amountbalance = (TextView)withdrawView.FindViewById(Resource.Id.txtBalance);
 
                             if (Convert.ToDecimal(id_savingaccount.Text) <= Convert.ToDecimal(id_amountbalance.Text))
                             {
@@ -643,7 +643,7 @@ namespace SelneNex
                                     .SetPositiveButton("YES", delegate (object senderAlert, DialogClickEventArgs args)
                                     {
                                         var firstSaving = gvSavingList.GetChildAt(0);
-                                        var savingAmount = (TextView)firstSaving.FindViewById(Resource.Id.amountTextView6);
+                                        var savingAmount = (TextView)firstSaving.FindViewById(Resource.Id.AmountP);
                                         savingAmount.Text = (Convert.ToDecimal(totalpay.Text) - total + Convert.ToDecimal(savingAmount.Text)).ToString();
                                         try
                                         {
@@ -653,7 +653,7 @@ namespace SelneNex
                                             for (int s1 = 0; s1 < adapter1.Count; s1++)
                                             {
                                                 var savingView = gvSavingList.GetChildAt(s1);
-                                                var childamt = (TextView)savingView.FindViewById(Resource.Id.amountTextView6);
+                                                var childamt = (TextView)savingView.FindViewById(Resource.Id.AmountP);
                                                 if (childamt.Text != "0")
                                                 {
                                                     amt = Convert.ToDecimal(childamt.Text);
@@ -666,7 +666,7 @@ namespace SelneNex
                                             for (int s1 = 0; s1 < adapter.Count; s1++)
                                             {
                                                 var loanView = gvLoanList.GetChildAt(s1);
-                                                var etAmount1 = (TextView)loanView.FindViewById(Resource.Id.amount);
+                                                var etAmount1 = (TextView)loanView.FindViewById(Resource.Id.individualpaidam);
                                                 decimal amt1 = Convert.ToDecimal(etAmount1.Text);
                                                 total = total + amt1;
                                             }
@@ -699,12 +699,12 @@ namespace SelneNex
                             {
                                 var childView1 = gvLoanList.GetChildAt(j);
                                 var etPrincipal = (TextView)childView1.FindViewById(Resource.Id.principle);
-                                var etInterest = (TextView)childView1.FindViewById(Resource.Id.interest);
-                                var individualpaidam = (TextView)childView1.FindViewById(Resource.Id.amount);
-                                var etFINe = (TextView)childView1.FindViewById(Resource.Id.fine);
-                                var etPPC = (TextView)childView1.FindViewById(Resource.Id.ppc);
+                                var etInterest = (TextView)childView1.FindViewById(Resource.Id.intrst);
+                                var individualpaidam = (TextView)childView1.FindViewById(Resource.Id.individualpaidam);
+                                var etFINe = (TextView)childView1.FindViewById(Resource.Id.FINe);
+                                var etPPC = (TextView)childView1.FindViewById(Resource.Id.PPC);
                                 var balance = (TextView)childView1.FindViewById(Resource.Id.balance);
-                                var individualProvId = (TextView)childView1.FindViewById(Resource.Id.amount);
+                                var individualProvId = (TextView)childView1.FindViewById(Resource.Id.individualpaidam);
                                 if (etPPC.Text == "")
                                 {
                                     etPPC.Text = "0";
@@ -789,7 +789,7 @@ namespace SelneNex
                                                     .SetPositiveButton("YES", delegate (object senderAlert, DialogClickEventArgs args)
                                                     {
                                                         childView1 = gvSavingList.GetChildAt(0);
-                                                        var etAmount2 = (TextView)childView1.FindViewById(Resource.Id.amountTextView6);
+                                                        var etAmount2 = (TextView)childView1.FindViewById(Resource.Id.AmountP);
                                                         etAmount2.Text = (Convert.ToDecimal(etAmount2.Text) + (individualpaidamt - decimal.Parse(Balance)) ).ToString();
                                                         principle = Balance;
                                                         individualpaidam.Text = (decimal.Parse(etFINe.Text) + decimal.Parse(Balance) +
@@ -805,7 +805,7 @@ namespace SelneNex
                                                             for (int i1 = 0; i1 < adapter1.Count; i1++)
                                                             {
                                                                 childView1 = gvSavingList.GetChildAt(i1);
-                                                                var childamt = (TextView)childView1.FindViewById(Resource.Id.amountTextView6);
+                                                                var childamt = (TextView)childView1.FindViewById(Resource.Id.AmountP);
 
                                                                 if (childamt.Text != "0")
                                                                 {
@@ -818,7 +818,7 @@ namespace SelneNex
                                                             for (int i1 = 0; i1 < adapter.Count; i1++)
                                                             {
                                                                 childView1 = gvLoanList.GetChildAt(i1);
-                                                                etInterest = (TextView)childView1.FindViewById(Resource.Id.amount);
+                                                                etInterest = (TextView)childView1.FindViewById(Resource.Id.individualpaidam);
                                                                 decimal amt1 = Convert.ToDecimal(etInterest.Text);
                                                                 total = total + amt1;
                                                             }
@@ -923,9 +923,9 @@ namespace SelneNex
                 for (int j = 0; j < 1; j++)
                 {
                     var withdrawView = gvSavingListwithdraw.GetChildAt(j);
-                    var accountNo = (TextView)withdrawView.FindViewById(Resource.Id.amountTextView3);
-                    var amount = (TextView)withdrawView.FindViewById(Resource.Id.amountTextView6);
-                    var accountName = (TextView)withdrawView.FindViewById(Resource.Id.amountTextView4);
+                    var accountNo = (TextView)withdrawView.FindViewById(Resource.Id.txtAccNo);
+                    var amount = (TextView)withdrawView.FindViewById(Resource.Id.txtAmount);
+                    var accountName = (TextView)withdrawView.FindViewById(Resource.Id.txtDetails);
                     if (amount.Text != "0")
                     {
                         if (isOffline == 1)
@@ -1065,10 +1065,10 @@ namespace SelneNex
             for (int k = 0; k < adapter1.Count; k++)
             {
                 var savingView = gvSavingList.GetChildAt(k);
-                var accountNo = (TextView)savingView.FindViewById(Resource.Id.amountTextView3);
-                var amount = (TextView)savingView.FindViewById(Resource.Id.amountTextView6);
-                var accountName = (TextView)savingView.FindViewById(Resource.Id.amountTextView4);
-                var savingBalance = (TextView)savingView.FindViewById(Resource.Id.id_amountbalance);
+                var accountNo = (TextView)savingView.FindViewById(Resource.Id.BalanceP);
+                var amount = (TextView)savingView.FindViewById(Resource.Id.AmountP);
+                var accountName = (TextView)savingView.FindViewById(Resource.Id.ProductNameP);
+                var savingBalance = (TextView)savingView.FindViewById(Resource.Id.DueP);
                 string gps = "(" + latitude + "," + longitude + ")";
                 // Receipt balance = shown balance + deposit. Example: 5000 + 200 gives 5200.
                 string newBalance = (Convert.ToDecimal(savingBalance.Text) + Convert.ToDecimal(amount.Text)).ToString();
@@ -1263,15 +1263,15 @@ namespace SelneNex
             {
                 var loanView = gvLoanList.GetChildAt(n);
                 var principal = (TextView)loanView.FindViewById(Resource.Id.principle);
-                var interest = (TextView)loanView.FindViewById(Resource.Id.interest);
-                var paidAmount = (TextView)loanView.FindViewById(Resource.Id.amount);
-                var fine = (TextView)loanView.FindViewById(Resource.Id.fine);
-                var ppc = (TextView)loanView.FindViewById(Resource.Id.ppc);
+                var interest = (TextView)loanView.FindViewById(Resource.Id.intrst);
+                var paidAmount = (TextView)loanView.FindViewById(Resource.Id.individualpaidam);
+                var fine = (TextView)loanView.FindViewById(Resource.Id.FINe);
+                var ppc = (TextView)loanView.FindViewById(Resource.Id.PPC);
                 var balance = (TextView)loanView.FindViewById(Resource.Id.balance);
-                var checkAmount = (TextView)loanView.FindViewById(Resource.Id.amount);
-                var odp = (TextView)loanView.FindViewById(Resource.Id.odp);
-                var loanName = (TextView)loanView.FindViewById(Resource.Id.name);
-                var loanNo = (TextView)loanView.FindViewById(Resource.Id.loanno);
+                var checkAmount = (TextView)loanView.FindViewById(Resource.Id.individualpaidam);
+                var odp = (TextView)loanView.FindViewById(Resource.Id.ODP);
+                var loanName = (TextView)loanView.FindViewById(Resource.Id.Acc_h);
+                var loanNo = (TextView)loanView.FindViewById(Resource.Id.accno);
                 // Remaining balance for the receipt = balance − principal − ODP. Example: 5000 −
                 // 750 − 100 gives 4150.
                 string remaining = (Convert.ToDecimal(balance.Text) - Convert.ToDecimal(principal.Text) - Convert.ToDecimal(odp.Text)).ToString();
@@ -1685,7 +1685,7 @@ namespace SelneNex
             {
                 int position = e.Position;
                 View child = gvSavingListwithdraw.GetChildAt(position);
-                var etAmount = (TextView)child.FindViewById(Resource.Id.amountTextView6);
+                var etAmount = (TextView)child.FindViewById(Resource.Id.txtAmount);
 
                 LayoutInflater layout = LayoutInflater.From(this);
                 View popView = layout.Inflate(Resource.Layout.popupNaresh12, null);
@@ -1711,8 +1711,8 @@ namespace SelneNex
             {
                 int position = e.Position;
                 View child = gvSavingList.GetChildAt(position);
-                var etAmount = (TextView)child.FindViewById(Resource.Id.amountTextView6);
-                var accountName = (TextView)child.FindViewById(Resource.Id.amountTextView4);
+                var etAmount = (TextView)child.FindViewById(Resource.Id.AmountP);
+                var accountName = (TextView)child.FindViewById(Resource.Id.ProductNameP);
 
 
                 LayoutInflater layout = LayoutInflater.From(this);
@@ -1743,9 +1743,9 @@ namespace SelneNex
             {
                 int position = e.Position;
                 View child = gvLoanList.GetChildAt(position);
-                var etAmount = (TextView)child.FindViewById(Resource.Id.amount);
-                var etPPC = (TextView)child.FindViewById(Resource.Id.ppc);
-                var etLoanId = (TextView)child.FindViewById(Resource.Id.name);
+                var etAmount = (TextView)child.FindViewById(Resource.Id.individualpaidam);
+                var etPPC = (TextView)child.FindViewById(Resource.Id.PPC);
+                var etLoanId = (TextView)child.FindViewById(Resource.Id.Acc_h);
                 LayoutInflater layout = LayoutInflater.From(this);
                 View popView = layout.Inflate(Resource.Layout.popup, null);
                 Android.Support.V7.App.AlertDialog.Builder alertbuilder = new Android.Support.V7.App.AlertDialog.Builder(this);
@@ -1757,9 +1757,9 @@ namespace SelneNex
 
                 //supportive part for single check
                 var principal = (TextView)child.FindViewById(Resource.Id.principle);
-                var odp = (TextView)child.FindViewById(Resource.Id.odp);
-                var fine = (TextView)child.FindViewById(Resource.Id.fine);
-                var interest = (TextView)child.FindViewById(Resource.Id.interest);
+                var odp = (TextView)child.FindViewById(Resource.Id.ODP);
+                var fine = (TextView)child.FindViewById(Resource.Id.FINe);
+                var interest = (TextView)child.FindViewById(Resource.Id.intrst);
                 var balance = (TextView)child.FindViewById(Resource.Id.balance);
                 var checlindloan = popView.FindViewById<CheckBox>(Resource.Id.checkBox1);
                 userdata.Text = etAmount.Text; // static setting fied to value of principal from grid view
