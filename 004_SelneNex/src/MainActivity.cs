@@ -25,8 +25,8 @@ namespace SelneNex
             typeof(AdvancedListActivity),
             typeof(SavingCollActivity),
             typeof(LoanCollActivity),
-            null,
-            null,
+            typeof(BulkWithDraw1),
+            typeof(LoanOverDue),
             typeof(Mlist),
             typeof(OpenAccount),
             typeof(KycActivity),
@@ -53,6 +53,9 @@ namespace SelneNex
             { "Member Loan Report", typeof(memberwiereportloanactivity) },
             { "Print", typeof(Prints) },
             { "SyncAll", typeof(offlineSy) },
+            { "Daily Saving", typeof(DailySaving) },
+            { "Daily Saving By Types", typeof(DailySavingByTypes) },
+            { "Individual", typeof(Individual_1) },
         };
 
         protected override void OnCreate(Bundle bundle)

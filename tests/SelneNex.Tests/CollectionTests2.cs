@@ -36,7 +36,7 @@ namespace SelneNex.Tests
             Device.Dialog("Okay");
         }
 
-        [Fact(Skip = "BulkWithDraw1/Individual_1 join the build once receipt and IndividualCollActivity (coll1) are on main")]
+        [Fact]
         public void BulkWithdrawalOnlineLowersTheBalance()
         {
             OpenBulkWithdrawal();
@@ -51,7 +51,7 @@ namespace SelneNex.Tests
             Assert.Equal(1L, ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No = 'GS-1001' AND Dr = 1000"));
         }
 
-        [Fact(Skip = "BulkWithDraw1/Individual_1 join the build once receipt and IndividualCollActivity (coll1) are on main")]
+        [Fact]
         public void WithdrawalAboveBalanceIsRefused()
         {
             OpenBulkWithdrawal();
@@ -64,7 +64,7 @@ namespace SelneNex.Tests
             Assert.Contains("You Can not Proceed At Total", Screen);
             Assert.Equal(0L, ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No = 'GS-1002' AND Dr = 99999"));
         }
-        [Fact(Skip = "BulkWithDraw1/Individual_1 join the build once receipt and IndividualCollActivity (coll1) are on main")]
+        [Fact]
         public void IndividualMemberListOpensTheCollection()
         {
             Login("ram", "ram123");
@@ -73,6 +73,39 @@ namespace SelneNex.Tests
             Assert.Contains("Gita", Screen);
             Device.Item("gvSavingList", 0);
             Assert.Equal("IndividualCollActivity", TopName);
+        }
+            object LocalScalar(string sql)
+        {
+            using (var c = new SqliteConnection("Data Source=" + System.IO.Path.Combine(DataDir, "MFMOBILE.db") + ";Version=3;"))
+            {
+                c.Open();
+                var cmd = c.CreateCommand();
+                cmd.CommandText = sql;
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void BulkEditChangesASavedOfflineDeposit()
+        {
+            Login("ram", "ram123");
+            Device.Item("gridHome", 2);
+            Device.Click("btncontinue");
+            string id = Device.Find<Android.Widget.TextView>("idtxtmemId").Text;
+            LocalScalar("CREATE TABLE TBL_OFFLINE_SAVINGDETAILS_SAVED(ID ntext, NAME ntext, ACCOUNTNO ntext, AMOUNT decimal);" +
+                "CREATE TABLE reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
+                "INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED VALUES('" + id + "','Maya','GS-9001',100);" +
+                "INSERT INTO reportunyc(id,name,coll) VALUES('" + id + "','Maya',500)");
+            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
+            Device.LongItem("gvActualAbpls", 0);
+            Device.Dialog("Edit");
+            Device.Dialog("Saving");
+            Assert.Equal("Bulkedit", TopName);
+            Assert.Contains("GS-9001", Screen);
+            Device.Type("savingview_amount", "120");
+            Device.Click("btnsubmit");
+            Assert.Equal(120m, Convert.ToDecimal(LocalScalar("SELECT AMOUNT FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE ACCOUNTNO='GS-9001'")));
+            Assert.Equal(520m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
         }
     }
 }
