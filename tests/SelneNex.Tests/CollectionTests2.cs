@@ -107,5 +107,21 @@ namespace SelneNex.Tests
             Assert.Equal(120m, Convert.ToDecimal(LocalScalar("SELECT AMOUNT FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE ACCOUNTNO='GS-9001'")));
             Assert.Equal(520m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
         }
+            [Fact]
+        public void OverdueListOpensOnePaymentScreen()
+        {
+            LocalScalar("CREATE TABLE TBL_OFFLINE_LOANDETAILS_OD(ID ntext, NAME ntext, CENTERID int, GROUPID int, GROUPCODE ntext, LOANNO ntext," +
+                " PRINCIPAL decimal, INTEREST decimal, FINE decimal, PPC decimal, ODP decimal);" +
+                "CREATE TABLE PAYMENT(USERID ntext);" +
+                "INSERT INTO TBL_OFFLINE_LOANDETAILS_OD VALUES('7','Hari Prasad',1,1,'G1','LN-7',1000,120,0,0,0)");
+            Login("ram", "ram123");
+            Device.Item("gridHome", 6);
+            Assert.Equal("LoanOverDue", TopName);
+            Assert.Contains("Hari Prasad", Screen);
+            Device.Item("gvDetailsx", 0);
+            Assert.Equal("ODPAYMENT", TopName);
+            lock (Device.Stack) Assert.Single(Device.Stack, a => a.GetType().Name == "ODPAYMENT");
+            Assert.Equal("Hari Prasad", Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).GetString("MemberName", "")));
+        }
     }
 }
