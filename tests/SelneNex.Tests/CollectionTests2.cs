@@ -123,5 +123,31 @@ namespace SelneNex.Tests
             lock (Device.Stack) Assert.Single(Device.Stack, a => a.GetType().Name == "ODPAYMENT");
             Assert.Equal("Hari Prasad", Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).GetString("MemberName", "")));
         }
+            [Fact]
+        public void LoanBulkEditKeepsPrincipalAndInterestApart()
+        {
+            Login("ram", "ram123");
+            Device.Item("gridHome", 2);
+            Device.Click("btncontinue");
+            string id = Device.Find<Android.Widget.TextView>("idtxtmemId").Text;
+            LocalScalar("CREATE TABLE TBL_OFFLINE_LOANDETAILS_SAVED(ID ntext, NAME ntext, LOANNO ntext, PRINCIPAL decimal, INTEREST decimal);" +
+                "CREATE TABLE reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
+                "INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED VALUES('" + id + "','Maya','LN9001',250,40);" +
+                "INSERT INTO reportunyc(id,name,coll) VALUES('" + id + "','Maya',500)");
+            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
+            Device.LongItem("gvActualAbpls", 0);
+            Device.Dialog("Edit");
+            Device.Dialog("Loan");
+            Assert.Equal("bulkedit2", TopName);
+            Assert.Contains("Maya-LN9001", Screen);
+            Device.Type("collV_loanprinciple", "300");
+            Device.Type("collV_loaninterest", "50");
+            Device.Click("textView0");
+            Assert.Equal("350", Device.Find<Android.Widget.TextView>("tvTotalAmount").Text);
+            Device.Click("btnSave");
+            Assert.Equal(300m, Convert.ToDecimal(LocalScalar("SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN9001'")));
+            Assert.Equal(50m, Convert.ToDecimal(LocalScalar("SELECT INTEREST FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN9001'")));
+            Assert.Equal(560m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
+        }
     }
 }
