@@ -149,5 +149,29 @@ namespace SelneNex.Tests
             Assert.Equal(50m, Convert.ToDecimal(LocalScalar("SELECT INTEREST FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN9001'")));
             Assert.Equal(560m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
         }
+            [Fact]
+        public void WithdrawalBulkEditChangesASavedWithdrawal()
+        {
+            Login("ram", "ram123");
+            Device.Item("gridHome", 2);
+            Device.Click("btncontinue");
+            string id = Device.Find<Android.Widget.TextView>("idtxtmemId").Text;
+            LocalScalar("CREATE TABLE TBL_OFFLINE_SAVING(ID ntext, ACNO ntext);" +
+                "CREATE TABLE TBL_OFFLINE_withdraw_SAVED(NAME ntext, ACCOUNTNO ntext, AMOUNT decimal);" +
+                "CREATE TABLE reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
+                "INSERT INTO TBL_OFFLINE_SAVING VALUES('" + id + "','GS-9002');" +
+                "INSERT INTO TBL_OFFLINE_withdraw_SAVED VALUES('Maya','GS-9002',200);" +
+                "INSERT INTO reportunyc(id,name,coll) VALUES('" + id + "','Maya',500)");
+            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
+            Device.LongItem("gvActualAbpls", 0);
+            Device.Dialog("Edit");
+            Device.Dialog("Withdraw");
+            Assert.Equal("Bulkedit3", TopName);
+            Assert.Contains("GS-9002", Screen);
+            Device.Type("savingview_amount", "150");
+            Device.Click("btnsavecollection");
+            Assert.Equal(150m, Convert.ToDecimal(LocalScalar("SELECT AMOUNT FROM TBL_OFFLINE_withdraw_SAVED WHERE ACCOUNTNO='GS-9002'")));
+            Assert.Equal(550m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
+        }
     }
 }
