@@ -173,5 +173,18 @@ namespace SelneNex.Tests
             Assert.Equal(150m, Convert.ToDecimal(LocalScalar("SELECT AMOUNT FROM TBL_OFFLINE_withdraw_SAVED WHERE ACCOUNTNO='GS-9002'")));
             Assert.Equal(550m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
         }
+            [Fact]
+        public void DailySavingListOpensTheCollection()
+        {
+            LocalScalar("CREATE TABLE TBL_OFFLINE_DAILYSAVING(ID ntext, NAME ntext, MEMNO ntext, AMOUNT decimal);" +
+                "CREATE TABLE reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
+                "INSERT INTO TBL_OFFLINE_DAILYSAVING VALUES('1','Maya Devi Karki','1',0)");
+            Login("ram", "ram123");
+            Device.Menu("Daily Saving");
+            Assert.Equal("DailySaving", TopName);
+            Assert.Contains("Maya Devi Karki", Screen);
+            Device.Item("dailySavingList", 0);
+            Assert.Equal("IndividualCollActivity", TopName);
+        }
     }
 }
