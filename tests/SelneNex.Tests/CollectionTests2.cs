@@ -36,7 +36,7 @@ namespace SelneNex.Tests
             Device.Dialog("Okay");
         }
 
-        [Fact(Skip = "BulkWithDraw1/Individual_1 join the build once receipt and IndividualCollActivity (coll1) are on main")]
+        [Fact]
         public void BulkWithdrawalOnlineLowersTheBalance()
         {
             OpenBulkWithdrawal();
@@ -51,7 +51,7 @@ namespace SelneNex.Tests
             Assert.Equal(1L, ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No = 'GS-1001' AND Dr = 1000"));
         }
 
-        [Fact(Skip = "BulkWithDraw1/Individual_1 join the build once receipt and IndividualCollActivity (coll1) are on main")]
+        [Fact]
         public void WithdrawalAboveBalanceIsRefused()
         {
             OpenBulkWithdrawal();
@@ -64,7 +64,7 @@ namespace SelneNex.Tests
             Assert.Contains("You Can not Proceed At Total", Screen);
             Assert.Equal(0L, ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No = 'GS-1002' AND Dr = 99999"));
         }
-        [Fact(Skip = "BulkWithDraw1/Individual_1 join the build once receipt and IndividualCollActivity (coll1) are on main")]
+        [Fact]
         public void IndividualMemberListOpensTheCollection()
         {
             Login("ram", "ram123");
@@ -72,6 +72,118 @@ namespace SelneNex.Tests
             Assert.Equal("Individual_1", TopName);
             Assert.Contains("Gita", Screen);
             Device.Item("gvSavingList", 0);
+            Assert.Equal("IndividualCollActivity", TopName);
+        }
+            object LocalScalar(string sql)
+        {
+            using (var c = new SqliteConnection("Data Source=" + System.IO.Path.Combine(DataDir, "MFMOBILE.db") + ";Version=3;"))
+            {
+                c.Open();
+                var cmd = c.CreateCommand();
+                cmd.CommandText = sql;
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void BulkEditChangesASavedOfflineDeposit()
+        {
+            Login("ram", "ram123");
+            Device.Item("gridHome", 2);
+            Device.Click("btncontinue");
+            string id = Device.Find<Android.Widget.TextView>("idtxtmemId").Text;
+            LocalScalar("CREATE TABLE TBL_OFFLINE_SAVINGDETAILS_SAVED(ID ntext, NAME ntext, ACCOUNTNO ntext, AMOUNT decimal);" +
+                "CREATE TABLE reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
+                "INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED VALUES('" + id + "','Maya','GS-9001',100);" +
+                "INSERT INTO reportunyc(id,name,coll) VALUES('" + id + "','Maya',500)");
+            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
+            Device.LongItem("gvActualAbpls", 0);
+            Device.Dialog("Edit");
+            Device.Dialog("Saving");
+            Assert.Equal("Bulkedit", TopName);
+            Assert.Contains("GS-9001", Screen);
+            Device.Type("savingview_amount", "120");
+            Device.Click("btnsubmit");
+            Assert.Equal(120m, Convert.ToDecimal(LocalScalar("SELECT AMOUNT FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE ACCOUNTNO='GS-9001'")));
+            Assert.Equal(520m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
+        }
+            [Fact]
+        public void OverdueListOpensOnePaymentScreen()
+        {
+            LocalScalar("CREATE TABLE TBL_OFFLINE_LOANDETAILS_OD(ID ntext, NAME ntext, CENTERID int, GROUPID int, GROUPCODE ntext, LOANNO ntext," +
+                " PRINCIPAL decimal, INTEREST decimal, FINE decimal, PPC decimal, ODP decimal);" +
+                "CREATE TABLE PAYMENT(USERID ntext);" +
+                "INSERT INTO TBL_OFFLINE_LOANDETAILS_OD VALUES('7','Hari Prasad',1,1,'G1','LN-7',1000,120,0,0,0)");
+            Login("ram", "ram123");
+            Device.Item("gridHome", 6);
+            Assert.Equal("LoanOverDue", TopName);
+            Assert.Contains("Hari Prasad", Screen);
+            Device.Item("gvDetailsx", 0);
+            Assert.Equal("ODPAYMENT", TopName);
+            lock (Device.Stack) Assert.Single(Device.Stack, a => a.GetType().Name == "ODPAYMENT");
+            Assert.Equal("Hari Prasad", Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).GetString("MemberName", "")));
+        }
+            [Fact]
+        public void LoanBulkEditKeepsPrincipalAndInterestApart()
+        {
+            Login("ram", "ram123");
+            Device.Item("gridHome", 2);
+            Device.Click("btncontinue");
+            string id = Device.Find<Android.Widget.TextView>("idtxtmemId").Text;
+            LocalScalar("CREATE TABLE TBL_OFFLINE_LOANDETAILS_SAVED(ID ntext, NAME ntext, LOANNO ntext, PRINCIPAL decimal, INTEREST decimal);" +
+                "CREATE TABLE reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
+                "INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED VALUES('" + id + "','Maya','LN9001',250,40);" +
+                "INSERT INTO reportunyc(id,name,coll) VALUES('" + id + "','Maya',500)");
+            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
+            Device.LongItem("gvActualAbpls", 0);
+            Device.Dialog("Edit");
+            Device.Dialog("Loan");
+            Assert.Equal("bulkedit2", TopName);
+            Assert.Contains("Maya-LN9001", Screen);
+            Device.Type("collV_loanprinciple", "300");
+            Device.Type("collV_loaninterest", "50");
+            Device.Click("textView0");
+            Assert.Equal("350", Device.Find<Android.Widget.TextView>("tvTotalAmount").Text);
+            Device.Click("btnSave");
+            Assert.Equal(300m, Convert.ToDecimal(LocalScalar("SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN9001'")));
+            Assert.Equal(50m, Convert.ToDecimal(LocalScalar("SELECT INTEREST FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN9001'")));
+            Assert.Equal(560m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
+        }
+            [Fact]
+        public void WithdrawalBulkEditChangesASavedWithdrawal()
+        {
+            Login("ram", "ram123");
+            Device.Item("gridHome", 2);
+            Device.Click("btncontinue");
+            string id = Device.Find<Android.Widget.TextView>("idtxtmemId").Text;
+            LocalScalar("CREATE TABLE TBL_OFFLINE_SAVING(ID ntext, ACNO ntext);" +
+                "CREATE TABLE TBL_OFFLINE_withdraw_SAVED(NAME ntext, ACCOUNTNO ntext, AMOUNT decimal);" +
+                "CREATE TABLE reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
+                "INSERT INTO TBL_OFFLINE_SAVING VALUES('" + id + "','GS-9002');" +
+                "INSERT INTO TBL_OFFLINE_withdraw_SAVED VALUES('Maya','GS-9002',200);" +
+                "INSERT INTO reportunyc(id,name,coll) VALUES('" + id + "','Maya',500)");
+            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
+            Device.LongItem("gvActualAbpls", 0);
+            Device.Dialog("Edit");
+            Device.Dialog("Withdraw");
+            Assert.Equal("Bulkedit3", TopName);
+            Assert.Contains("GS-9002", Screen);
+            Device.Type("savingview_amount", "150");
+            Device.Click("btnsavecollection");
+            Assert.Equal(150m, Convert.ToDecimal(LocalScalar("SELECT AMOUNT FROM TBL_OFFLINE_withdraw_SAVED WHERE ACCOUNTNO='GS-9002'")));
+            Assert.Equal(550m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
+        }
+            [Fact]
+        public void DailySavingListOpensTheCollection()
+        {
+            LocalScalar("CREATE TABLE TBL_OFFLINE_DAILYSAVING(ID ntext, NAME ntext, MEMNO ntext, AMOUNT decimal);" +
+                "CREATE TABLE reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
+                "INSERT INTO TBL_OFFLINE_DAILYSAVING VALUES('1','Maya Devi Karki','1',0)");
+            Login("ram", "ram123");
+            Device.Menu("Daily Saving");
+            Assert.Equal("DailySaving", TopName);
+            Assert.Contains("Maya Devi Karki", Screen);
+            Device.Item("dailySavingList", 0);
             Assert.Equal("IndividualCollActivity", TopName);
         }
     }
