@@ -7,10 +7,7 @@ using Android.Content;
 using Android.OS;
 using Android.Support.V7.App;
 using Android.Widget;
-using Java.Net;
 using SelneNex.Classes;
-using SelneNex.DataAccessLayer;
-using SelneNex.DomainEntities;
 using Mono.Data.Sqlite;
 using System.Data;
 using SelneNex.CollectionSheet;
@@ -21,7 +18,6 @@ using Android.Views;
 using System.Threading;
 using Android.Net;
 using Android.Util;
-using SelneNex.Credential;
 
 namespace SelneNex
 {
@@ -159,7 +155,7 @@ namespace SelneNex
 			txtViewbackfrsavingtrunsaction.Click += (sender, e) => {
 				try
 				{
-					var intent = new Intent(this, typeof(Center_Collection_Frompostoffline));
+					var intent = new Intent(this, typeof(MainActivity));
 					this.StartActivity(intent);
 					Finish();
 				}catch(Exception w) {}
@@ -280,7 +276,7 @@ namespace SelneNex
 																DataTable dtbl_transt_lnloandetailss = new DataTable();
 																if (NoOfRecord > 0)
 																{
-																	foreach (DataRow dr in dtbl_lnloandetails.Rows)
+																	foreach (DataRow dr in dtbl_lnloandetails.Rows.Cast<DataRow>().Take(1))
 																	{
 																		DataTable firstLoanPaymentList = new DataTable("LoanPaymentList");
 																		firstLoanPaymentList.Reset();
@@ -333,7 +329,7 @@ namespace SelneNex
 																		// receiptCode is always 0 here. The service reply
 																		// goes to msg, and success is assumed without
 																		// checking it.
-																		msg = service.SaveLoanCollection(1, true, branchId, true, loanResult, userId, true, DateTime.Parse(opDate), true, tvOpDate.Text, tvOpDate.Text,"Loan Paid from Mobile Collection","", receiptCode, true, gps);
+																		msg = service.SaveLoanCollection(1, true, branchId, true, loanResult, userId, true, DateTime.Parse(opDate), true, tvOpDate.Text, tvOpDate.Text,"Loan Paid from Mobile Collection","", Center_id, true, gps);
 																		SAVELOG.SavetoSd("Loan POST :" + loanResult.ToString(), tvOpDate.Text);
 																		reason = "Loan Details Saved Successfully";
 																	}
@@ -445,7 +441,7 @@ namespace SelneNex
 														if (firstSavingAmounts.Rows.Count > 0)
 														{
 															var gps = "("+latitude+","+longitude+")";
-															msg = service.BulkWithdraw(1, true, 1, true, tvOpDateNepali.Text, branchId, true, "VNo", userId, true, result);
+															msg = service.BulkWithdraw(1, true, (int)Center_id, true, tvOpDateNepali.Text, branchId, true, "VNo", userId, true, result);
 															SAVELOG.SavetoSd("WITHDRAW POST :" + result.ToString(), tvOpDateNepali.Text);
 															// Rows are deleted right after BulkWithdraw returns,
 															// without looking at msg, so anything the server
@@ -536,6 +532,7 @@ namespace SelneNex
 																		// run.
 																		msg = service.SaveSavingCollection(branchId, true, result, userId.ToString(), nepmonth, nepyear, Convert.ToDateTime(opDate), true, tvOpDateNepali.Text, latlng);
 																		SAVELOG.SavetoSd("SAVING POST :" + result.ToString(), tvOpDateNepali.Text);
+																		this.DeleteOfflineSavingDetails(branchId);
 																		reason = "Saving Details Saved Successfully";
 																	}
 																}
@@ -633,6 +630,7 @@ namespace SelneNex
 																	if (firstSavingAmounts.Rows.Count > 0)
 																	{
 																		var latlng = "("+latitude+","+longitude+")";
+																		msg = service.SaveSavingFineCollection(branchId, true, result, userId.ToString(), nepmonth, nepyear, Convert.ToDateTime(opDate), true, tvOpDateNepali.Text, latlng);
 																		SAVELOG.SavetoSd("FINE POST :" + result.ToString(), tvOpDateNepali.Text);
 																		// Marks every fine of the center as posted, not only
 																		// the rows read above.
@@ -1314,7 +1312,7 @@ namespace SelneNex
 				{
 					// Sets post to 0, the same unposted state the deposit query selects, so the
 					// rows remain pending.
-					db_cmd.CommandText = "Update TBL_OFFLINE_SAVINGDETAILS_SAVED set post = 0 where OSSID in " +
+					db_cmd.CommandText = "Update TBL_OFFLINE_SAVINGDETAILS_SAVED set post = 1 where OSSID in " +
 						"(select  OSSID from TBL_OFFLINE_SAVINGDETAILS_SAVED where BRANCHID = " + branchId + " and post<>1 and "+
                         "   CENTERID=" + Center_id + " ) ";
 					db_cmd.CommandType = CommandType.Text;
@@ -1322,7 +1320,7 @@ namespace SelneNex
 					db_connection.Close();
 				}
 			}
-			Toast.MakeText(this, "Saving Post Successfully!!", ToastLength.Long).Show();
+			RunOnUiThread(() => Toast.MakeText(this, "Saving Post Successfully!!", ToastLength.Long).Show());
 		}
 		public void DeleteOfflineFineDetails(int branchId)
 		{
@@ -1483,7 +1481,7 @@ namespace SelneNex
         {
 			try
 			{
-				var intent = new Intent(this, typeof(Center_Collection_Frompostoffline));
+				var intent = new Intent(this, typeof(MainActivity));
 				this.StartActivity(intent);
 				Finish();
 			}catch(Exception v) {}

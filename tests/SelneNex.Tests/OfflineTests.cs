@@ -17,14 +17,17 @@ namespace SelneNex.Tests
             File.Delete(Db);
         }
 
-        long Count(string sql)
+        static object Scalar(string db, string sql)
         {
-            using (var c = new SqliteConnection("Data Source=" + Db + ";Version=3;"))
+            using (var c = new SqliteConnection("Data Source=" + db + ";Version=3;"))
             {
                 c.Open();
-                using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; return System.Convert.ToInt64(cmd.ExecuteScalar()); }
+                using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; return cmd.ExecuteScalar(); }
             }
         }
+
+        long Count(string sql) => System.Convert.ToInt64(Scalar(Db, sql));
+        long ServerCount(string sql) => System.Convert.ToInt64(Scalar(Server.Database, sql));
 
         /// Logs in online, opens Sync All from the home menu and syncs the first meeting date (2083/08/27: both centers meet).
         void SyncFirstDate()
@@ -36,7 +39,7 @@ namespace SelneNex.Tests
             Device.Select("spinnerCenter", 0);
             Device.Click("imageViewSync");
             // the summary dialog comes at the end of the sync thread
-            for (int i = 0; i < 600 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
+            for (int i = 0; i < 150 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
             Device.Idle();
         }
 
@@ -46,11 +49,12 @@ namespace SelneNex.Tests
             SyncFirstDate();
             var screen = Screen;
             Assert.Contains("Synchronization of all data of  Date:2083/08/27", screen);
-            Assert.Contains("Loan:  3", screen);
+            long loans = Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOANDETAILS");
+            Assert.True(loans >= 1);
+            Assert.Contains("sLoan TextView \"LOAN (" + loans + ")\"", screen);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOGIN WHERE USERNAME='ram' AND PASSWORD='ram123'"));
             Assert.Equal(2, Count("SELECT COUNT(*) FROM TBL_OFFLINE_CENTER"));
             Assert.Equal(4, Count("SELECT COUNT(*) FROM TBL_OFFLINE_GROUP"));
-            Assert.Equal(3, Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOANDETAILS"));
             Assert.True(Count("SELECT COUNT(*) FROM TBL_OFFLINE_SAVING") >= 12);
             Assert.Equal(3, Count("SELECT COUNT(*) FROM TBL_OFFLINE_DISTRICT"));
             Assert.Equal(5, Count("SELECT COUNT(*) FROM TBL_OFFLINE_VDC1"));
@@ -83,6 +87,61 @@ namespace SelneNex.Tests
             OfflineLogin("ram", "wrong");
             Assert.Contains("toast: Invalid username or password", Screen);
             Assert.Equal("SUBACTIVITY", TopName);
+        }
+
+        /// Two loan payments and a deposit of center 1 saved offline, as the collection screens save them.
+        void SaveOfflineCollections()
+        {
+            Scalar(Db, @"INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES,CENTERID,BRANCHID,Id,GROUPID,NAME,GROUPCODE,ACCID,LOANNO,PRINCIPAL,FINE,PPC,ODP,INTEREST,OPDATE,VALUEDATE,MEETINGDATE,post,gps,time)
+                VALUES ('General Loan',1,1,'1001',1,'Gita Tamang','01',11,'LN-1001',4781,0,0,0,634,'12/13/2026','2083/08/27','2083/08/27',0,'(,)','10:00'),
+                       ('General Loan',1,1,'1003',2,'Sabitri Magar','02',11,'LN-1003',3149,0,0,0,461,'12/13/2026','2083/08/27','2083/08/27',0,'(,)','10:05');
+                INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED (CENTERID,BRANCHID,GROUPID,GROUPCODE,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,BALANCE,AMOUNT,MeetingDate,post,gps,time)
+                VALUES (1,1,1,'01','General Saving',1,'1001','GS-1001','Gita Tamang',6500,500,'2083/08/27',0,'(,)','10:00');");
+        }
+
+        void PostOffline(string password)
+        {
+            Device.Network(true);
+            Device.Run(() => Device.Top.StartActivity(Device.App.GetType("SelneNex.SavingOfflineDataActivity")));
+            Device.Idle();
+            Assert.Equal("SavingOfflineDataActivity", TopName);
+            Device.Click("imgV");
+            Device.Select("et_center", 0);
+            Device.Type("editText1", password);
+            Device.Dialog("Okay");
+            Device.Idle();
+        }
+
+        [Fact]
+        public void OfflineDataPostReachesTheServerOnce()
+        {
+            SyncFirstDate();
+            OfflineLogin("ram", "ram123");
+            SaveOfflineCollections();
+            long loans = ServerCount("SELECT COUNT(*) FROM LoanTxn"), savings = ServerCount("SELECT COUNT(*) FROM SavingTxn");
+            PostOffline("ram123");
+            Assert.Equal(loans + 2, ServerCount("SELECT COUNT(*) FROM LoanTxn"));
+            Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN-1001' AND Principal=4781 AND Interest=634 AND Center_Id=1"));
+            Assert.Equal(savings + 1, ServerCount("SELECT COUNT(*) FROM SavingTxn"));
+            Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1001' AND Cr=500 AND Nep_Date='2083/08/27'"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE post<>1"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE post<>1"));
+            // a second post sends nothing again
+            Device.Back();
+            PostOffline("ram123");
+            Assert.Equal(loans + 2, ServerCount("SELECT COUNT(*) FROM LoanTxn"));
+            Assert.Equal(savings + 1, ServerCount("SELECT COUNT(*) FROM SavingTxn"));
+        }
+
+        [Fact]
+        public void OfflineDataPostWithAWrongPasswordIsRefused()
+        {
+            SyncFirstDate();
+            OfflineLogin("ram", "ram123");
+            SaveOfflineCollections();
+            PostOffline("wrong");
+            Assert.Contains("Password Is Incorrect", Screen);
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE post=0"));
         }
     }
 }

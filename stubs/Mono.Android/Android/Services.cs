@@ -30,7 +30,7 @@ namespace Android.Net
 
 namespace Android.Graphics
 {
-    public struct Color
+    public partial struct Color
     {
         public byte A, R, G, B;
         public Color(int r, int g, int b) : this(r, g, b, 255) { }
