@@ -7,12 +7,9 @@ using Android.Content;
 using Android.Preferences;
 using Android.Views;
 using SelneNex.Classes;
-using CSDataLink;
-using detailsreturn;
 using SelneNex.CollectionSheet;
 using Android.Support.V7.App;
 using System.Net.NetworkInformation;
-using Plugin.Connectivity;
 using Android.Graphics;
 using Mono.Data.Sqlite;
 using System.Data;
@@ -41,7 +38,7 @@ namespace SelneNex
                 btnback.SetBackgroundColor(Color.Red);
                 try
                 {
-                    Intent intent = new Intent(this, typeof(SavedOfflineSavingsActivity));
+                    Intent intent = new Intent(this, typeof(MainActivity));
                     StartActivity(intent);
                     Finish();
                 }
@@ -107,6 +104,7 @@ namespace SelneNex
                         cnn.OpenAsync();
                         using (SqliteCommand cmd23 = cnn.CreateCommand())
                         {
+                            loanlist.Clear();
                             cmd23.CommandText = "SELECT SAVINGTYPES, Name,amount,id  FROM TBL_OFFLINE_SAVINGDETAILS_SAVED  WHERE   accountno=@accountno ";
                             cmd23.Parameters.AddWithValue("@accountno", etAccountno.Text);
                             cmd23.CommandType = CommandType.Text;
@@ -218,7 +216,7 @@ namespace SelneNex
 
                        .SetPositiveButton("Yes", (senderAlertw, argsw) =>
                        {
-                           Intent intent = new Intent(this, typeof(SavedOfflineSavingsActivity));
+                           Intent intent = new Intent(this, typeof(MainActivity));
                            StartActivity(intent);
                            Finish();
 
@@ -255,7 +253,7 @@ namespace SelneNex
             try
             {
                 
-                Intent intent = new Intent(this, typeof(SavedOfflineSavingsActivity));
+                Intent intent = new Intent(this, typeof(MainActivity));
                 StartActivity(intent);
                 Finish();
             }

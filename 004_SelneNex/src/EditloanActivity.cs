@@ -36,7 +36,7 @@ namespace SelneNex
                 btnback.SetBackgroundColor(Color.Red);
                 try
                 {
-                    var intent = new Intent(this, typeof(CollectionActivity));
+                    var intent = new Intent(this, typeof(MainActivity));
                     StartActivity(intent);
                     Finish();
                 }
@@ -179,7 +179,7 @@ namespace SelneNex
                           {
                               // Confirming goes back to CollectionActivity and finishes this
                               // screen, so Back does not return here.
-                              var intent = new Intent(this, typeof(CollectionActivity));
+                              var intent = new Intent(this, typeof(MainActivity));
                               StartActivity(intent);
                               Finish();
                           }).Create().Show();
@@ -200,7 +200,7 @@ namespace SelneNex
         {
             try
             {
-                var intent = new Intent(this, typeof(CollectionActivity));
+                var intent = new Intent(this, typeof(MainActivity));
                 StartActivity(intent);
                 Finish();
             }

@@ -30,7 +30,7 @@ namespace SelneNex
             typeof(Mlist),
             typeof(OpenAccount),
             typeof(KycActivity),
-            null,
+            typeof(EditSavingActivity),
             null,
             null,
         };
@@ -43,6 +43,7 @@ namespace SelneNex
             { "Message", typeof(messageActivity) },
             { "Register", typeof(Register) },
             { "SyncAll", typeof(offlineSy) },
+            { "EditLoan", typeof(EditloanActivity) },
         };
 
         protected override void OnCreate(Bundle bundle)

@@ -143,5 +143,50 @@ namespace SelneNex.Tests
             Assert.Contains("Password Is Incorrect", Screen);
             Assert.Equal(2, Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE post=0"));
         }
+
+        [Fact]
+        public void EditSavingChangesTheSavedDeposit()
+        {
+            SyncFirstDate();
+            OfflineLogin("ram", "ram123");
+            SaveOfflineCollections();
+            Device.Item("gridHome", 10);
+            Assert.Equal("EditSavingActivity", TopName);
+            Device.Type("etAccountno", "GS-1001");
+            Device.Click("btnhome");
+            var screen = Screen;
+            Assert.Contains("tvName TextView \"Gita Tamang\"", screen);
+            Assert.Contains("tvAmount TextView \"500\"", screen);
+            Device.Click("btnEditOfflinedata");
+            Assert.Contains("Please fill the New Amount", Screen);
+            Device.Dialog("Okay");
+            Device.Type("etAmount", "650");
+            Device.Click("btnEditOfflinedata");
+            Device.Dialog("Yes");
+            Assert.Contains("Successfully Updated", Screen);
+            Assert.Equal(650, System.Convert.ToInt64(Scalar(Db, "SELECT AMOUNT FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE ACCOUNTNO='GS-1001'")));
+            Device.Dialog("Yes");
+            Assert.Equal("MainActivity", TopName);
+        }
+
+        [Fact]
+        public void EditLoanChangesTheSavedPrincipal()
+        {
+            SyncFirstDate();
+            OfflineLogin("ram", "ram123");
+            SaveOfflineCollections();
+            Device.Menu("EditLoan");
+            Assert.Equal("EditloanActivity", TopName);
+            Device.Type("editText1", "LN-1003");
+            Device.Click("btnSearch");
+            var screen = Screen;
+            Assert.Contains("Name TextView \"Sabitri Magar\"", screen);
+            Assert.Contains("Principal TextView \"3149\"", screen);
+            Device.Type("editText", "3000");
+            Device.Click("btnSave");
+            Device.Dialog("Yes");
+            Assert.Equal(3000, System.Convert.ToInt64(Scalar(Db, "SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1003'")));
+            Assert.Equal(4781, System.Convert.ToInt64(Scalar(Db, "SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1001'")));
+        }
     }
 }
