@@ -126,6 +126,8 @@ namespace SelneNex.Tests
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1001' AND Cr=500 AND Nep_Date='2083/08/27'"));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE post<>1"));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE post<>1"));
+            var log = Path.Combine(DataDir, "sdcard", "Melletia");
+            Assert.Contains(Directory.GetFiles(log, "*.txt"), f => File.ReadAllText(f).Contains("Loan POST :") && File.ReadAllText(f).Contains("LN-1001"));
             // a second post sends nothing again
             Device.Back();
             PostOffline("ram123");
