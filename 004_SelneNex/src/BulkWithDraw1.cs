@@ -14,24 +14,18 @@ namespace SelneNex
     using SelneNex.Classes;
     using SelneNex.CollectionSheet;
 
-    using SelneNex.NewCollection;
     using Android.Graphics;
     using System.IO;
-    using Org.Json;
     using Android.Content.PM;
-    using SelneNex.Object;
     using Android.Support.V7.App;
     using Mono.Data.Sqlite;
 
     using Dialog = Android.App.Dialog;
     using Uri = System.Uri;
     using Android.Telephony;
-    using Android.Util;
     using System.Net.NetworkInformation;
     using Android.Net;
     using System.Xml.Serialization;
-    using CloudPrintSample;
-    using Google.CloudPrint;
 
     using Environment = System.Environment;
 
@@ -116,7 +110,7 @@ namespace SelneNex
                 try
                 {
                     btnback.SetBackgroundColor(Color.Red);
-                    Intent i = new Intent(this, typeof(UMMain));
+                    Intent i = new Intent(this, typeof(MainActivity));
                     StartActivity(i);
                     Finish();
 
@@ -212,7 +206,7 @@ m_Dialog.Hide();
 
                         View v = gvSavingList.GetChildAt(i);
                         TextView etAmount = (TextView)v.FindViewById(Resource.Id.txtAmount);
-                        TextView actbalance = (TextView)v.FindViewById(Resource.Id.txtBalance);
+                        TextView actbalance = (TextView)v.FindViewById(Resource.Id.collV_Balance);
 
                         // An amount equal to the balance is allowed. Example: balance 500, amount
                         // 500 passes; amount 501 opens the alert.
@@ -267,7 +261,7 @@ m_Dialog.Hide();
                     View row = gvSavingList.GetChildAt(position);
 
                     TextView etAmount = (TextView)row.FindViewById(Resource.Id.txtAmount);
-                    TextView lblAccName = (TextView)row.FindViewById(Resource.Id.txtName);
+                    TextView lblAccName = (TextView)row.FindViewById(Resource.Id.collV_MemberName);
 
                     LayoutInflater layoutInflater = LayoutInflater.From(this);
                     View view = layoutInflater.Inflate(Resource.Layout.activity_withdrawalert, null);
@@ -383,9 +377,9 @@ m_Dialog.Hide();
                     {
                         View ls2 = gvSavingList.GetChildAt(i);
 
-                        TextView txtAccNo = (TextView)ls2.FindViewById(Resource.Id.txtAcNo);
+                        TextView txtAccNo = (TextView)ls2.FindViewById(Resource.Id.collV_AccountNo);
                         TextView txtAmount = (TextView)ls2.FindViewById(Resource.Id.txtAmount);
-                        TextView txtName = (TextView)ls2.FindViewById(Resource.Id.txtName);
+                        TextView txtName = (TextView)ls2.FindViewById(Resource.Id.collV_MemberName);
                       if (txtAmount.Text != "0")
                         {
 
@@ -1212,7 +1206,7 @@ m_Dialog.Hide();
             {
 
                 base.OnBackPressed();
-                Intent i = new Intent(this, typeof(UMMain));
+                Intent i = new Intent(this, typeof(MainActivity));
                 StartActivity(i);
                 Finish();
             }

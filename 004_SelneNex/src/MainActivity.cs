@@ -22,9 +22,9 @@ namespace SelneNex
         {
             typeof(SUBACTIVITY),
             null,
-            null,
-            null,
-            null,
+            typeof(AdvancedListActivity),
+            typeof(SavingCollActivity),
+            typeof(LoanCollActivity),
             null,
             null,
             typeof(Mlist),
@@ -32,6 +32,8 @@ namespace SelneNex
             typeof(KycActivity),
             typeof(EditSavingActivity),
             null,
+            typeof(SummaryActivity),
+            typeof(MeetingDetailsActivity),
             null,
         };
 
@@ -41,7 +43,15 @@ namespace SelneNex
             { "Files", typeof(FilePickerActivity) },
             { "GroupEntry", typeof(GroupEntry) },
             { "Message", typeof(messageActivity) },
+            { "Camera", typeof(camera) },
+            { "PhotoUpload", typeof(photoupload) },
             { "Register", typeof(Register) },
+            { "Daily Summary", typeof(DailySavingSummaryOnline) },
+            { "Details Summary", typeof(GLACTIVITY) },
+            { "Center Report", typeof(CenWiseRepActivity) },
+            { "Center Report Offline", typeof(centerrep) },
+            { "Member Loan Report", typeof(memberwiereportloanactivity) },
+            { "Print", typeof(Prints) },
             { "SyncAll", typeof(offlineSy) },
             { "EditLoan", typeof(EditloanActivity) },
         };

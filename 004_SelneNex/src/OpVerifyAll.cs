@@ -3,7 +3,6 @@ using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
 using Android.Text;
-using Android.Text.Method;
 using Android.Views;
 using Android.Widget;
 using System;
@@ -154,7 +153,7 @@ namespace SelneNex
                                             foo.Close();
                                         }
                                     }
-                                    id = dtresult.Rows[dtresult.Rows.Count - 2][1].ToString();
+                                    id = dtresult.Rows.Count > 1 ? dtresult.Rows[dtresult.Rows.Count - 1][1].ToString() : id;
                                     onDisplayMessage(id + "/finger matched");
                                 }
                                 else

@@ -16,9 +16,7 @@ using Android.Webkit;
 using Android.Widget;
 using Android.Preferences;
 using Java.IO;
-using SelneNex.BusinessLayer;
 using SelneNex.CollectionSheet;
-using SelneNex.Models;
 using System.Data;
 using Mono.Data.Sqlite;
 using Android.Print;
@@ -46,7 +44,7 @@ namespace SelneNex
             {
                 PrintManager printManager = (PrintManager)GetSystemService(Context.PrintService);
                 TextView PrintDetail1 = FindViewById<TextView>(Resource.Id.PrintText);
-                var adapter = new GenericPrintAdapter(this, PrintDetail1);
+                var adapter = new accountStatement.GenericPrintAdapter(this, PrintDetail1);
                 printManager.Print("MyPrintJob", adapter, null);
 
             };

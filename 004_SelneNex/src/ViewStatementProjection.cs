@@ -13,9 +13,7 @@ using System.Data;
 using Android.Graphics;
 using Android.Media;
 using Android.Content.Res;
-using Xamarin.Calligraphy;
 using Android.Support.V7.App;
-using Android.Support.V4.View;
 using Android.Preferences;
 using Android.Util;
 
@@ -153,8 +151,8 @@ namespace SelneNex
                     ISharedPreferencesEditor editor = saved_value1.Edit();
 
                     View CurrentPos = e.View;
-                    TextView saveidtext = (TextView)CurrentPos.FindViewById(Resource.Id.tv_disburse_id);
-                    TextView loannameText = (TextView)CurrentPos.FindViewById(Resource.Id.tv_loan_name);
+                    TextView saveidtext = (TextView)CurrentPos.FindViewById(Resource.Id.idacctxt);
+                    TextView loannameText = (TextView)CurrentPos.FindViewById(Resource.Id.txtname);
                     string loanNo = saveidtext.Text;
                     string loanType = loannameText.Text;
 
