@@ -21,7 +21,7 @@ namespace SelneNex
         static readonly Type[] TileScreens =
         {
             typeof(SUBACTIVITY),
-            null,
+            typeof(OfflineSyncClassNew),
             typeof(AdvancedListActivity),
             typeof(SavingCollActivity),
             typeof(LoanCollActivity),
@@ -54,6 +54,7 @@ namespace SelneNex
             { "Print", typeof(Prints) },
             { "SyncAll", typeof(offlineSy) },
             { "EditLoan", typeof(EditloanActivity) },
+            { "Offline Menu", typeof(OfflineActivity) },
         };
 
         protected override void OnCreate(Bundle bundle)

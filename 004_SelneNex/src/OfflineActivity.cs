@@ -28,7 +28,7 @@ namespace SelneNex
                 btnback.SetBackgroundColor(Color.Red);
                 try
                 {
-                    Intent intent = new Intent(this, typeof(and));
+                    Intent intent = new Intent(this, typeof(MainActivity));
                     StartActivity(intent);
                     Finish();
                 }

@@ -35,7 +35,7 @@ namespace SelneNex
                     btnback.SetBackgroundColor(Color.Red);
                     try
                     {
-                        var intent = new Intent(this, typeof(Individualreport));
+                        var intent = new Intent(this, typeof(unycreportactivity));
                         StartActivity(intent);
                         Finish();
                     }
@@ -99,7 +99,7 @@ namespace SelneNex
 
                 var documentsPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
                 // Combine the name of the database file with the path.
-                string databaseFile = Path.Combine(documentsPath, "MFMOBILE.db");
+                string databaseFile = System.IO.Path.Combine(documentsPath, "MFMOBILE.db");
                 // Only a toast is shown here; execution continues, and the connection below can
                 // still be attempted against the path.
                 if (!File.Exists(databaseFile))
@@ -165,7 +165,7 @@ namespace SelneNex
         {
             var documentsPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
             // Combine the name of the database file with the path.
-            string databaseFile = Path.Combine(documentsPath, "MFMOBILE.db");
+            string databaseFile = System.IO.Path.Combine(documentsPath, "MFMOBILE.db");
             if (!File.Exists(databaseFile))
             {
                 Toast.MakeText(this, "The database doesnot exist", ToastLength.Short).Show();

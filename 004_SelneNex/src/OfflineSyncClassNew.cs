@@ -276,7 +276,7 @@ namespace SelneNex
             // The base call already finishes this activity. The screen started next replaces it
             // instead of returning to whatever was below on the stack.
             base.OnBackPressed();
-            Intent intent = new Intent(this, typeof(and));
+            Intent intent = new Intent(this, typeof(MainActivity));
             this.StartActivity(intent);
             Finish();
         }

@@ -102,8 +102,10 @@ namespace SelneNex.Tests
         void PostOffline(string password)
         {
             Device.Network(true);
-            Device.Run(() => Device.Top.StartActivity(Device.App.GetType("SelneNex.SavingOfflineDataActivity")));
-            Device.Idle();
+            Assert.Equal("MainActivity", TopName);
+            Device.Item("gridHome", 1);
+            Assert.Equal("OfflineSyncClassNew", TopName);
+            Device.Click("OfflineView");
             Assert.Equal("SavingOfflineDataActivity", TopName);
             Device.Click("imgV");
             Device.Select("et_center", 0);
@@ -189,6 +191,23 @@ namespace SelneNex.Tests
             Device.Dialog("Yes");
             Assert.Equal(3000, System.Convert.ToInt64(Scalar(Db, "SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1003'")));
             Assert.Equal(4781, System.Convert.ToInt64(Scalar(Db, "SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1001'")));
+        }
+
+        [Fact]
+        public void OfflineDashboardsOpenTheirScreens()
+        {
+            SyncFirstDate();
+            OfflineLogin("ram", "ram123");
+            Device.Menu("Offline Menu");
+            Assert.Equal("OfflineActivity", TopName);
+            Device.Click("btnback");
+            Assert.Equal("MainActivity", TopName);
+            Device.Menu("Offline Menu");
+            Device.Menu("OfflineSynchronization");
+            Assert.Equal("OfflineSyncClassNew", TopName);
+            Assert.Contains("txtDateee EditText \"2083/08/27\"", Screen);
+            Device.Click("SavingView");
+            Assert.Equal("OfflineSavingViewActivity", TopName);
         }
     }
 }

@@ -28,3 +28,49 @@ namespace Android.Support.V7.App
         }
     }
 }
+
+namespace Android.Support.V4.Widget
+{
+    // Stand-in of Android.Support.V4.Widget.DrawerLayout (Xamarin.Android.Support.Core.UI): a layout whose drawer opens and closes.
+    public partial class DrawerLayout : Android.Views.ViewGroup
+    {
+        public DrawerLayout(Android.Content.Context context) : base(context) { }
+        public bool DrawerOpen { get; private set; }
+        public void OpenDrawer(int gravity) => DrawerOpen = true;
+        public void CloseDrawers() => DrawerOpen = false;
+    }
+}
+
+namespace Android.Support.Design.Widget
+{
+    // Stand-in of Android.Support.Design.Widget.NavigationView (Xamarin.Android.Support.Design): the drawer's item list.
+    public partial class NavigationView : Android.Widget.FrameLayout
+    {
+        public NavigationView(Android.Content.Context context) : base(context) { }
+        public event EventHandler<NavigationItemSelectedEventArgs> NavigationItemSelected;
+        public void SelectItem(NavigationItem item) => NavigationItemSelected?.Invoke(this, new NavigationItemSelectedEventArgs { MenuItem = item });
+
+        public class NavigationItemSelectedEventArgs : EventArgs
+        {
+            public NavigationItem MenuItem { get; set; }
+            public bool Handled { get; set; }
+        }
+
+        public class NavigationItem : Java.Lang.Object
+        {
+            public bool Checked { get; private set; }
+            public NavigationItem SetChecked(bool value) { Checked = value; return this; }
+        }
+    }
+}
+
+namespace Android
+{
+    public sealed partial class Resource
+    {
+        public sealed partial class Id
+        {
+            public const int Home = 16908332;
+        }
+    }
+}
