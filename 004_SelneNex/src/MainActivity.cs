@@ -21,7 +21,7 @@ namespace SelneNex
         static readonly Type[] TileScreens =
         {
             typeof(SUBACTIVITY),
-            null,
+            typeof(OfflineSyncClassNew),
             typeof(AdvancedListActivity),
             typeof(SavingCollActivity),
             typeof(LoanCollActivity),
@@ -30,7 +30,7 @@ namespace SelneNex
             typeof(Mlist),
             typeof(OpenAccount),
             typeof(KycActivity),
-            null,
+            typeof(EditSavingActivity),
             null,
             typeof(SummaryActivity),
             typeof(MeetingDetailsActivity),
@@ -56,6 +56,8 @@ namespace SelneNex
             { "Daily Saving", typeof(DailySaving) },
             { "Daily Saving By Types", typeof(DailySavingByTypes) },
             { "Individual", typeof(Individual_1) },
+            { "EditLoan", typeof(EditloanActivity) },
+            { "Offline Menu", typeof(OfflineActivity) },
         };
 
         protected override void OnCreate(Bundle bundle)
