@@ -1,6 +1,0 @@
-// Build-order placeholder (coll1): AdvancedListActivity's long-press dialog opens src/Bulkedit.cs, which another area brings into
-// the build. This file is compiled only while src/Bulkedit.cs is not listed in SelneNex.csproj, and drops out by itself then.
-namespace SelneNex
-{
-    public class Bulkedit : Android.App.Activity { }
-}
