@@ -22,11 +22,28 @@ namespace SelneNex.Tests
             return Device.Find<Android.Widget.TextView>("membername").Text;
         }
 
+        /// Enrolls the finger and waits for the enrolment's row in the local finger table.
         void Enroll(int finger)
         {
             Device.Finger(finger);
             Device.Click("imgView");
-            Device.Idle();
+            for (int i = 0; i < 100 && FingerRows() == 0; i++) System.Threading.Thread.Sleep(100);
+            Assert.Equal(1, FingerRows());
+        }
+
+        long FingerRows()
+        {
+            using (var c = new SqliteConnection("Data Source=" + Path.Combine(DataDir, "MFMOBILE.db") + ";Version=3;"))
+            {
+                c.Open();
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = "SELECT COUNT(*) FROM sqlite_master WHERE name = 'finger'";
+                    if ((long)cmd.ExecuteScalar() == 0) return 0;
+                    cmd.CommandText = "SELECT COUNT(*) FROM finger";
+                    return (long)cmd.ExecuteScalar();
+                }
+            }
         }
 
         /// The member list of the offline tables that verification looks the matched finger up in.
@@ -82,7 +99,7 @@ namespace SelneNex.Tests
             Device.Finger(6);
             Device.Click("btnVerify");
             Device.Idle();
-            Assert.Contains("No match found.", Status);
+            Assert.Contains("No templates enrolled", Status);
         }
     }
 }
