@@ -829,6 +829,14 @@ namespace SelneNex
 															msg = service.SaveGroupDetails(73,true,branchId,true,dr1["etGroupName"].ToString(),dr1["et_spinner_Tdist1"].ToString(),Convert.ToInt32(dr1["CENTERID"].ToString()), true, Convert.ToInt32(dr1["GROUPCODE"].ToString()),true,Convert.ToInt32(dr1["etMaxNOCLIENT"].ToString()),true);
 															SAVELOG.SavetoSd("GROUP POST :" + dr1.ToString(), tvOpDateNepali.Text);
 														}
+														using (SqliteCommand db_l_delcmd = db_l_connection.CreateCommand())
+														{
+															db_l_delcmd.CommandText = "delete from TBL_OFFLINE_GROUP_NEW where CENTERID=@centerId";
+															db_l_delcmd.Parameters.AddWithValue("@centerId", Center_id);
+															db_l_connection.Open();
+															db_l_delcmd.ExecuteNonQuery();
+															db_l_connection.Close();
+														}
 													}
 												}
 												catch (Exception e)
@@ -881,7 +889,13 @@ namespace SelneNex
 														// centerspinner, not from Center_id, and deletes
 														// meeting rows for that id. The KYC rows themselves
 														// stay in MemberAccountoffline.
-														this.DeleteOfflineMeetingDetails(Convert.ToInt64(spinnerCenter.SelectedItemId));
+														using (SqliteCommand db_l_delcmd1 = db_l_connection1.CreateCommand())
+														{
+															db_l_delcmd1.CommandText = "delete from MemberAccountoffline";
+															db_l_connection1.Open();
+															db_l_delcmd1.ExecuteNonQuery();
+															db_l_connection1.Close();
+														}
 														reason = "Kyc Details Saved Successfully";
 													}
 													else

@@ -54,7 +54,7 @@ namespace SelneNex.Tests
             Assert.Contains("sLoan TextView \"LOAN (" + loans + ")\"", screen);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOGIN WHERE USERNAME='ram' AND PASSWORD='ram123'"));
             Assert.Equal(2, Count("SELECT COUNT(*) FROM TBL_OFFLINE_CENTER"));
-            Assert.Equal(4, Count("SELECT COUNT(*) FROM TBL_OFFLINE_GROUP"));
+            Assert.Equal(ServerCount("SELECT COUNT(*) FROM [Group]") + 1, Count("SELECT COUNT(*) FROM TBL_OFFLINE_GROUP"));
             Assert.True(Count("SELECT COUNT(*) FROM TBL_OFFLINE_SAVING") >= 12);
             Assert.Equal(3, Count("SELECT COUNT(*) FROM TBL_OFFLINE_DISTRICT"));
             Assert.Equal(5, Count("SELECT COUNT(*) FROM TBL_OFFLINE_VDC1"));
@@ -96,7 +96,8 @@ namespace SelneNex.Tests
                 VALUES ('General Loan',1,1,'1001',1,'Gita Tamang','01',11,'LN-1001',4781,0,0,0,634,'12/13/2026','2083/08/27','2083/08/27',0,'(,)','10:00'),
                        ('General Loan',1,1,'1003',2,'Sabitri Magar','02',11,'LN-1003',3149,0,0,0,461,'12/13/2026','2083/08/27','2083/08/27',0,'(,)','10:05');
                 INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED (CENTERID,BRANCHID,GROUPID,GROUPCODE,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,BALANCE,AMOUNT,MeetingDate,post,gps,time)
-                VALUES (1,1,1,'01','General Saving',1,'1001','GS-1001','Gita Tamang',6500,500,'2083/08/27',0,'(,)','10:00');");
+                VALUES (1,1,1,'01','General Saving',1,'1001','GS-1001','Gita Tamang',6500,500,'2083/08/27',0,'(,)','10:00');
+                INSERT INTO TBL_OFFLINE_GROUP_NEW (branchId,etGroupName,et_spinner_Tdist1,CENTERID,GROUPCODE,etMaxNOCLIENT) VALUES ('1','Makhamali Group','','1','03','5');");
         }
 
         void PostOffline(string password)
@@ -128,6 +129,8 @@ namespace SelneNex.Tests
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1001' AND Cr=500 AND Nep_Date='2083/08/27'"));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE post<>1"));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE post<>1"));
+            Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM [Group] WHERE GroupName='Makhamali Group' AND Center_Id=1"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM TBL_OFFLINE_GROUP_NEW"));
             var log = Path.Combine(DataDir, "sdcard", "Melletia");
             Assert.Contains(Directory.GetFiles(log, "*.txt"), f => File.ReadAllText(f).Contains("Loan POST :") && File.ReadAllText(f).Contains("LN-1001"));
             // a second post sends nothing again
@@ -135,6 +138,7 @@ namespace SelneNex.Tests
             PostOffline("ram123");
             Assert.Equal(loans + 2, ServerCount("SELECT COUNT(*) FROM LoanTxn"));
             Assert.Equal(savings + 1, ServerCount("SELECT COUNT(*) FROM SavingTxn"));
+            Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM [Group] WHERE GroupName='Makhamali Group'"));
         }
 
         [Fact]
