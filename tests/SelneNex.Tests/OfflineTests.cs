@@ -97,6 +97,9 @@ namespace SelneNex.Tests
                        ('General Loan',1,1,'1003',2,'Sabitri Magar','02',11,'LN-1003',3149,0,0,0,461,'12/13/2026','2083/08/27','2083/08/27',0,'(,)','10:05');
                 INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED (CENTERID,BRANCHID,GROUPID,GROUPCODE,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,BALANCE,AMOUNT,MeetingDate,post,gps,time)
                 VALUES (1,1,1,'01','General Saving',1,'1001','GS-1001','Gita Tamang',6500,500,'2083/08/27',0,'(,)','10:00');
+                INSERT INTO TBL_OFFLINE_withdraw_SAVED (CENTERID,BRANCHID,GROUPID,GROUPCODE,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,BALANCE,AMOUNT,MeetingDate,post,gps,time)
+                VALUES (1,1,2,'02','General Saving',1,1003,'GS-1003','Sabitri Magar',8500,300,'2083/08/27',0,'(,)','10:10');
+                INSERT INTO TBL_FINE (CENTERID,memberId,ACCOUNTNO,Amount,ispost) VALUES (1,'1004','GS-1004','25',0);
                 INSERT INTO TBL_OFFLINE_GROUP_NEW (branchId,etGroupName,et_spinner_Tdist1,CENTERID,GROUPCODE,etMaxNOCLIENT) VALUES ('1','Makhamali Group','','1','03','5');");
         }
 
@@ -125,8 +128,10 @@ namespace SelneNex.Tests
             PostOffline("ram123");
             Assert.Equal(loans + 2, ServerCount("SELECT COUNT(*) FROM LoanTxn"));
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN-1001' AND Principal=4781 AND Interest=634 AND Center_Id=1"));
-            Assert.Equal(savings + 1, ServerCount("SELECT COUNT(*) FROM SavingTxn"));
+            Assert.Equal(savings + 2, ServerCount("SELECT COUNT(*) FROM SavingTxn"));
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1001' AND Cr=500 AND Nep_Date='2083/08/27'"));
+            Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1003' AND Dr=300 AND Center_Id=1"));
+            Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM FineTxn WHERE Amount=25"));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE post<>1"));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE post<>1"));
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM [Group] WHERE GroupName='Makhamali Group' AND Center_Id=1"));
@@ -137,8 +142,9 @@ namespace SelneNex.Tests
             Device.Back();
             PostOffline("ram123");
             Assert.Equal(loans + 2, ServerCount("SELECT COUNT(*) FROM LoanTxn"));
-            Assert.Equal(savings + 1, ServerCount("SELECT COUNT(*) FROM SavingTxn"));
+            Assert.Equal(savings + 2, ServerCount("SELECT COUNT(*) FROM SavingTxn"));
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM [Group] WHERE GroupName='Makhamali Group'"));
+            Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM FineTxn WHERE Amount=25"));
         }
 
         [Fact]
