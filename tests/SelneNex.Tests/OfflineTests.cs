@@ -216,8 +216,15 @@ namespace SelneNex.Tests
             Device.Menu("OfflineSynchronization");
             Assert.Equal("OfflineSyncClassNew", TopName);
             Assert.Contains("txtDateee EditText \"2083/08/27\"", Screen);
+            SaveOfflineCollections();
+            // the member the member list picked last
+            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutString("MemberId", "1001").Commit());
             Device.Click("SavingView");
             Assert.Equal("OfflineSavingViewActivity", TopName);
+            var screen = Screen;
+            Assert.Contains("gvSavingReport GridView (2)", screen);
+            Assert.Contains("General Saving | GS-1001 | 500", screen);
+            Assert.Contains("General Loan | LN-1001 | 5415", screen);
         }
     }
 }
