@@ -17,7 +17,7 @@ namespace SelneNex
     [Activity(Label = "SelneNex", ScreenOrientation = ScreenOrientation.Portrait)]
     public class MainActivity : Activity
     {
-        // The screen of each tile, in Meat.MEATS order; null while that screen is not in the app.
+        // The screen of each tile, in Meat.MEATS order.
         static readonly Type[] TileScreens =
         {
             typeof(SUBACTIVITY),
@@ -31,10 +31,8 @@ namespace SelneNex
             typeof(OpenAccount),
             typeof(KycActivity),
             typeof(EditSavingActivity),
-            null,
-            typeof(SummaryActivity),
             typeof(MeetingDetailsActivity),
-            null,
+            typeof(SummaryActivity),
         };
 
         static readonly Dictionary<string, Type> OptionScreens = new Dictionary<string, Type>
@@ -70,7 +68,6 @@ namespace SelneNex
             grid.Adapter = new MeatAdapter(LayoutInflater, Resource.Layout.item_meat_grid);
             grid.ItemClick += (sender, e) =>
             {
-                if (TileScreens[e.Position] == null) return;
                 StartActivity(TileScreens[e.Position]);
                 if (TileScreens[e.Position] == typeof(SUBACTIVITY)) Finish();
             };
