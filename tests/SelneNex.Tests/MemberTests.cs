@@ -32,17 +32,19 @@ namespace SelneNex.Tests
             Home();
             Device.Menu("GroupEntry");
             Assert.Equal("GroupEntry", TopName);
-            Assert.Equal("03", Device.Find<Android.Widget.EditText>("etGroupCode").Text);
+            // The next code after the center's existing groups (other tests may have added some).
+            int code = int.Parse(Device.Find<Android.Widget.EditText>("etGroupCode").Text);
+            Assert.Equal((long)ServerScalar("SELECT COUNT(*) FROM [Group] WHERE Center_Id = 1") + 1, code);
             Device.Type("etGroupName", "Kamal Group");
             Device.Type("etMaxNOCLIENT", "5");
             Device.Click("btssubmit");
             Device.Dialog("yes");
             Assert.Contains("Record Inserted Successfully", Screen);
-            Assert.Equal(1L, ServerScalar("SELECT COUNT(*) FROM [Group] WHERE GroupName = 'Kamal Group' AND Center_Id = 1 AND CAST(GroupCode AS INTEGER) = 3"));
+            Assert.Equal(1L, ServerScalar("SELECT COUNT(*) FROM [Group] WHERE GroupName = 'Kamal Group' AND Center_Id = 1 AND CAST(GroupCode AS INTEGER) = " + code));
             Device.Dialog("Okay");
             Device.Back();
             Device.Menu("GroupEntry");
-            Assert.Equal("04", Device.Find<Android.Widget.EditText>("etGroupCode").Text);
+            Assert.Equal((code + 1).ToString("00"), Device.Find<Android.Widget.EditText>("etGroupCode").Text);
         }
 
         [Fact]
