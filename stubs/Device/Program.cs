@@ -49,6 +49,7 @@ static class Program
                     case "back": device.Back(); break;
                     case "wait": device.Idle(); break;
                     case "network": device.Network(rest == "on"); break;
+                    case "finger": device.Finger(int.Parse(rest)); break;
                     case "quit": return 0;
                     default: Console.WriteLine(Help); continue;
                 }
