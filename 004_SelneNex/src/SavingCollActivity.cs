@@ -372,7 +372,7 @@ namespace SelneNex
                                                         spinnerCenter.SelectedItemId + "," + branchId + ",@GROUPID,@NAME," + spinnerSavingType.SelectedItemId + ",@SAVINGTYPES,@ACCOUNTNO,@AMOUNT,@MEETINGDATE)";
                                                     cmd.Parameters.Add(new SqliteParameter("@ACCOUNTNO", DbType.String) { Value = dr.Text });
                                                     cmd.Parameters.Add(new SqliteParameter("@MEETINGDATE", DbType.String) { Value = opDate });
-                                                    cmd.Parameters.Add(new SqliteParameter("@GROUPID", DbType.String) { Value = spinnerGroup.SelectedItem?.ToString() });
+                                                    cmd.Parameters.Add(new SqliteParameter("@GROUPID", DbType.String) { Value = spinnerGroup.SelectedItemId });
                                                     cmd.Parameters.Add(new SqliteParameter("@NAME", DbType.String) { Value = name1.Text });
                                                     cmd.Parameters.Add(new SqliteParameter("@SAVINGTYPES", DbType.String) { Value = spinnerSavingType.SelectedItem?.ToString() });
                                                     cmd.Parameters.Add(new SqliteParameter("@AMOUNT", DbType.String) { Value = etAmount.Text });

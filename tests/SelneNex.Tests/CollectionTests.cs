@@ -125,5 +125,62 @@ namespace SelneNex.Tests
             Assert.Contains("CS-1002", Screen);
             Assert.Equal(saved + 3, System.Convert.ToInt32(Scalar(Server.Database, SavedToday)));
         }
+
+        /// Online login, Sync All of the first meeting date (as OfflineTests does), then the offline login and the tile.
+        void OpenTileOffline(int tile, string screen)
+        {
+            Login("ram", "ram123");
+            Device.Menu("SyncAll");
+            Device.Select("spinnerCenter", 0);
+            Device.Click("imageViewSync");
+            for (int i = 0; i < 150 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
+            Device.Idle();
+            Device.Back();
+            Device.Network(false);
+            Device.Type("etUserName", "ram");
+            Device.Type("etPassWord", "ram123");
+            Device.Click("btnlofflogin");
+            Assert.Equal("MainActivity", TopName);
+            Device.Item("gridHome", tile);
+            Assert.Equal(screen, TopName);
+        }
+
+        const string SavedSaving = "SELECT CENTERID||'|'||GROUPID||'|'||ACCID||'|'||SAVINGTYPES||'|'||NAME||'|'||AMOUNT||'|'||MeetingDate FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE ACCOUNTNO='GS-1005'";
+
+        [Fact]
+        public void SavingCollectionIsSavedOffline()
+        {
+            OpenTileOffline(3, "SavingCollActivity");
+            Device.Select("spinnerCenter", 1);
+            Device.Click("textViewLoad");
+            Assert.Contains("GS-1005", Screen);
+            Device.Item("gridViewSaving", 0);
+            Device.Type("etDetails", "700");
+            Device.Dialog("Okay");
+            Device.Click("textView6");
+            Device.Click("button1");
+            Device.Dialog("yes");
+            Assert.Equal("receipt", TopName);
+            Assert.Equal("2|3|1|General Saving|Laxmi Adhikari|700|12/13/2026", Scalar(Db, SavedSaving));
+        }
+
+        [Fact]
+        public void LoanCollectionIsSavedOffline()
+        {
+            OpenTileOffline(4, "LoanCollActivity");
+            Device.Select("spinner1", 1);
+            Device.Select("spinner4", 1);
+            Device.Click("TextView16");
+            Assert.Contains("LN-1005", Screen);
+            Device.Item("gvLoanList", 0);
+            Device.Type("editTextDialogUserInput", "3000");
+            Device.Dialog("Okay");
+            Device.Click("textView13");
+            Assert.Equal("3000", Device.Find<Android.Widget.TextView>("btnAmount").Text);
+            Device.Click("btnSave");
+            Device.Dialog("OK");
+            Assert.Equal("receipt", TopName);
+            Assert.Equal("2|3|12|Business Loan|Laxmi Adhikari|1573.01|1426.99|2083/08/27", Scalar(Db, "SELECT CENTERID||'|'||GROUPID||'|'||ACCID||'|'||TYPES||'|'||NAME||'|'||PRINCIPAL||'|'||INTEREST||'|'||MEETINGDATE FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1005'"));
+        }
     }
 }
