@@ -119,12 +119,12 @@ namespace SelneNex
                         using (SqliteCommand cmd = dbConnection.CreateCommand())
                         {
                             // The same @accountType value filters every branch: the withdraw rows
-                            // appear only when it equals 'Withdraw', savings rows match
+                            // appear only when it equals 'बचत फिर्ता' (the account-wise report's row), savings rows match
                             // SAVINGTYPES and loan rows match Types. The fine and PPC rows are not
                             // filtered, so they are always appended as one summary row each, and
                             // their amount column is NULL when their table has no rows.
                             cmd.CommandText = "SELECT   name,accountno,amount  FROM TBL_OFFLINE_withdraw_SAVED " +
-                                                 " WHERE   @accountType = 'Withdraw' " +
+                                                 " WHERE   @accountType = 'बचत फिर्ता' " +
                                                     " union all SELECT   name,accountno,amount  FROM TBL_OFFLINE_SAVINGDETAILS_SAVED " +
                                                      "WHERE   SAVINGTYPES=@accountType "+
                                                "Union all SELECT  name,loanno as accountno,(INTEREST)+(PRINCIPAL) as amount   FROM TBL_OFFLINE_LOANDETAILS_SAVED " +
@@ -159,7 +159,7 @@ namespace SelneNex
                       
                         MemberName = Convert.ToString(dr["NAME"]),
                         AccountNo=Convert.ToString(dr["ACcountno"]),
-                        Amount=Convert.ToDecimal(dr["AMOUNT"])
+                        Amount=dr["AMOUNT"] is DBNull ? 0 : Convert.ToDecimal(dr["AMOUNT"])
                     };
                     savingReport.Add(obj);
                 }

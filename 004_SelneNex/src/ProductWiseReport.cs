@@ -373,7 +373,7 @@ namespace SelneNex
                         {
                             MemberName = Convert.ToString(row["type"]),
                             Cr = Convert.ToString(row["cr"]),
-                            Amount = Convert.ToDecimal(row["bal"]),
+                            Amount = row["bal"] is DBNull ? 0 : Convert.ToDecimal(row["bal"]),
                             Dr = Convert.ToString(row["dr"]),
 
                         };

@@ -536,6 +536,7 @@ namespace SelneNex
             ISharedPreferences prefs = PreferenceManager.GetDefaultSharedPreferences(this);
             int branchId = prefs.GetInt("BranchId", 0);
             Spinner spinner = (Spinner)sender;
+            _itemPositionCenter = e.Position;
             ListView gvAbpls = FindViewById<ListView>(Resource.Id.gridView1);
 
             List<SavingCollection> lstAccountDetails = new List<SavingCollection>();
@@ -595,10 +596,6 @@ namespace SelneNex
             }
             string connectionString = string.Format("Data Source={0};Version=3;", pathToDatabase);
 
-
-            // This must stay after the load. Anything that reads _itemPositionCenter earlier in
-            // this handler sees the position from before this selection.
-            _itemPositionCenter = e.Position;
         }
 
         private void spinnerSavingType_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)

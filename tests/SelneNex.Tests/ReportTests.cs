@@ -1,5 +1,4 @@
 using System.IO;
-using Android.Preferences;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -20,15 +19,14 @@ namespace SelneNex.Tests
             Assert.Equal("SummaryActivity", TopName);
         }
 
-        /// The member-list long-press (collection screens) writes MemberId and opens the statements screen.
-        void OpenMemberStatements(string memberId)
+        /// The member list (home tile 2) long-press → "Details" opens the first member's (Gita Tamang, 1001) statements.
+        void OpenMemberStatements()
         {
             Login("ram", "ram123");
-            Device.Run(() =>
-            {
-                PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutString("MemberId", memberId).PutString("MemberName", "Gita Tamang").Apply();
-                Device.Top.StartActivity(Device.App.GetType("SelneNex.ViewStatementProjection"));
-            });
+            Device.Item("gridHome", 2);
+            Device.Click("btncontinue");
+            Device.LongItem("gvActualAbpls", 0);
+            Device.Dialog("Details");
             Device.Idle();
             Assert.Equal("ViewStatementProjection", TopName);
         }
@@ -100,7 +98,7 @@ namespace SelneNex.Tests
         [Fact]
         public void AccountStatementListsTheAccountAndPrints()
         {
-            OpenMemberStatements("1001");
+            OpenMemberStatements();
             Assert.Contains("GS-1001", Screen);
             Device.Item("gridview_dataList_savingList", 0);
             Device.Idle();
@@ -119,7 +117,7 @@ namespace SelneNex.Tests
         [Fact]
         public void LoanStatementShowsTheRepayments()
         {
-            OpenMemberStatements("1001");
+            OpenMemberStatements();
             Assert.Contains("LN-1001", Screen);
             Device.Item("gridview_dataList_loanList", 0);
             Device.Dialog("LoanStatement");
@@ -133,7 +131,7 @@ namespace SelneNex.Tests
         [Fact]
         public void LoanProjectionGivesTheSchedule()
         {
-            OpenMemberStatements("1001");
+            OpenMemberStatements();
             Device.Item("gridview_dataList_loanList", 0);
             Device.Dialog("LoanProjection");
             Device.Idle();
@@ -176,6 +174,113 @@ namespace SelneNex.Tests
                 Assert.Contains("5414", Screen);
             }
             finally { File.Delete(LocalDb); }
+        }
+
+        /// Sync All of the first meeting date (2083/08/27), then what earlier offline collections of center 1 saved.
+        void SyncAndSaveOffline()
+        {
+            Login("ram", "ram123");
+            Device.Menu("SyncAll");
+            Device.Select("spinnerCenter", 0);
+            Device.Click("imageViewSync");
+            for (int i = 0; i < 150 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
+            using (var c = new SqliteConnection("Data Source=" + Path.Combine(DataDir, "MFMOBILE.db") + ";Version=3;"))
+            {
+                c.Open();
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = @"INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES,CENTERID,BRANCHID,Id,GROUPID,NAME,LOANNO,PRINCIPAL,FINE,PPC,ODP,INTEREST,post)
+                        VALUES ('General Loan',1,1,'1001',1,'Gita Tamang','LN-1001',4781,0,0,0,634,0), ('General Loan',1,1,'1003',2,'Sabitri Magar','LN-1003',3149,0,0,0,461,0);
+                    INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED (CENTERID,BRANCHID,GROUPID,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,AMOUNT,post) VALUES (1,1,1,'General Saving',1,'1001','GS-1001','Gita Tamang',500,0);
+                    INSERT INTO TBL_OFFLINE_withdraw_SAVED (CENTERID,BRANCHID,GROUPID,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,AMOUNT,post) VALUES (1,1,2,'General Saving',1,1003,'GS-1003','Sabitri Magar',300,0);
+                    INSERT INTO reportunyc (CENTERID,GROUPID,GROUPCODE,id,name,amount,coll) VALUES (1,1,'01','1001','Gita Tamang',0,5915), (1,2,'02','1003','Sabitri Magar',0,3610), (2,3,'01','1005','Laxmi Adhikari',0,1200);
+                    INSERT INTO TBL_OFFLINE_MEETINGDETAILS_SAVED (BRANCHID,CENTERID,MEETINGNO,MEETINGDATE,MEETINGPLACE,conductedby,SUPERVISEDBY,EVALUATIONNO) VALUES (1,1,2,'2083/08/27','Bhairab Temple Hall','Ram Bahadur Thapa','Branch Manager',2);";
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            Device.Dialog("Yes");
+            Device.Back();
+        }
+
+        [Fact]
+        public void ProductWiseReportTotalsTheCentersSavedEntriesAndPrints()
+        {
+            SyncAndSaveOffline();
+            OpenReports();
+            Device.Click("btnMemberwiseCollection");
+            Device.Idle();
+            Assert.Equal("ProductWiseReport", TopName);
+            Device.Click("txtreq");
+            var screen = Screen;
+            Assert.Contains("9025 | General Loan | 9025", screen);
+            Assert.Contains("200 | General Saving | 300 | 500", screen);
+            Assert.Contains("9225 | TOTAL | 300 | 9525", screen);
+            Device.Click("txtgetmd");
+            Device.Idle();
+            var print = File.ReadAllText(Path.Combine(DataDir, "print", "MyPrintJob"));
+            Assert.Contains("Meeting No:2", print);
+            Assert.Contains("TOTAL", print);
+        }
+
+        [Fact]
+        public void IndividualReportListsEachCentersCollections()
+        {
+            SyncAndSaveOffline();
+            OpenReports();
+            Device.Click("btnLastRech");
+            Device.Idle();
+            Assert.Equal("unycreportactivity", TopName);
+            Assert.Contains("| 5915 | 1001 | Gita Tamang", Screen);
+            Assert.Contains("| 9525 | center", Screen);
+            Device.Select("spinner_center", 1);
+            Assert.Contains("| 1200 | 1005 | Laxmi Adhikari", Screen);
+            Assert.DoesNotContain("Gita Tamang", Screen);
+        }
+
+        [Fact]
+        public void AccountWiseReportOpensTheWithdrawalsSavedOffline()
+        {
+            SyncAndSaveOffline();
+            Device.Network(false);
+            Device.Type("etUserName", "ram");
+            Device.Type("etPassWord", "ram123");
+            Device.Click("btnlofflogin");
+            Device.Item("gridHome", 12);
+            Device.Idle();
+            Device.Click("btnCashInDaily");
+            Device.Idle();
+            Assert.Equal("memberwiereportactivity", TopName);
+            Device.Click("btnGet");
+            Assert.Contains("General Saving | 500", Screen);
+            Assert.Contains("General Loan | 9025", Screen);
+            Device.LongItem("abplsdGrid", 2);
+            Assert.Equal("AccounttypesReport", TopName);
+            Assert.Contains("Sabitri Magar | GS-1003 | 300", Screen);
+        }
+
+        [Fact]
+        public void MemberLoanReportGivesEachMembersSavedLoanPayment()
+        {
+            SyncAndSaveOffline();
+            Login("ram", "ram123");
+            Device.Menu("Member Loan Report");
+            Device.Click("bntshowCollection");
+            Assert.Contains("Gita Tamang | 1001 | 5415", Screen);
+            Assert.Contains("Sabitri Magar | 1003 | 3610", Screen);
+        }
+
+        [Fact]
+        public void LoanViewTotalsTheSavedLoanCollections()
+        {
+            SyncAndSaveOffline();
+            Login("ram", "ram123");
+            Device.Item("gridHome", 1);
+            Device.Click("ViewLoans");
+            Device.Idle();
+            Assert.Equal("LoanViewActivity", TopName);
+            Assert.Contains("Sabitri Magar | 3149 | 461", Screen);
+            Device.Click("tbSum");
+            Assert.Equal("9025", Device.Find<Android.Widget.TextView>("totalwithdrawalamount").Text);
         }
 
         [Fact]
