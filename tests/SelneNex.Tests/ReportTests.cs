@@ -176,7 +176,7 @@ namespace SelneNex.Tests
             finally { File.Delete(LocalDb); }
         }
 
-        /// Sync All of the first meeting date (2083/08/27), then what earlier offline collections of center 1 saved.
+        /// Sync All of the first meeting date (2083/08/27), then what earlier offline collections saved (center 1; one individual entry in center 2).
         void SyncAndSaveOffline()
         {
             Login("ram", "ram123");
