@@ -423,7 +423,7 @@ namespace SelneNex
                                                     {
                                                         // Offline saves are stored locally with the spinner
                                                         // ids and the dates, to be submitted later.
-                                                        cmd.CommandText = "INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED(TYPES,CENTERID,BRANCHID,GROUPID,ACCID,LOANNO,Name,PRINCIPAL,INTEREST,OPDATE,MEETINGDATE,VALUEDATE) VALUES(@TYPES,@CENTERID,@BRANCHID,@GROUPID,@ACCID,@LOANNO,@NAME,@PRINCIPAL,@INTEREST,@OPDATE,@MEETINGDATE,@VALUEDATE) ";
+                                                        cmd.CommandText = "INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED(TYPES,CENTERID,BRANCHID,GROUPID,ACCID,LOANNO,Name,PRINCIPAL,INTEREST,OPDATE,MEETINGDATE,VALUEDATE,post) VALUES(@TYPES,@CENTERID,@BRANCHID,@GROUPID,@ACCID,@LOANNO,@NAME,@PRINCIPAL,@INTEREST,@OPDATE,@MEETINGDATE,@VALUEDATE,0) ";
                                                         cmd.Parameters.AddWithValue("@TYPES", Convert.ToString(spinnerLoanType.SelectedItem));
                                                         cmd.Parameters.AddWithValue("@CENTERID", spinnerCenter.SelectedItemId);
                                                         cmd.Parameters.AddWithValue("@BRANCHID", branchId);

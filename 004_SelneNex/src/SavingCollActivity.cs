@@ -368,8 +368,8 @@ namespace SelneNex
                                                     // replaces its earlier row instead of adding a
                                                     // second one.
                                                     cmd.CommandText = "DELETE FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE ACCOUNTNO=@ACCOUNTNO and meetingdate=@MEETINGDATE;"
-                                                                        + "INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED(CENTERID,BRANCHID,GROUPID,Name,ACCID,SAVINGTYPES,ACCOUNTNO,AMOUNT,MeetingDate) VALUES(" +
-                                                        spinnerCenter.SelectedItemId + "," + branchId + ",@GROUPID,@NAME," + spinnerSavingType.SelectedItemId + ",@SAVINGTYPES,@ACCOUNTNO,@AMOUNT,@MEETINGDATE)";
+                                                                        + "INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED(CENTERID,BRANCHID,GROUPID,Name,ACCID,SAVINGTYPES,ACCOUNTNO,AMOUNT,MeetingDate,post) VALUES(" +
+                                                        spinnerCenter.SelectedItemId + "," + branchId + ",@GROUPID,@NAME," + spinnerSavingType.SelectedItemId + ",@SAVINGTYPES,@ACCOUNTNO,@AMOUNT,@MEETINGDATE,0)";
                                                     cmd.Parameters.Add(new SqliteParameter("@ACCOUNTNO", DbType.String) { Value = dr.Text });
                                                     cmd.Parameters.Add(new SqliteParameter("@MEETINGDATE", DbType.String) { Value = opDate });
                                                     cmd.Parameters.Add(new SqliteParameter("@GROUPID", DbType.String) { Value = spinnerGroup.SelectedItemId });

@@ -145,7 +145,7 @@ namespace SelneNex.Tests
             Assert.Equal(screen, TopName);
         }
 
-        const string SavedSaving = "SELECT CENTERID||'|'||GROUPID||'|'||ACCID||'|'||SAVINGTYPES||'|'||NAME||'|'||AMOUNT||'|'||MeetingDate FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE ACCOUNTNO='GS-1005'";
+        const string SavedSaving = "SELECT CENTERID||'|'||GROUPID||'|'||ACCID||'|'||SAVINGTYPES||'|'||NAME||'|'||AMOUNT||'|'||MeetingDate||'|'||post FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE ACCOUNTNO='GS-1005'";
 
         [Fact]
         public void SavingCollectionIsSavedOffline()
@@ -161,7 +161,7 @@ namespace SelneNex.Tests
             Device.Click("button1");
             Device.Dialog("yes");
             Assert.Equal("receipt", TopName);
-            Assert.Equal("2|3|1|General Saving|Laxmi Adhikari|700|12/13/2026", Scalar(Db, SavedSaving));
+            Assert.Equal("2|3|1|General Saving|Laxmi Adhikari|700|12/13/2026|0", Scalar(Db, SavedSaving));
         }
 
         [Fact]
@@ -180,7 +180,7 @@ namespace SelneNex.Tests
             Device.Click("btnSave");
             Device.Dialog("OK");
             Assert.Equal("receipt", TopName);
-            Assert.Equal("2|3|12|Business Loan|Laxmi Adhikari|1573.01|1426.99|2083/08/27", Scalar(Db, "SELECT CENTERID||'|'||GROUPID||'|'||ACCID||'|'||TYPES||'|'||NAME||'|'||PRINCIPAL||'|'||INTEREST||'|'||MEETINGDATE FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1005'"));
+            Assert.Equal("2|3|12|Business Loan|Laxmi Adhikari|1573.01|1426.99|2083/08/27|0", Scalar(Db, "SELECT CENTERID||'|'||GROUPID||'|'||ACCID||'|'||TYPES||'|'||NAME||'|'||PRINCIPAL||'|'||INTEREST||'|'||MEETINGDATE||'|'||post FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1005'"));
         }
     }
 }
