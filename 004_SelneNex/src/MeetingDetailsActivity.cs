@@ -639,9 +639,8 @@ View view;
                                         "SELECT " + spinnerCenter.SelectedItemId + ",@meetingDate,@memberId,@memberName ,@abpls WHERE NOT EXISTS(SELECT 1 FROM TBL_OFFLINE_ATTENDENCE WHERE memberId = @memberId)";
                                     cmd.Parameters.AddWithValue("@meetingDate", etMeetingDate.Text);
                                     cmd.Parameters.AddWithValue("@memberId", a);
-                                    // The member name is always taken from the first entry of the
-                                    // list, whatever position was tapped.
-                                    cmd.Parameters.AddWithValue("@memberName", lstAccountDetails[0].MemberName);
+                                    // The member name is the tapped position's entry, as the id is.
+                                    cmd.Parameters.AddWithValue("@memberName", lstAccountDetails[position].MemberName);
                                     cmd.Parameters.AddWithValue("@abpls", abpls);
                                     cmd.CommandType = CommandType.Text;
                                     cmd.ExecuteNonQuery();
@@ -814,7 +813,7 @@ View view;
                                         "SELECT " + spinnerCenter.SelectedItemId + ",@meetingDate,@memberId,@memberName ,@abpls WHERE NOT EXISTS(SELECT 1 FROM TBL_OFFLINE_ATTENDENCE WHERE memberId = @memberId)";
                                     cmd.Parameters.AddWithValue("@meetingDate", etMeetingDate.Text);
                                     cmd.Parameters.AddWithValue("@memberId", a);
-                                    cmd.Parameters.AddWithValue("@memberName", lstAccountDetails[0].MemberName);
+                                    cmd.Parameters.AddWithValue("@memberName", lstAccountDetails[position].MemberName);
                                     cmd.Parameters.AddWithValue("@abpls", abpls);
                                     cmd.CommandType = CommandType.Text;
                                     cmd.ExecuteNonQuery();
@@ -1026,9 +1025,8 @@ View view;
                     {
                         Toast.MakeText(this, ex.Message, ToastLength.Long).Show();
                     }
-                    // Column 1 is acno. With no such row this throws IndexOutOfRangeException,
-                    // which is rethrown and ends up in the outer toast.
-                    account = dtbl2.Rows[0][1].ToString();
+                    // Column 1 is acno. A centre without its own account leaves the account empty.
+                    account = dtbl2.Rows.Count > 0 ? dtbl2.Rows[0][1].ToString() : "";
 
 
 

@@ -472,8 +472,9 @@ namespace SelneNex
                                             {
                                                 var editedString = mdt.MeetingPlace.Replace("'", "");
                                                 command.CommandText = "INSERT INTO TBL_OFFLINE_MEETINGDETAILS (CENTERID,BRANCHID,MEETINGNO,MEETINGDATE,MEETINGPLACE) " +
-                                                                      "values(@centerId,@branchId,@meetingNo,@meetingDate,'')";
+                                                                      "values(@centerId,@branchId,@meetingNo,@meetingDate,@meetingPlace)";
                                                 command.Parameters.Clear();
+                                                command.Parameters.AddWithValue("@meetingPlace", editedString);
                                                 command.Parameters.AddWithValue("@centerId", mdt.CenterId);
                                                 command.Parameters.AddWithValue("@branchId", branchId);
                                                 command.Parameters.AddWithValue("@meetingNo", mdt.MeetingNo);

@@ -186,5 +186,47 @@ namespace SelneNex.Tests
             Device.Idle();
             Assert.Equal(Convert.ToInt64(shown.Data.Length), ServerScalar("SELECT length(Data) FROM Photo ORDER BY Photo_Id DESC LIMIT 1"));
         }
-    }
+    
+        [Fact]
+        public void MeetingIsSavedWithAttendance()
+        {
+            Home();
+            Device.Menu("SyncAll");
+            Device.Select("spinnerCenter", 0);
+            Device.Click("imageViewSync");
+            for (int i = 0; i < 150 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
+            Device.Idle();
+            Device.Dialog("Yes");
+            Device.Back();
+            Home();
+            Tile(11);
+            Assert.Equal("MeetingDetailsActivity", TopName);
+            Assert.Equal("2", Device.Find<Android.Widget.EditText>("etMeetingNo").Text);
+            long meetings = (long)ServerScalar("SELECT COUNT(*) FROM Meeting");
+            Device.Item("gvAbplsd", 0);
+            Device.Click("btn_p");
+            Device.Dialog("Okay");
+            Device.Item("gvAbplsd", 1);
+            Device.Click("btn_a");
+            Device.Dialog("Okay");
+            Device.Type("etEvaluationNo", "3");
+            Device.Type("etSupervisedBy", "Branch Manager");
+            Device.Click("btnPost");
+            Device.Idle();
+            Assert.Contains("toast: Meeting Details Saved Successfully", Screen);
+            Assert.Equal(meetings + 1, ServerScalar("SELECT COUNT(*) FROM Meeting"));
+            Assert.Equal("P,A", ServerScalar("SELECT group_concat(Att) FROM (SELECT a.Att FROM Attendance a JOIN Meeting m USING (Meeting_Id) WHERE m.Center_Id = 1 AND m.MeetingNo = 2 AND m.EvaluationNo = '3' AND m.MeetingDate = '2083/08/27' ORDER BY a.Mem_Id)"));
+            using (var c = new SqliteConnection("Data Source=" + System.IO.Path.Combine(DataDir, "MFMOBILE.db")))
+            {
+                c.Open();
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = "SELECT Name FROM TBL_OFFLINE_Attendence_SAVED WHERE MemberId = '1002'";
+                    Assert.Equal("Maya Devi Karki", cmd.ExecuteScalar());
+                    cmd.CommandText = "SELECT MEETINGPLACE FROM TBL_OFFLINE_MEETINGDETAILS WHERE CENTERID = 1";
+                    Assert.Equal("Bhairab Temple Hall", cmd.ExecuteScalar());
+                }
+            }
+        }
+}
 }
