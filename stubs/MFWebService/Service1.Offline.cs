@@ -26,10 +26,12 @@ public partial interface IService1
 public partial class Service1
 {
     /// The meeting days on record (CenterName carries the date, as the sync screen shows it).
+    /// The days to sync from: the working date the app sends (Nepali) and the meeting days after it.
     public Items<Center> GetDays(string userid)
     {
         int n = 0;
-        return Db.List("SELECT DISTINCT MeetingDate FROM MeetingDay ORDER BY MeetingDate", r => new Center { CenterId = ++n, CenterName = r.S("MeetingDate") }).ToArray();
+        return Db.List("SELECT @d AS MeetingDate UNION SELECT MeetingDate FROM MeetingDay WHERE MeetingDate >= @d ORDER BY MeetingDate",
+            r => new Center { CenterId = ++n, CenterName = r.S("MeetingDate") }, "@d", userid ?? "").ToArray();
     }
 
     /// One row: the names of the centers that meet on the date ("" when none).

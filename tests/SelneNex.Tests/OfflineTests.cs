@@ -60,6 +60,23 @@ namespace SelneNex.Tests
             Assert.Equal(5, Count("SELECT COUNT(*) FROM TBL_OFFLINE_VDC1"));
         }
 
+        [Fact]
+        public void WorkingDateWithoutMeetingIsNotSynced()
+        {
+            Scalar(Server.Database, "UPDATE Branch SET OpDate = '2026-12-14', OpDateNepali = '2083/08/28'");
+            try
+            {
+                Login("ram", "ram123");
+                Device.Menu("SyncAll");
+                Device.Select("spinnerCenter", 0);
+                Assert.Contains("Today  2083/08/28 There are no Center Meetings", Screen);
+                Device.Click("imageViewSync");
+                Assert.Contains("There Is No  Center Meeting Please Select Proper Date", Screen);
+                Assert.False(File.Exists(Db) && Count("SELECT COUNT(*) FROM sqlite_master WHERE name = 'TBL_OFFLINE_LOGIN'") > 0);
+            }
+            finally { Scalar(Server.Database, "UPDATE Branch SET OpDate = '2026-12-13', OpDateNepali = '2083/08/27'"); }
+        }
+
         void OfflineLogin(string user, string password)
         {
             Device.Back();
