@@ -101,5 +101,43 @@ namespace SelneNex.Tests
             Device.Idle();
             Assert.Contains("No templates enrolled", Status);
         }
+
+        [Fact]
+        public void SaveUploadsPhotoAndSignature()
+        {
+            OpenFingerScreen();
+            string memberId = Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Application).GetString("MemberId", ""));
+            Device.Click("btnPhoto");
+            Device.Idle();
+            Device.Click("sign");
+            Device.Idle();
+            Device.Click("btnsave");
+            Device.Idle();
+            Assert.Contains("Successfully Saved!!", Screen);
+            using (var c = new SqliteConnection("Data Source=" + Server.Database + ";Version=3;"))
+            {
+                c.Open();
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = "SELECT COUNT(*) FROM Photo WHERE Drive = 'D:\\' AND Name IN (@p, @s) AND length(Data) > 0";
+                    cmd.Parameters.AddWithValue("@p", "Images\\" + memberId);
+                    cmd.Parameters.AddWithValue("@s", "Signatures\\" + memberId);
+                    Assert.Equal(2L, (long)cmd.ExecuteScalar());
+                }
+            }
+            Device.Dialog("Ok");
+            Device.Idle();
+            Assert.Equal("AdvancedListActivity", TopName);
+        }
+
+        [Fact]
+        public void BackClosesTheSensorWithoutACrash()
+        {
+            OpenFingerScreen();
+            Device.Back();
+            Device.Idle();
+            Assert.Equal("AdvancedListActivity", TopName);
+            Assert.Empty(Device.Errors);
+        }
     }
 }
