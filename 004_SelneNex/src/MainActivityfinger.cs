@@ -58,7 +58,7 @@ namespace SelneNex
         /// Set only under mCond when an operation starts. Each operation's onFinished sets it back
         /// to null and pulses mCond.
         /// </summary>
-        private Thread mRunningOp = null;
+        private Java.Lang.Thread mRunningOp = null;
         private object mCond = new object();
         /// <summary>
         /// Filled from the app-private "tcstore" directory. It is used as the sensor's NVM prefix

@@ -131,11 +131,13 @@ namespace SelneNex.Tests
         }
 
         [Fact]
-        public void BackClosesTheSensorWithoutACrash()
+        public void BackDuringAnEnrolClosesTheSensorWithoutACrash()
         {
             OpenFingerScreen();
+            Device.Finger(0);
+            Device.Click("imgView");
             Device.Back();
-            Device.Idle();
+            Assert.True(Device.Idle(5000));
             Assert.Equal("AdvancedListActivity", TopName);
             Assert.Empty(Device.Errors);
         }
