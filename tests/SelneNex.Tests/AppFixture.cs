@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using Mono.Data.Sqlite;
 using StandIn;
 using Xunit;
 
@@ -93,6 +94,53 @@ namespace SelneNex.Tests
             Device.Type("etPassWord", password);
             Device.Click("btnLogin");
             Device.Idle();
+        }
+
+        /// <summary>Logs in from the login screen with the network off, against the local database.</summary>
+        protected void OfflineLogin(string user, string password)
+        {
+            Device.Network(false);
+            Device.Type("etUserName", user);
+            Device.Type("etPassWord", password);
+            Device.Click("btnlofflogin");
+        }
+
+        /// <summary>
+        /// Logs in online as ram, opens Sync All from the home menu, syncs the first meeting date (2083/08/27: both
+        /// centers meet) and waits for the summary dialog that ends the sync thread; the dialog stays open.
+        /// </summary>
+        protected void SyncAll()
+        {
+            Login("ram", "ram123");
+            Assert.Equal("MainActivity", TopName);
+            Device.Menu("SyncAll");
+            Device.Idle();
+            Assert.Equal("offlineSy", TopName);
+            Device.Select("spinnerCenter", 0);
+            Device.Click("imageViewSync");
+            for (int i = 0; i < 600 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) Thread.Sleep(100);
+            Device.Idle();
+        }
+
+        /// <summary>The device's local database (the app's Personal folder is linked to DataDir).</summary>
+        protected string LocalDb => Path.Combine(DataDir, "MFMOBILE.db");
+
+        /// <summary>Runs SQL (one or more statements) on the device's local database; the first column of the first row.</summary>
+        protected object LocalScalar(string sql) => Scalar(LocalDb, sql);
+
+        /// <summary>Runs SQL (one or more statements) on the replacement server's database; the first column of the first row.</summary>
+        protected object ServerScalar(string sql) => Scalar(Server.Database, sql);
+
+        /// <summary>Sets the app version the office asks for (1.1.0 is the seed's, the version the app has).</summary>
+        protected void SetOfficeVersion(string version) => ServerScalar("UPDATE AppSetting SET Value = '" + version + "' WHERE Name = 'MobileVersion'");
+
+        static object Scalar(string db, string sql)
+        {
+            using (var c = new SqliteConnection("Data Source=" + db + ";Version=3;"))
+            {
+                c.Open();
+                using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; return cmd.ExecuteScalar(); }
+            }
         }
 
         public void Dispose() => Device.Stop();

@@ -1,35 +1,14 @@
 using System.IO;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace SelneNex.Tests
 {
-    public class CollectionTests : AppTest, System.IDisposable
+    public class CollectionTests : AppTest
     {
         public CollectionTests(ServerFixture server) : base(server) { }
 
-        // Where the app's SpecialFolder.Personal points (Mono keeps the HOME it first saw).
-        static string Db => Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "MFMOBILE.db");
-
-        void System.IDisposable.Dispose()
-        {
-            Device.Idle();
-            Dispose();
-            System.Threading.Thread.Sleep(200);
-            File.Delete(Db);
-        }
-
-        static object Scalar(string db, string sql)
-        {
-            using (var c = new SqliteConnection("Data Source=" + db + ";Version=3;"))
-            {
-                c.Open();
-                using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; return cmd.ExecuteScalar(); }
-            }
-        }
-
         /// The local receipt tables as offlineSy creates them (the online screens write the receipt there).
-        static void ReceiptTables() => Scalar(Db, "CREATE TABLE IF NOT EXISTS receipt(header ntext, amount ntext,bal ntext);" +
+        void ReceiptTables() => LocalScalar("CREATE TABLE IF NOT EXISTS receipt(header ntext, amount ntext,bal ntext);" +
             "CREATE TABLE IF NOT EXISTS reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
             "CREATE TABLE IF NOT EXISTS TBL_OFFLINE_individual_report (CENTERID INTEGER,GROUPID INTEGER,memberId ntext,Name ntext,Amount ntext)");
 
@@ -59,7 +38,7 @@ namespace SelneNex.Tests
             Device.Dialog("yes");
             Assert.Equal("receipt", TopName);
             Assert.Contains("Total ", Screen);
-            Assert.Equal(1, System.Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1001' AND Cr=700 AND Txn_Date='2026-12-13'")));
+            Assert.Equal(1, System.Convert.ToInt32(ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1001' AND Cr=700 AND Txn_Date='2026-12-13'")));
         }
 
         [Fact]
@@ -75,7 +54,7 @@ namespace SelneNex.Tests
             Assert.Contains("Transaction Committed Sucessfully", Screen);
             Device.Dialog("OK");
             Assert.Equal("receipt", TopName);
-            Assert.True(System.Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN-1001' AND Txn_Date='2026-12-13' AND Remarks='Loan Paid from Mobile Collection'")) >= 1);
+            Assert.True(System.Convert.ToInt32(ServerScalar("SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN-1001' AND Txn_Date='2026-12-13' AND Remarks='Loan Paid from Mobile Collection'")) >= 1);
         }
 
         [Fact]
@@ -115,7 +94,7 @@ namespace SelneNex.Tests
             Device.Item("gvActualAbpls", 1);
             Assert.Equal("IndividualCollActivity", TopName);
             Assert.Contains("CS-1002", Screen);
-            int saved = System.Convert.ToInt32(Scalar(Server.Database, SavedToday));
+            int saved = System.Convert.ToInt32(ServerScalar(SavedToday));
             Device.Click("btntotal1");
             Assert.Equal("750", Device.Find<Android.Widget.TextView>("btntotal").Text);
             Device.Type("alertTotalshare", "750");
@@ -123,23 +102,15 @@ namespace SelneNex.Tests
             Device.Click("btnRun");
             Device.Dialog("YES ");
             Assert.Contains("CS-1002", Screen);
-            Assert.Equal(saved + 3, System.Convert.ToInt32(Scalar(Server.Database, SavedToday)));
+            Assert.Equal(saved + 3, System.Convert.ToInt32(ServerScalar(SavedToday)));
         }
 
-        /// Online login, Sync All of the first meeting date (as OfflineTests does), then the offline login and the tile.
+        /// Sync All of the first meeting date, back to the login screen, then the offline login and the tile.
         void OpenTileOffline(int tile, string screen)
         {
-            Login("ram", "ram123");
-            Device.Menu("SyncAll");
-            Device.Select("spinnerCenter", 0);
-            Device.Click("imageViewSync");
-            for (int i = 0; i < 150 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
-            Device.Idle();
+            SyncAll();
             Device.Back();
-            Device.Network(false);
-            Device.Type("etUserName", "ram");
-            Device.Type("etPassWord", "ram123");
-            Device.Click("btnlofflogin");
+            OfflineLogin("ram", "ram123");
             Assert.Equal("MainActivity", TopName);
             Device.Item("gridHome", tile);
             Assert.Equal(screen, TopName);
@@ -161,7 +132,7 @@ namespace SelneNex.Tests
             Device.Click("button1");
             Device.Dialog("yes");
             Assert.Equal("receipt", TopName);
-            Assert.Equal("2|3|1|General Saving|Laxmi Adhikari|700|12/13/2026|0", Scalar(Db, SavedSaving));
+            Assert.Equal("2|3|1|General Saving|Laxmi Adhikari|700|12/13/2026|0", LocalScalar(SavedSaving));
         }
 
         [Fact]
@@ -180,7 +151,7 @@ namespace SelneNex.Tests
             Device.Click("btnSave");
             Device.Dialog("OK");
             Assert.Equal("receipt", TopName);
-            Assert.Equal("2|3|12|Business Loan|Laxmi Adhikari|1573.01|1426.99|2083/08/27|0", Scalar(Db, "SELECT CENTERID||'|'||GROUPID||'|'||ACCID||'|'||TYPES||'|'||NAME||'|'||PRINCIPAL||'|'||INTEREST||'|'||MEETINGDATE||'|'||post FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1005'"));
+            Assert.Equal("2|3|12|Business Loan|Laxmi Adhikari|1573.01|1426.99|2083/08/27|0", LocalScalar("SELECT CENTERID||'|'||GROUPID||'|'||ACCID||'|'||TYPES||'|'||NAME||'|'||PRINCIPAL||'|'||INTEREST||'|'||MEETINGDATE||'|'||post FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1005'"));
         }
     }
 }

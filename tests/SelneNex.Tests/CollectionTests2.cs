@@ -1,5 +1,4 @@
 using System;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace SelneNex.Tests
@@ -8,17 +7,6 @@ namespace SelneNex.Tests
     public class CollectionTests2 : AppTest
     {
         public CollectionTests2(ServerFixture server) : base(server) { }
-
-        object ServerScalar(string sql)
-        {
-            using (var c = new SqliteConnection("Data Source=" + Server.Database))
-            {
-                c.Open();
-                var cmd = c.CreateCommand();
-                cmd.CommandText = sql;
-                return cmd.ExecuteScalar();
-            }
-        }
 
         /// <summary>Home tile 5 (बचत फिर्ता), center 1, General Saving, load the accounts.</summary>
         void OpenBulkWithdrawal()
@@ -64,6 +52,7 @@ namespace SelneNex.Tests
             Assert.Contains("You Can not Proceed At Total", Screen);
             Assert.Equal(0L, ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No = 'GS-1002' AND Dr = 99999"));
         }
+
         [Fact]
         public void IndividualMemberListOpensTheCollection()
         {
@@ -73,16 +62,6 @@ namespace SelneNex.Tests
             Assert.Contains("Gita", Screen);
             Device.Item("gvSavingList", 0);
             Assert.Equal("IndividualCollActivity", TopName);
-        }
-            object LocalScalar(string sql)
-        {
-            using (var c = new SqliteConnection("Data Source=" + System.IO.Path.Combine(DataDir, "MFMOBILE.db") + ";Version=3;"))
-            {
-                c.Open();
-                var cmd = c.CreateCommand();
-                cmd.CommandText = sql;
-                return cmd.ExecuteScalar();
-            }
         }
 
         [Fact]
@@ -107,7 +86,8 @@ namespace SelneNex.Tests
             Assert.Equal(120m, Convert.ToDecimal(LocalScalar("SELECT AMOUNT FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE ACCOUNTNO='GS-9001'")));
             Assert.Equal(520m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
         }
-            [Fact]
+
+        [Fact]
         public void OverdueListOpensOnePaymentScreen()
         {
             LocalScalar("CREATE TABLE TBL_OFFLINE_LOANDETAILS_OD(ID ntext, NAME ntext, CENTERID int, GROUPID int, GROUPCODE ntext, LOANNO ntext," +
@@ -123,7 +103,8 @@ namespace SelneNex.Tests
             lock (Device.Stack) Assert.Single(Device.Stack, a => a.GetType().Name == "ODPAYMENT");
             Assert.Equal("Hari Prasad", Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).GetString("MemberName", "")));
         }
-            [Fact]
+
+        [Fact]
         public void LoanBulkEditKeepsPrincipalAndInterestApart()
         {
             Login("ram", "ram123");
@@ -149,7 +130,8 @@ namespace SelneNex.Tests
             Assert.Equal(50m, Convert.ToDecimal(LocalScalar("SELECT INTEREST FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN9001'")));
             Assert.Equal(560m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
         }
-            [Fact]
+
+        [Fact]
         public void WithdrawalBulkEditChangesASavedWithdrawal()
         {
             Login("ram", "ram123");
@@ -173,7 +155,8 @@ namespace SelneNex.Tests
             Assert.Equal(150m, Convert.ToDecimal(LocalScalar("SELECT AMOUNT FROM TBL_OFFLINE_withdraw_SAVED WHERE ACCOUNTNO='GS-9002'")));
             Assert.Equal(550m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
         }
-            [Fact]
+
+        [Fact]
         public void DailySavingListOpensTheCollection()
         {
             LocalScalar("CREATE TABLE TBL_OFFLINE_DAILYSAVING(ID ntext, NAME ntext, MEMNO ntext, AMOUNT decimal);" +

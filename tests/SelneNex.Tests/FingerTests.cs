@@ -1,5 +1,3 @@
-using System.IO;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace SelneNex.Tests
@@ -31,35 +29,10 @@ namespace SelneNex.Tests
             Assert.Equal(1, FingerRows());
         }
 
-        long FingerRows()
-        {
-            using (var c = new SqliteConnection("Data Source=" + Path.Combine(DataDir, "MFMOBILE.db") + ";Version=3;"))
-            {
-                c.Open();
-                using (var cmd = c.CreateCommand())
-                {
-                    cmd.CommandText = "SELECT COUNT(*) FROM sqlite_master WHERE name = 'finger'";
-                    if ((long)cmd.ExecuteScalar() == 0) return 0;
-                    cmd.CommandText = "SELECT COUNT(*) FROM finger";
-                    return (long)cmd.ExecuteScalar();
-                }
-            }
-        }
+        long FingerRows() => (long)LocalScalar("SELECT COUNT(*) FROM sqlite_master WHERE name = 'finger'") == 0 ? 0 : (long)LocalScalar("SELECT COUNT(*) FROM finger");
 
         /// The member list of the offline tables that verification looks the matched finger up in.
-        void OfflineMember(string memberId)
-        {
-            using (var c = new SqliteConnection("Data Source=" + Path.Combine(DataDir, "MFMOBILE.db") + ";Version=3;"))
-            {
-                c.Open();
-                using (var cmd = c.CreateCommand())
-                {
-                    cmd.CommandText = "CREATE TABLE IF NOT EXISTS TBL_OFFLINE_SAVING (id ntext); INSERT INTO TBL_OFFLINE_SAVING (id) VALUES (@id)";
-                    cmd.Parameters.AddWithValue("@id", memberId);
-                    cmd.ExecuteNonQuery();
-                }
-            }
-        }
+        void OfflineMember(string memberId) => LocalScalar("CREATE TABLE IF NOT EXISTS TBL_OFFLINE_SAVING (id ntext); INSERT INTO TBL_OFFLINE_SAVING (id) VALUES ('" + memberId + "')");
 
         [Fact]
         public void EnrolledFingerIdentifiesTheMemberAndAnotherFingerDoesNot()
@@ -114,17 +87,7 @@ namespace SelneNex.Tests
             Device.Click("btnsave");
             Device.Idle();
             Assert.Contains("Successfully Saved!!", Screen);
-            using (var c = new SqliteConnection("Data Source=" + Server.Database + ";Version=3;"))
-            {
-                c.Open();
-                using (var cmd = c.CreateCommand())
-                {
-                    cmd.CommandText = "SELECT COUNT(*) FROM Photo WHERE Drive = 'D:\\' AND Name IN (@p, @s) AND length(Data) > 0";
-                    cmd.Parameters.AddWithValue("@p", "Images\\" + memberId);
-                    cmd.Parameters.AddWithValue("@s", "Signatures\\" + memberId);
-                    Assert.Equal(2L, (long)cmd.ExecuteScalar());
-                }
-            }
+            Assert.Equal(2L, (long)ServerScalar("SELECT COUNT(*) FROM Photo WHERE Drive = 'D:\\' AND Name IN ('Images\\" + memberId + "', 'Signatures\\" + memberId + "') AND length(Data) > 0"));
             Device.Dialog("Ok");
             Device.Idle();
             Assert.Equal("AdvancedListActivity", TopName);

@@ -1,4 +1,3 @@
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace SelneNex.Tests
@@ -6,15 +5,6 @@ namespace SelneNex.Tests
     public class LoginTests : AppTest
     {
         public LoginTests(ServerFixture server) : base(server) { }
-
-        void ServerSql(string sql)
-        {
-            using (var c = new SqliteConnection("Data Source=" + Server.Database))
-            {
-                c.Open();
-                using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; cmd.ExecuteNonQuery(); }
-            }
-        }
 
         [Fact]
         public void RegisteredUserReachesTheHomeMenu()
@@ -62,13 +52,13 @@ namespace SelneNex.Tests
         [Fact]
         public void OtherOfficeVersionOpensTheVersionScreen()
         {
-            ServerSql("UPDATE AppSetting SET Value = '1.2.0' WHERE Name = 'MobileVersion'");
+            SetOfficeVersion("1.2.0");
             try
             {
                 Login("ram", "ram123");
                 Assert.Equal("VersionActivity", TopName);
             }
-            finally { ServerSql("UPDATE AppSetting SET Value = '1.1.0' WHERE Name = 'MobileVersion'"); }
+            finally { SetOfficeVersion("1.1.0"); }
         }
     }
 }

@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace SelneNex.Tests
@@ -8,15 +6,6 @@ namespace SelneNex.Tests
     public class MemberTests : AppTest
     {
         public MemberTests(ServerFixture server) : base(server) { }
-
-        object ServerScalar(string sql)
-        {
-            using (var c = new SqliteConnection("Data Source=" + Server.Database))
-            {
-                c.Open();
-                using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; return cmd.ExecuteScalar(); }
-            }
-        }
 
         void Home()
         {
@@ -100,23 +89,11 @@ namespace SelneNex.Tests
         }
     
         /// The KYC form reads districts and municipalities from the device's tables, as the offline sync leaves them.
-        void LocalDistricts()
-        {
-            // Where the app's SpecialFolder.Personal points (Mono keeps the HOME it first saw).
-            using (var c = new SqliteConnection("Data Source=" + System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "MFMOBILE.db")))
-            {
-                c.Open();
-                using (var cmd = c.CreateCommand())
-                {
-                    cmd.CommandText = @"CREATE TABLE IF NOT EXISTS TBL_OFFLINE_DISTRICT (DISTRICTID INTEGER, DISTRICTCODE ntext);
-                        CREATE TABLE IF NOT EXISTS TBL_OFFLINE_VDC1 (VDCCODE NTEXT, DISTRICTID INTEGER);
-                        DELETE FROM TBL_OFFLINE_DISTRICT; DELETE FROM TBL_OFFLINE_VDC1;
-                        INSERT INTO TBL_OFFLINE_DISTRICT VALUES (25, 'Lalitpur'), (27, 'Kathmandu');
-                        INSERT INTO TBL_OFFLINE_VDC1 VALUES ('Lalitpur Metropolitan City', 25), ('Kathmandu Metropolitan City', 27), ('Kirtipur Municipality', 27);";
-                    cmd.ExecuteNonQuery();
-                }
-            }
-        }
+        void LocalDistricts() => LocalScalar(@"CREATE TABLE IF NOT EXISTS TBL_OFFLINE_DISTRICT (DISTRICTID INTEGER, DISTRICTCODE ntext);
+            CREATE TABLE IF NOT EXISTS TBL_OFFLINE_VDC1 (VDCCODE NTEXT, DISTRICTID INTEGER);
+            DELETE FROM TBL_OFFLINE_DISTRICT; DELETE FROM TBL_OFFLINE_VDC1;
+            INSERT INTO TBL_OFFLINE_DISTRICT VALUES (25, 'Lalitpur'), (27, 'Kathmandu');
+            INSERT INTO TBL_OFFLINE_VDC1 VALUES ('Lalitpur Metropolitan City', 25), ('Kathmandu Metropolitan City', 27), ('Kirtipur Municipality', 27);");
 
         void FillMember(string citizenNo)
         {
@@ -190,12 +167,7 @@ namespace SelneNex.Tests
         [Fact]
         public void MeetingIsSavedWithAttendance()
         {
-            Home();
-            Device.Menu("SyncAll");
-            Device.Select("spinnerCenter", 0);
-            Device.Click("imageViewSync");
-            for (int i = 0; i < 150 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
-            Device.Idle();
+            SyncAll();
             Device.Dialog("Yes");
             Device.Back();
             Home();
@@ -216,17 +188,8 @@ namespace SelneNex.Tests
             Assert.Contains("toast: Meeting Details Saved Successfully", Screen);
             Assert.Equal(meetings + 1, ServerScalar("SELECT COUNT(*) FROM Meeting"));
             Assert.Equal("P,A", ServerScalar("SELECT group_concat(Att) FROM (SELECT a.Att FROM Attendance a JOIN Meeting m USING (Meeting_Id) WHERE m.Center_Id = 1 AND m.MeetingNo = 2 AND m.EvaluationNo = '3' AND m.MeetingDate = '2083/08/27' ORDER BY a.Mem_Id)"));
-            using (var c = new SqliteConnection("Data Source=" + System.IO.Path.Combine(DataDir, "MFMOBILE.db")))
-            {
-                c.Open();
-                using (var cmd = c.CreateCommand())
-                {
-                    cmd.CommandText = "SELECT Name FROM TBL_OFFLINE_Attendence_SAVED WHERE MemberId = '1002'";
-                    Assert.Equal("Maya Devi Karki", cmd.ExecuteScalar());
-                    cmd.CommandText = "SELECT MEETINGPLACE FROM TBL_OFFLINE_MEETINGDETAILS WHERE CENTERID = 1";
-                    Assert.Equal("Bhairab Temple Hall", cmd.ExecuteScalar());
-                }
-            }
+            Assert.Equal("Maya Devi Karki", LocalScalar("SELECT Name FROM TBL_OFFLINE_Attendence_SAVED WHERE MemberId = '1002'"));
+            Assert.Equal("Bhairab Temple Hall", LocalScalar("SELECT MEETINGPLACE FROM TBL_OFFLINE_MEETINGDETAILS WHERE CENTERID = 1"));
         }
-}
+    }
 }

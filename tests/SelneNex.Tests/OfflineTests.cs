@@ -1,52 +1,19 @@
 using System.IO;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace SelneNex.Tests
 {
-    public class OfflineTests : AppTest, System.IDisposable
+    public class OfflineTests : AppTest
     {
         public OfflineTests(ServerFixture server) : base(server) { }
 
-        // Where the app's SpecialFolder.Personal points (Mono keeps the HOME it first saw, not always DataDir).
-        static string Db => Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "MFMOBILE.db");
-
-        void System.IDisposable.Dispose()
-        {
-            Dispose();
-            File.Delete(Db);
-        }
-
-        static object Scalar(string db, string sql)
-        {
-            using (var c = new SqliteConnection("Data Source=" + db + ";Version=3;"))
-            {
-                c.Open();
-                using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; return cmd.ExecuteScalar(); }
-            }
-        }
-
-        long Count(string sql) => System.Convert.ToInt64(Scalar(Db, sql));
-        long ServerCount(string sql) => System.Convert.ToInt64(Scalar(Server.Database, sql));
-
-        /// Logs in online, opens Sync All from the home menu and syncs the first meeting date (2083/08/27: both centers meet).
-        void SyncFirstDate()
-        {
-            Login("ram", "ram123");
-            Assert.Equal("MainActivity", TopName);
-            Device.Menu("SyncAll");
-            Assert.Equal("offlineSy", TopName);
-            Device.Select("spinnerCenter", 0);
-            Device.Click("imageViewSync");
-            // the summary dialog comes at the end of the sync thread
-            for (int i = 0; i < 150 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
-            Device.Idle();
-        }
+        long Count(string sql) => System.Convert.ToInt64(LocalScalar(sql));
+        long ServerCount(string sql) => System.Convert.ToInt64(ServerScalar(sql));
 
         [Fact]
         public void SyncAllDownloadsTheMeetingDateIntoTheLocalDatabase()
         {
-            SyncFirstDate();
+            SyncAll();
             var screen = Screen;
             Assert.Contains("Synchronization of all data of  Date:2083/08/27", screen);
             long loans = Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOANDETAILS");
@@ -63,7 +30,7 @@ namespace SelneNex.Tests
         [Fact]
         public void WorkingDateWithoutMeetingIsNotSynced()
         {
-            Scalar(Server.Database, "UPDATE Branch SET OpDate = '2026-12-14', OpDateNepali = '2083/08/28'");
+            ServerScalar("UPDATE Branch SET OpDate = '2026-12-14', OpDateNepali = '2083/08/28'");
             try
             {
                 Login("ram", "ram123");
@@ -72,26 +39,24 @@ namespace SelneNex.Tests
                 Assert.Contains("Today  2083/08/28 There are no Center Meetings", Screen);
                 Device.Click("imageViewSync");
                 Assert.Contains("There Is No  Center Meeting Please Select Proper Date", Screen);
-                Assert.False(File.Exists(Db) && Count("SELECT COUNT(*) FROM sqlite_master WHERE name = 'TBL_OFFLINE_LOGIN'") > 0);
+                Assert.False(File.Exists(LocalDb) && Count("SELECT COUNT(*) FROM sqlite_master WHERE name = 'TBL_OFFLINE_LOGIN'") > 0);
             }
-            finally { Scalar(Server.Database, "UPDATE Branch SET OpDate = '2026-12-13', OpDateNepali = '2083/08/27'"); }
+            finally { ServerScalar("UPDATE Branch SET OpDate = '2026-12-13', OpDateNepali = '2083/08/27'"); }
         }
 
-        void OfflineLogin(string user, string password)
+        /// Back from the Sync All summary to the login screen, then the offline login.
+        void BackAndLoginOffline(string user, string password)
         {
             Device.Back();
             Assert.Equal("SUBACTIVITY", TopName);
-            Device.Network(false);
-            Device.Type("etUserName", user);
-            Device.Type("etPassWord", password);
-            Device.Click("btnlofflogin");
+            OfflineLogin(user, password);
         }
 
         [Fact]
         public void OfflineLoginAfterSyncReachesTheHomeMenu()
         {
-            SyncFirstDate();
-            OfflineLogin("ram", "ram123");
+            SyncAll();
+            BackAndLoginOffline("ram", "ram123");
             Assert.Equal("MainActivity", TopName);
             Assert.Equal(1, Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).GetInt("IsOffline", 0)));
             Assert.Contains("Ram Bahadur Thapa", Screen);
@@ -100,8 +65,8 @@ namespace SelneNex.Tests
         [Fact]
         public void OfflineLoginWithAWrongPasswordIsRefused()
         {
-            SyncFirstDate();
-            OfflineLogin("ram", "wrong");
+            SyncAll();
+            BackAndLoginOffline("ram", "wrong");
             Assert.Contains("toast: Invalid username or password", Screen);
             Assert.Equal("SUBACTIVITY", TopName);
         }
@@ -109,7 +74,7 @@ namespace SelneNex.Tests
         /// Two loan payments and a deposit of center 1 saved offline, as the collection screens save them.
         void SaveOfflineCollections()
         {
-            Scalar(Db, @"INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES,CENTERID,BRANCHID,Id,GROUPID,NAME,GROUPCODE,ACCID,LOANNO,PRINCIPAL,FINE,PPC,ODP,INTEREST,OPDATE,VALUEDATE,MEETINGDATE,post,gps,time)
+            LocalScalar(@"INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES,CENTERID,BRANCHID,Id,GROUPID,NAME,GROUPCODE,ACCID,LOANNO,PRINCIPAL,FINE,PPC,ODP,INTEREST,OPDATE,VALUEDATE,MEETINGDATE,post,gps,time)
                 VALUES ('General Loan',1,1,'1001',1,'Gita Tamang','01',11,'LN-1001',4781,0,0,0,634,'12/13/2026','2083/08/27','2083/08/27',0,'(,)','10:00'),
                        ('General Loan',1,1,'1003',2,'Sabitri Magar','02',11,'LN-1003',3149,0,0,0,461,'12/13/2026','2083/08/27','2083/08/27',0,'(,)','10:05');
                 INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED (CENTERID,BRANCHID,GROUPID,GROUPCODE,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,BALANCE,AMOUNT,MeetingDate,post,gps,time)
@@ -138,8 +103,8 @@ namespace SelneNex.Tests
         [Fact]
         public void OfflineDataPostReachesTheServerOnce()
         {
-            SyncFirstDate();
-            OfflineLogin("ram", "ram123");
+            SyncAll();
+            BackAndLoginOffline("ram", "ram123");
             SaveOfflineCollections();
             long loans = ServerCount("SELECT COUNT(*) FROM LoanTxn"), savings = ServerCount("SELECT COUNT(*) FROM SavingTxn");
             PostOffline("ram123");
@@ -167,8 +132,8 @@ namespace SelneNex.Tests
         [Fact]
         public void OfflineDataPostWithAWrongPasswordIsRefused()
         {
-            SyncFirstDate();
-            OfflineLogin("ram", "ram123");
+            SyncAll();
+            BackAndLoginOffline("ram", "ram123");
             SaveOfflineCollections();
             PostOffline("wrong");
             Assert.Contains("Password Is Incorrect", Screen);
@@ -178,8 +143,8 @@ namespace SelneNex.Tests
         [Fact]
         public void EditSavingChangesTheSavedDeposit()
         {
-            SyncFirstDate();
-            OfflineLogin("ram", "ram123");
+            SyncAll();
+            BackAndLoginOffline("ram", "ram123");
             SaveOfflineCollections();
             Device.Item("gridHome", 10);
             Assert.Equal("EditSavingActivity", TopName);
@@ -195,7 +160,7 @@ namespace SelneNex.Tests
             Device.Click("btnEditOfflinedata");
             Device.Dialog("Yes");
             Assert.Contains("Successfully Updated", Screen);
-            Assert.Equal(650, System.Convert.ToInt64(Scalar(Db, "SELECT AMOUNT FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE ACCOUNTNO='GS-1001'")));
+            Assert.Equal(650, System.Convert.ToInt64(LocalScalar("SELECT AMOUNT FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE ACCOUNTNO='GS-1001'")));
             Device.Dialog("Yes");
             Assert.Equal("MainActivity", TopName);
         }
@@ -203,8 +168,8 @@ namespace SelneNex.Tests
         [Fact]
         public void EditLoanChangesTheSavedPrincipal()
         {
-            SyncFirstDate();
-            OfflineLogin("ram", "ram123");
+            SyncAll();
+            BackAndLoginOffline("ram", "ram123");
             SaveOfflineCollections();
             Device.Menu("EditLoan");
             Assert.Equal("EditloanActivity", TopName);
@@ -216,15 +181,15 @@ namespace SelneNex.Tests
             Device.Type("editText", "3000");
             Device.Click("btnSave");
             Device.Dialog("Yes");
-            Assert.Equal(3000, System.Convert.ToInt64(Scalar(Db, "SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1003'")));
-            Assert.Equal(4781, System.Convert.ToInt64(Scalar(Db, "SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1001'")));
+            Assert.Equal(3000, System.Convert.ToInt64(LocalScalar("SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1003'")));
+            Assert.Equal(4781, System.Convert.ToInt64(LocalScalar("SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1001'")));
         }
 
         [Fact]
         public void OfflineDashboardsOpenTheirScreens()
         {
-            SyncFirstDate();
-            OfflineLogin("ram", "ram123");
+            SyncAll();
+            BackAndLoginOffline("ram", "ram123");
             Device.Menu("Offline Menu");
             Assert.Equal("OfflineActivity", TopName);
             Device.Click("btnback");

@@ -1,5 +1,4 @@
 using System.IO;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace SelneNex.Tests
@@ -140,64 +139,31 @@ namespace SelneNex.Tests
             Assert.Contains("listsaving GridView (12)", screen);
         }
 
-        static string LocalDb => Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "MFMOBILE.db");
-
         [Fact]
         public void CenterReportAddsUpTheSavedOfflineLoans()
         {
+            SyncAll();
+            // What an earlier offline loan collection saves.
+            LocalScalar("INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES, CENTERID, BRANCHID, Id, NAME, LOANNO, PRINCIPAL, INTEREST) VALUES ('General Loan', 1, 1, '1001', 'Gita Tamang', 'LN-1001', 4781, 633)");
+            Device.Back();
             Login("ram", "ram123");
-            File.Delete(LocalDb);
-            Device.Menu("SyncAll");
-            Device.Idle();
-            Assert.Equal("offlineSy", TopName);
-            Device.Select("spinnerCenter", 0);
-            Device.Click("imageViewSync");
-            Device.Idle(60000);
-            try
-            {
-                // What an earlier offline loan collection saves.
-                using (var c = new SqliteConnection("Data Source=" + LocalDb + ";Version=3;"))
-                {
-                    c.Open();
-                    using (var cmd = c.CreateCommand())
-                    {
-                        cmd.CommandText = "INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES, CENTERID, BRANCHID, Id, NAME, LOANNO, PRINCIPAL, INTEREST) VALUES ('General Loan', 1, 1, '1001', 'Gita Tamang', 'LN-1001', 4781, 633)";
-                        cmd.ExecuteNonQuery();
-                    }
-                }
-                Device.Back();
-                Login("ram", "ram123");
-                Device.Menu("Center Report Offline");
-                Assert.Equal("centerrep", TopName);
-                Device.Click("up");
-                Assert.Contains("Gita Tamang", Screen);
-                Assert.Contains("5414", Screen);
-            }
-            finally { File.Delete(LocalDb); }
+            Device.Menu("Center Report Offline");
+            Assert.Equal("centerrep", TopName);
+            Device.Click("up");
+            Assert.Contains("Gita Tamang", Screen);
+            Assert.Contains("5414", Screen);
         }
 
         /// Sync All of the first meeting date (2083/08/27), then what earlier offline collections saved (center 1; one individual entry in center 2).
         void SyncAndSaveOffline()
         {
-            Login("ram", "ram123");
-            Device.Menu("SyncAll");
-            Device.Select("spinnerCenter", 0);
-            Device.Click("imageViewSync");
-            for (int i = 0; i < 150 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
-            using (var c = new SqliteConnection("Data Source=" + Path.Combine(DataDir, "MFMOBILE.db") + ";Version=3;"))
-            {
-                c.Open();
-                using (var cmd = c.CreateCommand())
-                {
-                    cmd.CommandText = @"INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES,CENTERID,BRANCHID,Id,GROUPID,NAME,LOANNO,PRINCIPAL,FINE,PPC,ODP,INTEREST,post)
-                        VALUES ('General Loan',1,1,'1001',1,'Gita Tamang','LN-1001',4781,0,0,0,634,0), ('General Loan',1,1,'1003',2,'Sabitri Magar','LN-1003',3149,0,0,0,461,0);
-                    INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED (CENTERID,BRANCHID,GROUPID,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,AMOUNT,post) VALUES (1,1,1,'General Saving',1,'1001','GS-1001','Gita Tamang',500,0);
-                    INSERT INTO TBL_OFFLINE_withdraw_SAVED (CENTERID,BRANCHID,GROUPID,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,AMOUNT,post) VALUES (1,1,2,'General Saving',1,1003,'GS-1003','Sabitri Magar',300,0);
-                    INSERT INTO reportunyc (CENTERID,GROUPID,GROUPCODE,id,name,amount,coll) VALUES (1,1,'01','1001','Gita Tamang',0,5915), (1,2,'02','1003','Sabitri Magar',0,3610), (2,3,'01','1005','Laxmi Adhikari',0,1200);
-                    INSERT INTO TBL_OFFLINE_MEETINGDETAILS_SAVED (BRANCHID,CENTERID,MEETINGNO,MEETINGDATE,MEETINGPLACE,conductedby,SUPERVISEDBY,EVALUATIONNO) VALUES (1,1,2,'2083/08/27','Bhairab Temple Hall','Ram Bahadur Thapa','Branch Manager',2);";
-                    cmd.ExecuteNonQuery();
-                }
-            }
+            SyncAll();
+            LocalScalar(@"INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES,CENTERID,BRANCHID,Id,GROUPID,NAME,LOANNO,PRINCIPAL,FINE,PPC,ODP,INTEREST,post)
+                    VALUES ('General Loan',1,1,'1001',1,'Gita Tamang','LN-1001',4781,0,0,0,634,0), ('General Loan',1,1,'1003',2,'Sabitri Magar','LN-1003',3149,0,0,0,461,0);
+                INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED (CENTERID,BRANCHID,GROUPID,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,AMOUNT,post) VALUES (1,1,1,'General Saving',1,'1001','GS-1001','Gita Tamang',500,0);
+                INSERT INTO TBL_OFFLINE_withdraw_SAVED (CENTERID,BRANCHID,GROUPID,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,AMOUNT,post) VALUES (1,1,2,'General Saving',1,1003,'GS-1003','Sabitri Magar',300,0);
+                INSERT INTO reportunyc (CENTERID,GROUPID,GROUPCODE,id,name,amount,coll) VALUES (1,1,'01','1001','Gita Tamang',0,5915), (1,2,'02','1003','Sabitri Magar',0,3610), (2,3,'01','1005','Laxmi Adhikari',0,1200);
+                INSERT INTO TBL_OFFLINE_MEETINGDETAILS_SAVED (BRANCHID,CENTERID,MEETINGNO,MEETINGDATE,MEETINGPLACE,conductedby,SUPERVISEDBY,EVALUATIONNO) VALUES (1,1,2,'2083/08/27','Bhairab Temple Hall','Ram Bahadur Thapa','Branch Manager',2);");
             Device.Dialog("Yes");
             Device.Back();
         }
@@ -241,10 +207,7 @@ namespace SelneNex.Tests
         public void AccountWiseReportOpensTheWithdrawalsSavedOffline()
         {
             SyncAndSaveOffline();
-            Device.Network(false);
-            Device.Type("etUserName", "ram");
-            Device.Type("etPassWord", "ram123");
-            Device.Click("btnlofflogin");
+            OfflineLogin("ram", "ram123");
             Device.Item("gridHome", 12);
             Device.Idle();
             Device.Click("btnCashInDaily");

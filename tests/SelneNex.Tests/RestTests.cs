@@ -1,6 +1,5 @@
 using System.IO;
 using System.Threading;
-using Mono.Data.Sqlite;
 using Android.Widget;
 using Xunit;
 
@@ -70,18 +69,6 @@ namespace SelneNex.Tests
             Assert.Equal("FilePickerActivity", TopName);
         }
     
-        void SetOfficeVersion(string version)
-        {
-            using (var db = new SqliteConnection("Data Source=" + Server.Database))
-            using (var cmd = db.CreateCommand())
-            {
-                db.Open();
-                cmd.CommandText = "UPDATE AppSetting SET Value = @v WHERE Name = 'MobileVersion'";
-                cmd.Parameters.AddWithValue("@v", version);
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         string Downloaded => Path.Combine(DataDir, "sdcard", "Download", "com.example.fieldapp-Signed.apk");
 
         void WaitFor(System.Func<bool> done)

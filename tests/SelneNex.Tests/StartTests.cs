@@ -39,7 +39,7 @@ namespace SelneNex.Tests
             Device.Click("btnlofflogin");
             Assert.Contains("toast: Error - reason", Screen);
             Assert.Equal("SUBACTIVITY", TopName);
-            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(DataDir, "MFMOBILE.db")));
+            Assert.True(System.IO.File.Exists(LocalDb));
         }
     }
 }
