@@ -126,20 +126,26 @@ namespace SelneNex.Tests
         protected string LocalDb => Path.Combine(DataDir, "MFMOBILE.db");
 
         /// <summary>Runs SQL (one or more statements) on the device's local database; the first column of the first row.</summary>
-        protected object LocalScalar(string sql) => Scalar(LocalDb, sql);
+        protected object LocalScalar(string sql, params object[] args) => Scalar(LocalDb, sql, args);
 
         /// <summary>Runs SQL (one or more statements) on the replacement server's database; the first column of the first row.</summary>
-        protected object ServerScalar(string sql) => Scalar(Server.Database, sql);
+        protected object ServerScalar(string sql, params object[] args) => Scalar(Server.Database, sql, args);
 
         /// <summary>Sets the app version the office asks for (1.1.0 is the seed's, the version the app has).</summary>
-        protected void SetOfficeVersion(string version) => ServerScalar("UPDATE AppSetting SET Value = '" + version + "' WHERE Name = 'MobileVersion'");
+        protected void SetOfficeVersion(string version) => ServerScalar("UPDATE AppSetting SET Value = @p0 WHERE Name = 'MobileVersion'", version);
 
-        static object Scalar(string db, string sql)
+        /// Runs the SQL on a SQLite file; the values are its parameters @p0, @p1, …
+        static object Scalar(string db, string sql, object[] args)
         {
             using (var c = new SqliteConnection("Data Source=" + db + ";Version=3;"))
             {
                 c.Open();
-                using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; return cmd.ExecuteScalar(); }
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = sql;
+                    for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                    return cmd.ExecuteScalar();
+                }
             }
         }
 

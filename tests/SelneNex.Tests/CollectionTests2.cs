@@ -73,8 +73,8 @@ namespace SelneNex.Tests
             string id = Device.Find<Android.Widget.TextView>("idtxtmemId").Text;
             LocalScalar("CREATE TABLE TBL_OFFLINE_SAVINGDETAILS_SAVED(ID ntext, NAME ntext, ACCOUNTNO ntext, AMOUNT decimal);" +
                 "CREATE TABLE reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
-                "INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED VALUES('" + id + "','Maya','GS-9001',100);" +
-                "INSERT INTO reportunyc(id,name,coll) VALUES('" + id + "','Maya',500)");
+                "INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED VALUES(@p0,'Maya','GS-9001',100);" +
+                "INSERT INTO reportunyc(id,name,coll) VALUES(@p0,'Maya',500)", id);
             Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
             Device.LongItem("gvActualAbpls", 0);
             Device.Dialog("Edit");
@@ -84,7 +84,7 @@ namespace SelneNex.Tests
             Device.Type("savingview_amount", "120");
             Device.Click("btnsubmit");
             Assert.Equal(120m, Convert.ToDecimal(LocalScalar("SELECT AMOUNT FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE ACCOUNTNO='GS-9001'")));
-            Assert.Equal(520m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
+            Assert.Equal(520m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id=@p0", id)));
         }
 
         [Fact]
@@ -113,8 +113,8 @@ namespace SelneNex.Tests
             string id = Device.Find<Android.Widget.TextView>("idtxtmemId").Text;
             LocalScalar("CREATE TABLE TBL_OFFLINE_LOANDETAILS_SAVED(ID ntext, NAME ntext, LOANNO ntext, PRINCIPAL decimal, INTEREST decimal);" +
                 "CREATE TABLE reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
-                "INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED VALUES('" + id + "','Maya','LN9001',250,40);" +
-                "INSERT INTO reportunyc(id,name,coll) VALUES('" + id + "','Maya',500)");
+                "INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED VALUES(@p0,'Maya','LN9001',250,40);" +
+                "INSERT INTO reportunyc(id,name,coll) VALUES(@p0,'Maya',500)", id);
             Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
             Device.LongItem("gvActualAbpls", 0);
             Device.Dialog("Edit");
@@ -128,7 +128,7 @@ namespace SelneNex.Tests
             Device.Click("btnSave");
             Assert.Equal(300m, Convert.ToDecimal(LocalScalar("SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN9001'")));
             Assert.Equal(50m, Convert.ToDecimal(LocalScalar("SELECT INTEREST FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN9001'")));
-            Assert.Equal(560m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
+            Assert.Equal(560m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id=@p0", id)));
         }
 
         [Fact]
@@ -141,9 +141,9 @@ namespace SelneNex.Tests
             LocalScalar("CREATE TABLE TBL_OFFLINE_SAVING(ID ntext, ACNO ntext);" +
                 "CREATE TABLE TBL_OFFLINE_withdraw_SAVED(NAME ntext, ACCOUNTNO ntext, AMOUNT decimal);" +
                 "CREATE TABLE reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
-                "INSERT INTO TBL_OFFLINE_SAVING VALUES('" + id + "','GS-9002');" +
+                "INSERT INTO TBL_OFFLINE_SAVING VALUES(@p0,'GS-9002');" +
                 "INSERT INTO TBL_OFFLINE_withdraw_SAVED VALUES('Maya','GS-9002',200);" +
-                "INSERT INTO reportunyc(id,name,coll) VALUES('" + id + "','Maya',500)");
+                "INSERT INTO reportunyc(id,name,coll) VALUES(@p0,'Maya',500)", id);
             Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
             Device.LongItem("gvActualAbpls", 0);
             Device.Dialog("Edit");
@@ -153,7 +153,7 @@ namespace SelneNex.Tests
             Device.Type("savingview_amount", "150");
             Device.Click("btnsavecollection");
             Assert.Equal(150m, Convert.ToDecimal(LocalScalar("SELECT AMOUNT FROM TBL_OFFLINE_withdraw_SAVED WHERE ACCOUNTNO='GS-9002'")));
-            Assert.Equal(550m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id='" + id + "'")));
+            Assert.Equal(550m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id=@p0", id)));
         }
 
         [Fact]

@@ -32,7 +32,7 @@ namespace SelneNex.Tests
         long FingerRows() => (long)LocalScalar("SELECT COUNT(*) FROM sqlite_master WHERE name = 'finger'") == 0 ? 0 : (long)LocalScalar("SELECT COUNT(*) FROM finger");
 
         /// The member list of the offline tables that verification looks the matched finger up in.
-        void OfflineMember(string memberId) => LocalScalar("CREATE TABLE IF NOT EXISTS TBL_OFFLINE_SAVING (id ntext); INSERT INTO TBL_OFFLINE_SAVING (id) VALUES ('" + memberId + "')");
+        void OfflineMember(string memberId) => LocalScalar("CREATE TABLE IF NOT EXISTS TBL_OFFLINE_SAVING (id ntext); INSERT INTO TBL_OFFLINE_SAVING (id) VALUES (@p0)", memberId);
 
         [Fact]
         public void EnrolledFingerIdentifiesTheMemberAndAnotherFingerDoesNot()
@@ -87,7 +87,7 @@ namespace SelneNex.Tests
             Device.Click("btnsave");
             Device.Idle();
             Assert.Contains("Successfully Saved!!", Screen);
-            Assert.Equal(2L, (long)ServerScalar("SELECT COUNT(*) FROM Photo WHERE Drive = 'D:\\' AND Name IN ('Images\\" + memberId + "', 'Signatures\\" + memberId + "') AND length(Data) > 0"));
+            Assert.Equal(2L, (long)ServerScalar("SELECT COUNT(*) FROM Photo WHERE Drive = 'D:\\' AND Name IN (@p0, @p1) AND length(Data) > 0", "Images\\" + memberId, "Signatures\\" + memberId));
             Device.Dialog("Ok");
             Device.Idle();
             Assert.Equal("AdvancedListActivity", TopName);
