@@ -1,0 +1,61 @@
+using System;
+using System.IO;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace SelneNex.Tests
+{
+    /// <summary>Collection screens (area gap5b): overdue payment, receipt's next member, daily saving by types.</summary>
+    public class CollectionTests3 : AppTest
+    {
+        public CollectionTests3(ServerFixture server) : base(server) { }
+
+        string Db => Path.Combine(DataDir, "MFMOBILE.db");
+
+        static object Scalar(string db, string sql)
+        {
+            using (var c = new SqliteConnection("Data Source=" + db + ";Version=3;"))
+            {
+                c.Open();
+                using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; return cmd.ExecuteScalar(); }
+            }
+        }
+
+        /// Online login and Sync All of the first meeting date (as OfflineTests does); ends on the login screen.
+        void SyncAll()
+        {
+            Login("ram", "ram123");
+            Device.Menu("SyncAll");
+            Device.Select("spinnerCenter", 0);
+            Device.Click("imageViewSync");
+            for (int i = 0; i < 150 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
+            Device.Idle();
+            Device.Back();
+        }
+
+        [Fact]
+        public void DailySavingByTypesSavesTheCollection()
+        {
+            SyncAll();
+            Login("ram", "ram123");
+            Device.Menu("Daily Saving");
+            Device.Type("etDailySavingSearch", "Maya");
+            Assert.Contains("Maya Devi Karki", Screen);
+            Device.Item("dailySavingList", 0);
+            Device.Click("button11");
+            Device.Click("btnPrevious");
+            Assert.Equal("MainActivity", TopName);
+            Device.Menu("Daily Saving By Types");
+            Assert.Equal("DailySavingByTypes", TopName);
+            var acc = Device.Find<Android.Widget.TextView>("lbl_Acc_no").Text;
+            Assert.StartsWith("DS-", acc);
+            int before = Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='" + acc + "' AND Cr=75"));
+            Device.Type("txt_Amt", "75");
+            Device.Click("txtSubmit");
+            Assert.Equal("75", Device.Find<Android.Widget.TextView>("txtTotal").Text);
+            Device.Click("btnSave");
+            Assert.Equal("DailySaving", TopName);
+            Assert.Equal(before + 1, Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='" + acc + "' AND Cr=75 AND Txn_Date='2026-12-13'")));
+        }
+    }
+}
