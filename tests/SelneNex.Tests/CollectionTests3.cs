@@ -57,5 +57,28 @@ namespace SelneNex.Tests
             Assert.Equal("DailySaving", TopName);
             Assert.Equal(before + 1, Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='" + acc + "' AND Cr=75 AND Txn_Date='2026-12-13'")));
         }
+
+        [Fact]
+        public void ReceiptNextMemberOpensTheNextMembersCollection()
+        {
+            SyncAll();
+            Login("ram", "ram123");
+            Device.Item("gridHome", 2);
+            Device.Click("btncontinue");
+            Device.Item("gvActualAbpls", 0);
+            Assert.Equal("Gita Tamang", Device.Find<Android.Widget.TextView>("memberName").Text);
+            Device.Click("btntotal1");
+            Device.Type("alertTotalshare", Device.Find<Android.Widget.TextView>("btntotal").Text);
+            Device.Click("btnRun1");
+            Device.Click("btnRun");
+            Device.Dialog("YES ");
+            Device.Dialog("YES");
+            Assert.Equal("receipt", TopName);
+            Assert.Equal("1001", Device.Find<Android.Widget.TextView>("txtmemno").Text);
+            Device.Click("imgRefresh");
+            Assert.Equal("IndividualCollActivity", TopName);
+            Assert.Equal("Maya Devi Karki", Device.Find<Android.Widget.TextView>("memberName").Text);
+            Assert.Contains("GS-1002", Screen);
+        }
     }
 }
