@@ -1507,6 +1507,7 @@ namespace SelneNex
                 loanDialog.SetMessage("करोबार सफल भयो । बिल प्रीन्ट गर्ने ?");
                 loanDialog.SetButton("NO", (s, ev) => OnLoanPrintDeclined(totalpay));
                 loanDialog.SetButton2("YES", (s, ev) => OnLoanPrintAccepted(totalpay));
+                loanDialog.Show();
             }
             else
             {

@@ -30,7 +30,18 @@ namespace SelneNex.Tests
             Device.Click("imageViewSync");
             for (int i = 0; i < 150 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
             Device.Idle();
+            Device.Dialog("Yes");
             Device.Back();
+        }
+
+        /// The position of the first row of a list on the screen that shows the text.
+        int RowOf(string list, string text)
+        {
+            var lines = Screen.Split('\n');
+            int start = Array.FindIndex(lines, l => l.TrimStart().StartsWith(list + " "));
+            for (int i = start + 1; i < lines.Length && lines[i].StartsWith("    ["); i++)
+                if (lines[i].Contains(text)) return i - start - 1;
+            throw new InvalidOperationException(text + " is not in " + list);
         }
 
         [Fact]
@@ -79,6 +90,41 @@ namespace SelneNex.Tests
             Assert.Equal("IndividualCollActivity", TopName);
             Assert.Equal("Maya Devi Karki", Device.Find<Android.Widget.TextView>("memberName").Text);
             Assert.Contains("GS-1002", Screen);
+        }
+
+        [Fact]
+        public void OverduePaymentWithdrawsSavingToPayTheLoan()
+        {
+            SyncAll();
+            Login("ram", "ram123");
+            // the office's withdrawable saving product (SUBACTIVITY sets 38, a product the seed has not): General Saving
+            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("Accid", 1).Apply());
+            Device.Item("gridHome", 6);
+            Assert.Equal("LoanOverDue", TopName);
+            Device.Item("gvDetailsx", RowOf("gvDetailsx", "Laxmi Adhikari"));
+            Assert.Equal("ODPAYMENT", TopName);
+            Assert.Contains("LN-1005", Screen);
+            var gsBefore = Convert.ToDecimal(Scalar(Server.Database, "SELECT Balance FROM SavingAccount WHERE Account_No='GS-1005'"));
+            Device.Check("checkBox1");
+            Device.Item("gayanTextView4", 0);
+            Device.Type("inputfromdialog11", "300");
+            Device.Dialog("Okay");
+            Device.Click("textView2");
+            // savings 500 + 200, loan 5875.57, less the withdrawal of 300
+            Assert.Equal("6275.57", Device.Find<Android.Widget.TextView>("totalview").Text);
+            Device.Type("fineamountTextView7", "6275.57");
+            Device.Click("textView5");
+            Device.Click("savedata");
+            Device.Dialog("YES ");
+            Device.Dialog("YES");
+            Assert.Equal("receipt", TopName);
+            Assert.Contains("बचत फिर्ता | 300", Screen);
+            Assert.Contains("जम्मा संकलन | 6275-57", Screen);
+            Assert.Contains("Compulsory Saving | 200", Screen);
+            Assert.Equal(gsBefore - 300 + 500, Convert.ToDecimal(Scalar(Server.Database, "SELECT Balance FROM SavingAccount WHERE Account_No='GS-1005'")));
+            Assert.Equal(1L, Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1005' AND Dr=300 AND Txn_Date='2026-12-13'"));
+            Assert.Equal(1L, Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='CS-1005' AND Cr=200 AND Txn_Date='2026-12-13'"));
+            Assert.Equal(5875.57, Convert.ToDouble(Scalar(Server.Database, "SELECT SUM(Principal+Interest+Fine+PPC) FROM LoanTxn WHERE Loan_No='LN-1005' AND Txn_Date='2026-12-13' AND Remarks='Loan Paid from Mobile Collection'")), 2);
         }
     }
 }
