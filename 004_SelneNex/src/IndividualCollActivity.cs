@@ -2043,14 +2043,13 @@ namespace SelneNex
                             alert1.Show();
 
                             // After a successful save the saving grid is reloaded so balances
-                            // reflect the posting. Offline, DeleteOfflineAccountDetais is called
-                            // with (1, 1, 1) first.
+                            // reflect the posting.
                             if (isOffline == 0)
                             {
                                 lstAccountDetails = service.GetIndividualSavingDetailsOnline(1, true, branchId, true, tvOpDateNepali.Text, MemberId.ToString(), "").ToList();
                                 lstAccountDetailswithdraw = lstAccountDetails;
                             }
-                            else { DeleteOfflineAccountDetais(1, 1, 1); lstAccountDetailsw = GetAccountDetailsOffline(); lstAccountDetailswithdraw = lstAccountDetailsw; }
+                            else { lstAccountDetailsw = GetAccountDetailsOffline(); lstAccountDetailswithdraw = lstAccountDetailsw; }
 
 
                             adapter1 = new IndividualSaving(this, lstAccountDetails);

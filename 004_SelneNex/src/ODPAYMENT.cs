@@ -1225,9 +1225,6 @@ namespace SelneNex
                 }
                 else
                 {
-                    // Offline, rows of TBL_OFFLINE_SAVING_OD with centre, group and ACCID all 1
-                    // are removed before the list is read again.
-                    DeleteOfflineAccountDetais(1, 1, 1);
                     lstAccountDetailsw = GetAccountDetailsOffline();
                     lstAccountDetailswithdraw = lstAccountDetailsw;
                 }
@@ -1968,6 +1965,7 @@ namespace SelneNex
                 {
                     Toast.MakeText(this, ex.Message, ToastLength.Long).Show();
                 }
+                dta.Clear(); // the rows above are every member's; the screen shows this member's
 
                 try
                 {

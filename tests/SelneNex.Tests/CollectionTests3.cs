@@ -34,6 +34,17 @@ namespace SelneNex.Tests
             Device.Back();
         }
 
+        /// Sync All, then the offline login (as CollectionTests does): the offline paths leave the server's loans as they are.
+        void SyncAllAndLoginOffline()
+        {
+            SyncAll();
+            Device.Network(false);
+            Device.Type("etUserName", "ram");
+            Device.Type("etPassWord", "ram123");
+            Device.Click("btnlofflogin");
+            Assert.Equal("MainActivity", TopName);
+        }
+
         /// The position of the first row of a list on the screen that shows the text.
         int RowOf(string list, string text)
         {
@@ -72,8 +83,7 @@ namespace SelneNex.Tests
         [Fact]
         public void ReceiptNextMemberOpensTheNextMembersCollection()
         {
-            SyncAll();
-            Login("ram", "ram123");
+            SyncAllAndLoginOffline();
             Device.Item("gridHome", 2);
             Device.Click("btncontinue");
             Device.Item("gvActualAbpls", 0);
@@ -95,8 +105,7 @@ namespace SelneNex.Tests
         [Fact]
         public void OverduePaymentWithdrawsSavingToPayTheLoan()
         {
-            SyncAll();
-            Login("ram", "ram123");
+            SyncAllAndLoginOffline();
             // the office's withdrawable saving product (SUBACTIVITY sets 38, a product the seed has not): General Saving
             Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("Accid", 1).Apply());
             Device.Item("gridHome", 6);
@@ -104,27 +113,27 @@ namespace SelneNex.Tests
             Device.Item("gvDetailsx", RowOf("gvDetailsx", "Laxmi Adhikari"));
             Assert.Equal("ODPAYMENT", TopName);
             Assert.Contains("LN-1005", Screen);
-            var gsBefore = Convert.ToDecimal(Scalar(Server.Database, "SELECT Balance FROM SavingAccount WHERE Account_No='GS-1005'"));
             Device.Check("checkBox1");
             Device.Item("gayanTextView4", 0);
             Device.Type("inputfromdialog11", "300");
             Device.Dialog("Okay");
             Device.Click("textView2");
-            // savings 500 + 200, loan 5875.57, less the withdrawal of 300
-            Assert.Equal("6275.57", Device.Find<Android.Widget.TextView>("totalview").Text);
-            Device.Type("fineamountTextView7", "6275.57");
+            // savings 500 + 200, loan 5920.87, less the withdrawal of 300
+            Assert.Equal("6320.87", Device.Find<Android.Widget.TextView>("totalview").Text);
+            Device.Type("fineamountTextView7", "6320.87");
             Device.Click("textView5");
             Device.Click("savedata");
             Device.Dialog("YES ");
             Device.Dialog("YES");
             Assert.Equal("receipt", TopName);
             Assert.Contains("बचत फिर्ता | 300", Screen);
-            Assert.Contains("जम्मा संकलन | 6275-57", Screen);
+            Assert.Contains("जम्मा संकलन | 6320-87", Screen);
             Assert.Contains("Compulsory Saving | 200", Screen);
-            Assert.Equal(gsBefore - 300 + 500, Convert.ToDecimal(Scalar(Server.Database, "SELECT Balance FROM SavingAccount WHERE Account_No='GS-1005'")));
-            Assert.Equal(1L, Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1005' AND Dr=300 AND Txn_Date='2026-12-13'"));
-            Assert.Equal(1L, Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='CS-1005' AND Cr=200 AND Txn_Date='2026-12-13'"));
-            Assert.Equal(5875.57, Convert.ToDouble(Scalar(Server.Database, "SELECT SUM(Principal+Interest+Fine+PPC) FROM LoanTxn WHERE Loan_No='LN-1005' AND Txn_Date='2026-12-13' AND Remarks='Loan Paid from Mobile Collection'")), 2);
+            // offline: the withdrawal, the deposits and the loan payment wait in the local tables for the upload
+            Assert.Equal("GS-1005|300|2|0", Scalar(Db, "SELECT group_concat(ACCOUNTNO||'|'||AMOUNT||'|'||CENTERID||'|'||ifnull(post,0), ', ') FROM TBL_OFFLINE_withdraw_SAVED"));
+            Assert.Equal("GS-1005|500, CS-1005|200", Scalar(Db, "SELECT group_concat(ACCOUNTNO||'|'||AMOUNT, ', ') FROM TBL_OFFLINE_SAVINGDETAILS_SAVED"));
+            Assert.Equal(5920.87, Convert.ToDouble(Scalar(Db, "SELECT PRINCIPAL+INTEREST+FINE+PPC FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1005' AND post=0")), 2);
+            Assert.Equal("10700", Convert.ToString(Scalar(Db, "SELECT BALANCE FROM TBL_OFFLINE_SAVING_OD WHERE ACNO='GS-1005'")));
         }
     }
 }
