@@ -1,0 +1,139 @@
+using System;
+using System.IO;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace SelneNex.Tests
+{
+    /// <summary>Collection screens (area gap5b): overdue payment, receipt's next member, daily saving by types.</summary>
+    public class CollectionTests3 : AppTest
+    {
+        public CollectionTests3(ServerFixture server) : base(server) { }
+
+        string Db => Path.Combine(DataDir, "MFMOBILE.db");
+
+        static object Scalar(string db, string sql)
+        {
+            using (var c = new SqliteConnection("Data Source=" + db + ";Version=3;"))
+            {
+                c.Open();
+                using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; return cmd.ExecuteScalar(); }
+            }
+        }
+
+        /// Online login and Sync All of the first meeting date (as OfflineTests does); ends on the login screen.
+        void SyncAll()
+        {
+            Login("ram", "ram123");
+            Device.Menu("SyncAll");
+            Device.Select("spinnerCenter", 0);
+            Device.Click("imageViewSync");
+            for (int i = 0; i < 150 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
+            Device.Idle();
+            Device.Dialog("Yes");
+            Device.Back();
+        }
+
+        /// Sync All, then the offline login (as CollectionTests does): the offline paths leave the server's loans as they are.
+        void SyncAllAndLoginOffline()
+        {
+            SyncAll();
+            Device.Network(false);
+            Device.Type("etUserName", "ram");
+            Device.Type("etPassWord", "ram123");
+            Device.Click("btnlofflogin");
+            Assert.Equal("MainActivity", TopName);
+        }
+
+        /// The position of the first row of a list on the screen that shows the text.
+        int RowOf(string list, string text)
+        {
+            var lines = Screen.Split('\n');
+            int start = Array.FindIndex(lines, l => l.TrimStart().StartsWith(list + " "));
+            for (int i = start + 1; i < lines.Length && lines[i].StartsWith("    ["); i++)
+                if (lines[i].Contains(text)) return i - start - 1;
+            throw new InvalidOperationException(text + " is not in " + list);
+        }
+
+        [Fact]
+        public void DailySavingByTypesSavesTheCollection()
+        {
+            SyncAll();
+            Login("ram", "ram123");
+            Device.Menu("Daily Saving");
+            Device.Type("etDailySavingSearch", "Maya");
+            Assert.Contains("Maya Devi Karki", Screen);
+            Device.Item("dailySavingList", 0);
+            Device.Click("button11");
+            Device.Click("btnPrevious");
+            Assert.Equal("MainActivity", TopName);
+            Device.Menu("Daily Saving By Types");
+            Assert.Equal("DailySavingByTypes", TopName);
+            var acc = Device.Find<Android.Widget.TextView>("lbl_Acc_no").Text;
+            Assert.StartsWith("DS-", acc);
+            int before = Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='" + acc + "' AND Cr=75"));
+            Device.Type("txt_Amt", "75");
+            Device.Click("txtSubmit");
+            Assert.Equal("75", Device.Find<Android.Widget.TextView>("txtTotal").Text);
+            Device.Click("btnSave");
+            Assert.Equal("DailySaving", TopName);
+            Assert.Equal(before + 1, Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='" + acc + "' AND Cr=75 AND Txn_Date='2026-12-13'")));
+        }
+
+        [Fact]
+        public void ReceiptNextMemberOpensTheNextMembersCollection()
+        {
+            SyncAllAndLoginOffline();
+            Device.Item("gridHome", 2);
+            Device.Click("btncontinue");
+            Device.Item("gvActualAbpls", 0);
+            Assert.Equal("Gita Tamang", Device.Find<Android.Widget.TextView>("memberName").Text);
+            Device.Click("btntotal1");
+            Device.Type("alertTotalshare", Device.Find<Android.Widget.TextView>("btntotal").Text);
+            Device.Click("btnRun1");
+            Device.Click("btnRun");
+            Device.Dialog("YES ");
+            Device.Dialog("YES");
+            Assert.Equal("receipt", TopName);
+            Assert.Equal("1001", Device.Find<Android.Widget.TextView>("txtmemno").Text);
+            Device.Click("imgRefresh");
+            Assert.Equal("IndividualCollActivity", TopName);
+            Assert.Equal("Maya Devi Karki", Device.Find<Android.Widget.TextView>("memberName").Text);
+            Assert.Contains("GS-1002", Screen);
+        }
+
+        [Fact]
+        public void OverduePaymentWithdrawsSavingToPayTheLoan()
+        {
+            SyncAllAndLoginOffline();
+            // the office's withdrawable saving product (SUBACTIVITY sets 38, a product the seed has not): General Saving
+            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("Accid", 1).Apply());
+            Device.Item("gridHome", 6);
+            Assert.Equal("LoanOverDue", TopName);
+            Device.Item("gvDetailsx", RowOf("gvDetailsx", "Laxmi Adhikari"));
+            Assert.Equal("ODPAYMENT", TopName);
+            Assert.Contains("LN-1005", Screen);
+            Device.Check("checkBox1");
+            Device.Item("gayanTextView4", 0);
+            Device.Type("inputfromdialog11", "300");
+            Device.Dialog("Okay");
+            Device.Click("textView2");
+            // savings 500 + 200, loan 5920.87, less the withdrawal of 300
+            Assert.Equal("6320.87", Device.Find<Android.Widget.TextView>("totalview").Text);
+            Device.Type("fineamountTextView7", "6320.87");
+            Device.Click("textView5");
+            Device.Click("savedata");
+            Device.Dialog("YES ");
+            Device.Dialog("YES");
+            Assert.Equal("receipt", TopName);
+            Assert.Contains("बचत फिर्ता | 300", Screen);
+            Assert.Contains("जम्मा संकलन | 6320-87", Screen);
+            Assert.Contains("Compulsory Saving | 200", Screen);
+            // offline: the withdrawal, the deposits and the loan payment wait in the local tables for the upload
+            Assert.Equal("GS-1005|300|2|0", Scalar(Db, "SELECT group_concat(ACCOUNTNO||'|'||AMOUNT||'|'||CENTERID||'|'||ifnull(post,0), ', ') FROM TBL_OFFLINE_withdraw_SAVED"));
+            Assert.Equal("GS-1005|500, CS-1005|200", Scalar(Db, "SELECT group_concat(ACCOUNTNO||'|'||AMOUNT, ', ') FROM TBL_OFFLINE_SAVINGDETAILS_SAVED"));
+            Assert.Equal(5920.87, Convert.ToDouble(Scalar(Db, "SELECT PRINCIPAL+INTEREST+FINE+PPC FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1005' AND post=0")), 2);
+            Assert.Equal("10700", Convert.ToString(Scalar(Db, "SELECT BALANCE FROM TBL_OFFLINE_SAVING_OD WHERE ACNO='GS-1005'")));
+        }
+    }
+}
