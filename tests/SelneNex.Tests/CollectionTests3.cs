@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace SelneNex.Tests
@@ -10,26 +8,10 @@ namespace SelneNex.Tests
     {
         public CollectionTests3(ServerFixture server) : base(server) { }
 
-        string Db => Path.Combine(DataDir, "MFMOBILE.db");
-
-        static object Scalar(string db, string sql)
+        /// Sync All of the first meeting date, then back on the login screen.
+        void SyncAllToLogin()
         {
-            using (var c = new SqliteConnection("Data Source=" + db + ";Version=3;"))
-            {
-                c.Open();
-                using (var cmd = c.CreateCommand()) { cmd.CommandText = sql; return cmd.ExecuteScalar(); }
-            }
-        }
-
-        /// Online login and Sync All of the first meeting date (as OfflineTests does); ends on the login screen.
-        void SyncAll()
-        {
-            Login("ram", "ram123");
-            Device.Menu("SyncAll");
-            Device.Select("spinnerCenter", 0);
-            Device.Click("imageViewSync");
-            for (int i = 0; i < 150 && !(Device.OpenDialog is Android.App.AlertDialog d && !(d is Android.App.ProgressDialog)); i++) System.Threading.Thread.Sleep(100);
-            Device.Idle();
+            SyncAll();
             Device.Dialog("Yes");
             Device.Back();
         }
@@ -37,11 +19,8 @@ namespace SelneNex.Tests
         /// Sync All, then the offline login (as CollectionTests does): the offline paths leave the server's loans as they are.
         void SyncAllAndLoginOffline()
         {
-            SyncAll();
-            Device.Network(false);
-            Device.Type("etUserName", "ram");
-            Device.Type("etPassWord", "ram123");
-            Device.Click("btnlofflogin");
+            SyncAllToLogin();
+            OfflineLogin("ram", "ram123");
             Assert.Equal("MainActivity", TopName);
         }
 
@@ -58,7 +37,7 @@ namespace SelneNex.Tests
         [Fact]
         public void DailySavingByTypesSavesTheCollection()
         {
-            SyncAll();
+            SyncAllToLogin();
             Login("ram", "ram123");
             Device.Menu("Daily Saving");
             Device.Type("etDailySavingSearch", "Maya");
@@ -71,13 +50,13 @@ namespace SelneNex.Tests
             Assert.Equal("DailySavingByTypes", TopName);
             var acc = Device.Find<Android.Widget.TextView>("lbl_Acc_no").Text;
             Assert.StartsWith("DS-", acc);
-            int before = Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='" + acc + "' AND Cr=75"));
+            int before = Convert.ToInt32(ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No=@p0 AND Cr=75", acc));
             Device.Type("txt_Amt", "75");
             Device.Click("txtSubmit");
             Assert.Equal("75", Device.Find<Android.Widget.TextView>("txtTotal").Text);
             Device.Click("btnSave");
             Assert.Equal("DailySaving", TopName);
-            Assert.Equal(before + 1, Convert.ToInt32(Scalar(Server.Database, "SELECT COUNT(*) FROM SavingTxn WHERE Account_No='" + acc + "' AND Cr=75 AND Txn_Date='2026-12-13'")));
+            Assert.Equal(before + 1, Convert.ToInt32(ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No=@p0 AND Cr=75 AND Txn_Date='2026-12-13'", acc)));
         }
 
         [Fact]
@@ -130,10 +109,10 @@ namespace SelneNex.Tests
             Assert.Contains("जम्मा संकलन | 6320-87", Screen);
             Assert.Contains("Compulsory Saving | 200", Screen);
             // offline: the withdrawal, the deposits and the loan payment wait in the local tables for the upload
-            Assert.Equal("GS-1005|300|2|0", Scalar(Db, "SELECT group_concat(ACCOUNTNO||'|'||AMOUNT||'|'||CENTERID||'|'||ifnull(post,0), ', ') FROM TBL_OFFLINE_withdraw_SAVED"));
-            Assert.Equal("GS-1005|500, CS-1005|200", Scalar(Db, "SELECT group_concat(ACCOUNTNO||'|'||AMOUNT, ', ') FROM TBL_OFFLINE_SAVINGDETAILS_SAVED"));
-            Assert.Equal(5920.87, Convert.ToDouble(Scalar(Db, "SELECT PRINCIPAL+INTEREST+FINE+PPC FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1005' AND post=0")), 2);
-            Assert.Equal("10700", Convert.ToString(Scalar(Db, "SELECT BALANCE FROM TBL_OFFLINE_SAVING_OD WHERE ACNO='GS-1005'")));
+            Assert.Equal("GS-1005|300|2|0", LocalScalar("SELECT group_concat(ACCOUNTNO||'|'||AMOUNT||'|'||CENTERID||'|'||ifnull(post,0), ', ') FROM TBL_OFFLINE_withdraw_SAVED"));
+            Assert.Equal("GS-1005|500, CS-1005|200", LocalScalar("SELECT group_concat(ACCOUNTNO||'|'||AMOUNT, ', ') FROM TBL_OFFLINE_SAVINGDETAILS_SAVED"));
+            Assert.Equal(5920.87, Convert.ToDouble(LocalScalar("SELECT PRINCIPAL+INTEREST+FINE+PPC FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1005' AND post=0")), 2);
+            Assert.Equal("10700", Convert.ToString(LocalScalar("SELECT BALANCE FROM TBL_OFFLINE_SAVING_OD WHERE ACNO='GS-1005'")));
         }
     }
 }
