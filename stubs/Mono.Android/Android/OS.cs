@@ -36,11 +36,6 @@ namespace Android.OS
         public Message ObtainMessage(int what) => new Message { Target = this, What = what };
         public Message ObtainMessage(int what, Java.Lang.Object obj) => new Message { Target = this, What = what, Obj = obj };
         public bool Post(Action action) { Device.Current.Post(action); return true; }
-        public bool PostDelayed(Action action, long delayMillis)
-        {
-            var t = new System.Threading.Timer(_ => Device.Current.Post(action));
-            t.Change(delayMillis, System.Threading.Timeout.Infinite);
-            return true;
-        }
+        public bool PostDelayed(Action action, long delayMillis) { Device.Current.PostAfter(action, delayMillis); return true; }
     }
 }

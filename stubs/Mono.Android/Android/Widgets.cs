@@ -226,7 +226,8 @@ namespace Android.Widget
             Relayout();
             selected = -1;
             if (this is AbsSpinner && adapter != null && adapter.Count > 0)
-                Device.Current.Post(() => { if (RawAdapter == adapter && selected < 0) SetSelection(0); });
+                // As Android does at the next layout pass, a frame later: after what the caller queues right after setting the adapter.
+                Device.Current.PostAfter(() => { if (RawAdapter == adapter && selected < 0) SetSelection(0); }, 20);
         }
 
         internal virtual void Relayout()

@@ -133,6 +133,15 @@ namespace StandIn
         /// <summary>Queues an action on the UI thread (RunOnUiThread, Handler.Post, a view's Post).</summary>
         public void Post(Action action) { lastActivity = DateTime.UtcNow; try { queue.Add(action); } catch (InvalidOperationException) { } }
 
+        int delayed;
+
+        /// <summary>Queues an action on the UI thread after a delay (a frame for layout work, Handler.PostDelayed).</summary>
+        public void PostAfter(Action action, long delayMillis)
+        {
+            Interlocked.Increment(ref delayed);
+            System.Threading.Tasks.Task.Delay(TimeSpan.FromMilliseconds(delayMillis)).ContinueWith(_ => { Post(action); Interlocked.Decrement(ref delayed); });
+        }
+
         /// <summary>Runs an action on the UI thread and waits for it; an exception it throws is the app's crash.</summary>
         public void Run(Action action)
         {
@@ -154,7 +163,7 @@ namespace StandIn
             {
                 bool progress;
                 lock (dialogs) progress = dialogs.Any(d => d is ProgressDialog);
-                if (queue.Count == 0 && busy == 0 && !progress && (DateTime.UtcNow - lastActivity).TotalMilliseconds > 150)
+                if (queue.Count == 0 && busy == 0 && delayed == 0 && !progress && (DateTime.UtcNow - lastActivity).TotalMilliseconds > 150)
                     return true;
                 Thread.Sleep(20);
             }
