@@ -197,9 +197,9 @@ namespace SelneNex
                     {
                         if (adapter.Count > 0)
                         {
-                            // Month and year come from the OpDate split above, and the full OpDate
-                            // is also passed, both parsed and as text.
-                            returnvalue = service.SaveSavingCollection(branchId, true, collection, opId.ToString(), month, year, Convert.ToDateTime(opDate), true, opDate, "");
+                            // Month and year come from the OpDate split above; the OpDate is also
+                            // passed parsed, and the meeting date is its Nepali date.
+                            returnvalue = service.SaveSavingCollection(branchId, true, collection, opId.ToString(), month, year, Convert.ToDateTime(opDate), true, Classes.NepaliEnglishConverter.ConvertEToN(Convert.ToDateTime(opDate)), "");
                         }
                     }
                     catch (Exception ex)

@@ -77,13 +77,17 @@ namespace SelneNex
                 string memId = membernameId.Text;
                prefEditor.PutString("MemberId", memId);
                 prefEditor.PutString("MemberName", mName);
+                prefEditor.PutString("Center", "0");
+                prefEditor.PutString("Group", "0");
+                prefEditor.PutString("Groupcode", "IND");
+                prefEditor.PutString("Id", "1");
               
                 
                 var loan_saving_page = new Intent(this, typeof(IndividualCollActivity));
                 StartActivity(loan_saving_page);
                 // Apply updates the in-memory preferences at once and writes to disk in the
                 // background. The next screen is only created after this handler returns, so it
-                // can read both keys.
+                // can read the keys.
                 prefEditor.Apply();
             };
             var branch = FindViewById<TextView>(Resource.Id.txtbranch);

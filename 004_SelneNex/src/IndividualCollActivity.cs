@@ -515,10 +515,10 @@ namespace SelneNex
 
                         decimal individualpaidamt = Decimal.Parse(individualpaidam.Text);
 
-                        // When the paid amount already equals fine + principal + interest, the
-                        // row's split is kept as is. Any other amount is re-split, fine first,
+                        // When the paid amount already equals fine + principal + ODP + interest,
+                        // the row's split is kept as is. Any other amount is re-split, fine first,
                         // then PPC, interest and principal.
-                        if (Decimal.Parse(tv_Installment.Text) == Decimal.Parse(etFINe.Text) + Decimal.Parse(etPrincipal.Text) + Decimal.Parse(etInterest.Text))
+                        if (Decimal.Parse(tv_Installment.Text) == Decimal.Parse(etFINe.Text) + Decimal.Parse(etPrincipal.Text) + Decimal.Parse(((TextView)childView.FindViewById(Resource.Id.ODP)).Text) + Decimal.Parse(etInterest.Text))
                         {
 
                         }
@@ -849,7 +849,7 @@ namespace SelneNex
                                         string Balance = tv_balance.Text;
                                         decimal individualpaidamt = Decimal.Parse(individualpaidam.Text);
 
-                                        if (Decimal.Parse(tv_Installment.Text) == Decimal.Parse(etFINe.Text) + Decimal.Parse(etPrincipal.Text) + Decimal.Parse(etInterest.Text))
+                                        if (Decimal.Parse(tv_Installment.Text) == Decimal.Parse(etFINe.Text) + Decimal.Parse(etPrincipal.Text) + Decimal.Parse(((TextView)childView.FindViewById(Resource.Id.ODP)).Text) + Decimal.Parse(etInterest.Text))
                                         {
 
                                         }

@@ -603,7 +603,7 @@ namespace SelneNex
                                     // generated web-service proxy uses to mark each value as
                                     // specified.
                                     if (isOffline == 0)
-                                        message = service.SaveLoanCollection(1, true,branchId,true,xml, userId,true, Convert.ToDateTime(opDate), true, Convert.ToDateTime(opDate).ToString(), etValueDate.Text, "Loan Paid from Mobile Collection", "", spinnerCenter.SelectedItemId, true, Logitude);
+                                        message = service.SaveLoanCollection(1, true,branchId,true,xml, userId,true, Convert.ToDateTime(opDate), true, etMeetingDate.Text, etValueDate.Text, "Loan Paid from Mobile Collection", "", spinnerCenter.SelectedItemId, true, Logitude);
                                 }
 
                             }

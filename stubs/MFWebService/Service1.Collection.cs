@@ -92,17 +92,18 @@ public partial class Service1
             int days = r.I("InstDays"), calTyp = r.I("L_CalTyp");
             var sched = Schedule(amount, (double)r.M("Rate"), r.I("Installments"), days, DateTime.Parse(r.S("DisbursedOn")), calTyp);
             var today = DateTime.Parse(r.S("OpDate"));
-            var passed = sched.Where(s => s.PayDate <= today).ToList();
+            // ODP: the arrears of the instalments due before the working date; Principal: this instalment's principal
+            var passed = sched.Where(s => s.PayDate < today).ToList();
             decimal scheduledBalance = passed.Count == 0 ? amount : passed[^1].Due;
             var next = sched.FirstOrDefault(s => s.PayDate >= today) ?? sched[^1];
-            decimal principal = Math.Max(0, balance - next.Due);
-            decimal interest = balance <= 0 ? 0 : Math.Round(calTyp == 1 ? next.Interest : balance * (decimal)PeriodRate((double)r.M("Rate"), days), 2);
             decimal odp = balance - scheduledBalance >= 1 ? balance - scheduledBalance : 0;
+            decimal principal = Math.Max(0, balance - odp - next.Due);
+            decimal interest = balance <= 0 ? 0 : Math.Round(calTyp == 1 ? next.Interest : balance * (decimal)PeriodRate((double)r.M("Rate"), days), 2);
             return new LoanCollection
             {
                 AccId = r.I("Acc_Id"), Balance = balance, CenterId = r.I("Center_Id"), GroupCode = r.S("GroupCode"), GroupId = r.I("Group_Id"),
                 LoanNo = r.S("Loan_No"), LoanType = r.S("LoanType"), MemberId = r.S("Mem_Id"), MemberName = r.S("MemberName"), DATE = r.S("DisbursedOn"),
-                ISsuedAmount = amount, ISsuedAmount1 = amount.ToString("0.00", CultureInfo.InvariantCulture), Installment = sched[0].Emi,
+                ISsuedAmount = amount, ISsuedAmount1 = amount.ToString("0.00", CultureInfo.InvariantCulture), Installment = principal + odp + interest,
                 Principal = principal, Interest = interest, ODP = odp, FINE = 0, PPC = 0, Due = principal + interest,
                 Remaining = sched.Count(s => s.Due < balance + 0.005m && s.Principal > 0), balance1 = balance.ToString("0.00", CultureInfo.InvariantCulture),
                 principal1 = principal.ToString("0.00", CultureInfo.InvariantCulture), interest1 = interest.ToString("0.00", CultureInfo.InvariantCulture),

@@ -34,8 +34,8 @@ public partial class Service1
             r => new Center { CenterId = r.I("Center_Id"), CenterName = r.S("CenterName") }, "@b", SanchalakId, "@u", UserId).ToArray();
 
     public Items<Group> GetGroups(int officeId, long CenterID) =>
-        Db.List("SELECT Group_Id, GroupName FROM [Group] WHERE Center_Id = @c AND (Branch_Id = @b OR @b <= 0) ORDER BY GroupCode, Group_Id",
-            r => new Group { GroupId = r.I("Group_Id"), GroupName = r.S("GroupName") }, "@c", CenterID, "@b", officeId).ToArray();
+        Db.List("SELECT Group_Id, GroupCode FROM [Group] WHERE Center_Id = @c AND (Branch_Id = @b OR @b <= 0) ORDER BY GroupCode, Group_Id",
+            r => new Group { GroupId = r.I("Group_Id"), GroupName = r.S("GroupCode") }, "@c", CenterID, "@b", officeId).ToArray();
 
     const string VdcOfDistrict = "FROM Vdc v JOIN District d ON d.Code = v.District_Code WHERE CAST(d.Code AS TEXT) = @d OR d.District = @d ORDER BY v.Vdc_Id";
 
@@ -103,7 +103,7 @@ public partial class Service1
                 IFNULL(@date, (SELECT OpDate FROM Branch WHERE Branch_Id = @branch)), @gender, @occ, @marital, @pdist, @ppal, @pward, @ploc, @tdist, @tpal, @tward,
                 @tloc, @email, @sub, @hcit, @hdate, @hdist, @voter, @vdate, @pov, @fam, @mreg, @mdate, @mvdc, @by)", ps);
             mem = Convert.ToInt64(Db.Scalar(c, t, "SELECT last_insert_rowid()"));
-            Db.Exec(c, t, "UPDATE Member SET Member_No = 'M-' || Mem_Id WHERE Mem_Id = @m", "@m", mem);
+            Db.Exec(c, t, "UPDATE Member SET Member_No = Mem_Id WHERE Mem_Id = @m", "@m", mem);
         }
         Db.Exec(c, t, @"INSERT INTO Nominee (Mem_Id, nrelation, ncitizenno, createddate, nfirstname, nbirthdate, nissueplace, nperadress, ntempadress)
             VALUES (@m, @r, @c, @d, @f, @b, @i, @p, @t)", "@m", mem, "@r", nRelation, "@c", nCitizenNo, "@d", createddate, "@f", nFirstName, "@b", nBirthDate,

@@ -122,6 +122,14 @@ namespace SelneNex.Tests
             Device.Idle();
         }
 
+        /// Sync All of the first meeting date, then back on the login screen.
+        protected void SyncAllToLogin()
+        {
+            SyncAll();
+            Device.Dialog("Yes");
+            Device.Back();
+        }
+
         /// <summary>The device's local database (the app's Personal folder is linked to DataDir).</summary>
         protected string LocalDb => Path.Combine(DataDir, "MFMOBILE.db");
 

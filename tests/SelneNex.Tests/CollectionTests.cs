@@ -7,12 +7,7 @@ namespace SelneNex.Tests
     {
         public CollectionTests(ServerFixture server) : base(server) { }
 
-        /// The local receipt tables as offlineSy creates them (the online screens write the receipt there).
-        void ReceiptTables() => LocalScalar("CREATE TABLE IF NOT EXISTS receipt(header ntext, amount ntext,bal ntext);" +
-            "CREATE TABLE IF NOT EXISTS reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
-            "CREATE TABLE IF NOT EXISTS TBL_OFFLINE_individual_report (CENTERID INTEGER,GROUPID INTEGER,memberId ntext,Name ntext,Amount ntext)");
-
-        const string SavedToday = "SELECT (SELECT COUNT(*) FROM SavingTxn WHERE Account_No LIKE '%-1002' AND Txn_Date='2026-12-13' AND Remarks LIKE '%Mobile%')";
+        const string SavedToday = "SELECT (SELECT COUNT(*) FROM SavingTxn WHERE Account_No LIKE '%-1001' AND Txn_Date='2026-12-13' AND Remarks LIKE '%Mobile%')";
 
         void OpenTile(int tile, string screen)
         {
@@ -25,8 +20,9 @@ namespace SelneNex.Tests
         [Fact]
         public void SavingCollectionIsCommittedOnlineAndShowsTheReceipt()
         {
-            ReceiptTables();
+            SyncAllToLogin();
             OpenTile(3, "SavingCollActivity");
+            Device.Select("spinnerSavingType", 2);
             Device.Click("textViewLoad");
             Assert.Contains("GS-1001", Screen);
             Device.Item("gridViewSaving", 0);
@@ -44,23 +40,28 @@ namespace SelneNex.Tests
         [Fact]
         public void LoanCollectionIsCommittedOnline()
         {
-            ReceiptTables();
+            SyncAllToLogin();
             OpenTile(4, "LoanCollActivity");
+            Device.Select("spinner2", 1);
             Device.Click("TextView16");
-            Assert.Contains("LN-1001", Screen);
+            Assert.Contains("LN1003", Screen);
             Device.Click("textView13");
-            Assert.Equal("5415.50", Device.Find<Android.Widget.TextView>("btnAmount").Text);
+            string Cell(string id) => Device.Find<Android.Widget.TextView>(id).Text;
+            // the row collects this instalment's principal, the arrears (MemberId) and the interest
+            decimal shown = decimal.Parse(Cell("btnAmount"));
+            Assert.Equal(decimal.Parse(Cell("textView8")) + decimal.Parse(Cell("MemberId")) + decimal.Parse(Cell("textView9")), shown);
+            long last = System.Convert.ToInt64(ServerScalar("SELECT IFNULL(MAX(Txn_Id), 0) FROM LoanTxn"));
             Device.Click("btnSave");
             Assert.Contains("Transaction Committed Sucessfully", Screen);
             Device.Dialog("OK");
             Assert.Equal("receipt", TopName);
-            Assert.True(System.Convert.ToInt32(ServerScalar("SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN-1001' AND Txn_Date='2026-12-13' AND Remarks='Loan Paid from Mobile Collection'")) >= 1);
+            // the untouched row posts what it shows, on the Nepali working date that the day's reports ask for
+            Assert.Equal(shown, System.Convert.ToDecimal(ServerScalar("SELECT SUM(Principal + Interest) FROM LoanTxn WHERE Txn_Id > @p0 AND Loan_No='LN1003' AND Nep_Date='2083/08/27'", last)));
         }
 
         [Fact]
         public void SavingWithTotalZeroIsRefused()
         {
-            ReceiptTables();
             OpenTile(3, "SavingCollActivity");
             Device.Click("button1");
             Device.Dialog("yes");
@@ -71,8 +72,9 @@ namespace SelneNex.Tests
         [Fact]
         public void ReceiptPrintsTheTotalInWords()
         {
-            ReceiptTables();
+            SyncAllToLogin();
             OpenTile(3, "SavingCollActivity");
+            Device.Select("spinnerSavingType", 2);
             Device.Click("textViewLoad");
             Device.Click("textView6");
             Device.Click("button1");
@@ -87,22 +89,27 @@ namespace SelneNex.Tests
         [Fact]
         public void MemberListOpensTheIndividualCollectionWhichSavesTheDeposits()
         {
-            ReceiptTables();
+            SyncAllToLogin();
             OpenTile(2, "AdvancedListActivity");
             Device.Click("btncontinue");
             Assert.Contains("Maya Devi Karki", Screen);
-            Device.Item("gvActualAbpls", 1);
+            Device.Item("gvActualAbpls", 0);
             Assert.Equal("IndividualCollActivity", TopName);
-            Assert.Contains("CS-1002", Screen);
+            Assert.Contains("CS-1001", Screen);
             int saved = System.Convert.ToInt32(ServerScalar(SavedToday));
             Device.Click("btntotal1");
-            Assert.Equal("750", Device.Find<Android.Widget.TextView>("btntotal").Text);
-            Device.Type("alertTotalshare", "750");
+            string total = Device.Find<Android.Widget.TextView>("btntotal").Text;
+            Device.Type("alertTotalshare", total);
             Device.Click("btnRun1");
             Device.Click("btnRun");
             Device.Dialog("YES ");
-            Assert.Contains("CS-1002", Screen);
+            Device.Dialog("YES");
+            Assert.Equal("receipt", TopName);
             Assert.Equal(saved + 3, System.Convert.ToInt32(ServerScalar(SavedToday)));
+            // the total line (the group is its code) and the loan's balance as the server keeps it
+            var screen = Screen;
+            Assert.Contains(" जम्मा संकलन | " + total.Replace('.', '-'), screen);
+            Assert.Contains("| " + System.Convert.ToDecimal(ServerScalar("SELECT Balance FROM LoanAccount WHERE Loan_No='LN1001'")).ToString("0.00").Replace('.', '-'), screen);
         }
 
         /// Sync All of the first meeting date, back to the login screen, then the offline login and the tile.
@@ -123,6 +130,7 @@ namespace SelneNex.Tests
         {
             OpenTileOffline(3, "SavingCollActivity");
             Device.Select("spinnerCenter", 1);
+            Device.Select("spinnerSavingType", 2);
             Device.Click("textViewLoad");
             Assert.Contains("GS-1005", Screen);
             Device.Item("gridViewSaving", 0);
@@ -132,7 +140,7 @@ namespace SelneNex.Tests
             Device.Click("button1");
             Device.Dialog("yes");
             Assert.Equal("receipt", TopName);
-            Assert.Equal("2|3|1|General Saving|Laxmi Adhikari|700|12/13/2026|0", LocalScalar(SavedSaving));
+            Assert.Equal("2|3|38|General Saving|Laxmi Adhikari|700|12/13/2026|0", LocalScalar(SavedSaving));
         }
 
         [Fact]
@@ -142,7 +150,7 @@ namespace SelneNex.Tests
             Device.Select("spinner1", 1);
             Device.Select("spinner4", 1);
             Device.Click("TextView16");
-            Assert.Contains("LN-1005", Screen);
+            Assert.Contains("LN1005", Screen);
             Device.Item("gvLoanList", 0);
             Device.Type("editTextDialogUserInput", "3000");
             Device.Dialog("Okay");
@@ -151,7 +159,7 @@ namespace SelneNex.Tests
             Device.Click("btnSave");
             Device.Dialog("OK");
             Assert.Equal("receipt", TopName);
-            Assert.Equal("2|3|12|Business Loan|Laxmi Adhikari|1573.01|1426.99|2083/08/27|0", LocalScalar("SELECT CENTERID||'|'||GROUPID||'|'||ACCID||'|'||TYPES||'|'||NAME||'|'||PRINCIPAL||'|'||INTEREST||'|'||MEETINGDATE||'|'||post FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1005'"));
+            Assert.Equal("2|3|12|Business Loan|Laxmi Adhikari|1573.01|1426.99|2083/08/27|0", LocalScalar("SELECT CENTERID||'|'||GROUPID||'|'||ACCID||'|'||TYPES||'|'||NAME||'|'||PRINCIPAL||'|'||INTEREST||'|'||MEETINGDATE||'|'||post FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN1005'"));
         }
     }
 }

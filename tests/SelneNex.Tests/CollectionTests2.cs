@@ -8,12 +8,13 @@ namespace SelneNex.Tests
     {
         public CollectionTests2(ServerFixture server) : base(server) { }
 
-        /// <summary>Home tile 5 (बचत फिर्ता), center 1, General Saving, load the accounts.</summary>
+        /// <summary>Home tile 5 (बचत फिर्ता), center 1, General Saving (the third product), load the accounts.</summary>
         void OpenBulkWithdrawal()
         {
             Login("ram", "ram123");
             Device.Item("gridHome", 5);
             Assert.Equal("BulkWithDraw1", TopName);
+            Device.Select("spinnerSavingType", 2);
             Device.Click("textView41");
         }
 
@@ -54,14 +55,23 @@ namespace SelneNex.Tests
         }
 
         [Fact]
-        public void IndividualMemberListOpensTheCollection()
+        public void IndividualMemberListOpensTheCollectionWhichSavesTheDeposits()
         {
+            SyncAllToLogin();
             Login("ram", "ram123");
             Device.Menu("Individual");
             Assert.Equal("Individual_1", TopName);
             Assert.Contains("Gita", Screen);
-            Device.Item("gvSavingList", 0);
+            Device.Item("gvSavingList", 1);
             Assert.Equal("IndividualCollActivity", TopName);
+            long saved = Convert.ToInt64(ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No LIKE '%-1002'"));
+            Device.Click("btntotal1");
+            Device.Type("alertTotalshare", Device.Find<Android.Widget.TextView>("btntotal").Text);
+            Device.Click("btnRun1");
+            Device.Click("btnRun");
+            Device.Dialog("YES ");
+            // posted as an individual member's collection (center and group "0", group code "IND")
+            Assert.Equal(saved + 3, Convert.ToInt64(ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No LIKE '%-1002'")));
         }
 
         [Fact]

@@ -8,14 +8,6 @@ namespace SelneNex.Tests
     {
         public CollectionTests3(ServerFixture server) : base(server) { }
 
-        /// Sync All of the first meeting date, then back on the login screen.
-        void SyncAllToLogin()
-        {
-            SyncAll();
-            Device.Dialog("Yes");
-            Device.Back();
-        }
-
         /// Sync All, then the offline login (as CollectionTests does): the offline paths leave the server's loans as they are.
         void SyncAllAndLoginOffline()
         {
@@ -43,6 +35,7 @@ namespace SelneNex.Tests
             Device.Type("etDailySavingSearch", "Maya");
             Assert.Contains("Maya Devi Karki", Screen);
             Device.Item("dailySavingList", 0);
+            Assert.Contains("GS-1002", Screen);
             Device.Click("button11");
             Device.Click("btnPrevious");
             Assert.Equal("MainActivity", TopName);
@@ -56,7 +49,7 @@ namespace SelneNex.Tests
             Assert.Equal("75", Device.Find<Android.Widget.TextView>("txtTotal").Text);
             Device.Click("btnSave");
             Assert.Equal("DailySaving", TopName);
-            Assert.Equal(before + 1, Convert.ToInt32(ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No=@p0 AND Cr=75 AND Txn_Date='2026-12-13'", acc)));
+            Assert.Equal(before + 1, Convert.ToInt32(ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No=@p0 AND Cr=75 AND Txn_Date='2026-12-13' AND Nep_Date='2083/08/27'", acc)));
         }
 
         [Fact]
@@ -85,33 +78,31 @@ namespace SelneNex.Tests
         public void OverduePaymentWithdrawsSavingToPayTheLoan()
         {
             SyncAllAndLoginOffline();
-            // the office's withdrawable saving product (SUBACTIVITY sets 38, a product the seed has not): General Saving
-            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("Accid", 1).Apply());
             Device.Item("gridHome", 6);
             Assert.Equal("LoanOverDue", TopName);
             Device.Item("gvDetailsx", RowOf("gvDetailsx", "Laxmi Adhikari"));
             Assert.Equal("ODPAYMENT", TopName);
-            Assert.Contains("LN-1005", Screen);
+            Assert.Contains("LN1005", Screen);
             Device.Check("checkBox1");
             Device.Item("gayanTextView4", 0);
             Device.Type("inputfromdialog11", "300");
             Device.Dialog("Okay");
             Device.Click("textView2");
-            // savings 500 + 200, loan 5920.87, less the withdrawal of 300
-            Assert.Equal("6320.87", Device.Find<Android.Widget.TextView>("totalview").Text);
-            Device.Type("fineamountTextView7", "6320.87");
+            // savings 500 + 200, loan 5898.37, less the withdrawal of 300
+            Assert.Equal("6298.37", Device.Find<Android.Widget.TextView>("totalview").Text);
+            Device.Type("fineamountTextView7", "6298.37");
             Device.Click("textView5");
             Device.Click("savedata");
             Device.Dialog("YES ");
             Device.Dialog("YES");
             Assert.Equal("receipt", TopName);
             Assert.Contains("बचत फिर्ता | 300", Screen);
-            Assert.Contains("जम्मा संकलन | 6320-87", Screen);
+            Assert.Contains("जम्मा संकलन | 6298-37", Screen);
             Assert.Contains("Compulsory Saving | 200", Screen);
             // offline: the withdrawal, the deposits and the loan payment wait in the local tables for the upload
             Assert.Equal("GS-1005|300|2|0", LocalScalar("SELECT group_concat(ACCOUNTNO||'|'||AMOUNT||'|'||CENTERID||'|'||ifnull(post,0), ', ') FROM TBL_OFFLINE_withdraw_SAVED"));
-            Assert.Equal("GS-1005|500, CS-1005|200", LocalScalar("SELECT group_concat(ACCOUNTNO||'|'||AMOUNT, ', ') FROM TBL_OFFLINE_SAVINGDETAILS_SAVED"));
-            Assert.Equal(5920.87, Convert.ToDouble(LocalScalar("SELECT PRINCIPAL+INTEREST+FINE+PPC FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1005' AND post=0")), 2);
+            Assert.Equal("CS-1005|200, GS-1005|500", LocalScalar("SELECT group_concat(ACCOUNTNO||'|'||AMOUNT, ', ') FROM TBL_OFFLINE_SAVINGDETAILS_SAVED"));
+            Assert.Equal(5898.37, Convert.ToDouble(LocalScalar("SELECT PRINCIPAL+INTEREST+FINE+PPC FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN1005' AND post=0")), 2);
             Assert.Equal("10700", Convert.ToString(LocalScalar("SELECT BALANCE FROM TBL_OFFLINE_SAVING_OD WHERE ACNO='GS-1005'")));
         }
     }

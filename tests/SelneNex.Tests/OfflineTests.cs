@@ -75,8 +75,8 @@ namespace SelneNex.Tests
         void SaveOfflineCollections()
         {
             LocalScalar(@"INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES,CENTERID,BRANCHID,Id,GROUPID,NAME,GROUPCODE,ACCID,LOANNO,PRINCIPAL,FINE,PPC,ODP,INTEREST,OPDATE,VALUEDATE,MEETINGDATE,post,gps,time)
-                VALUES ('General Loan',1,1,'1001',1,'Gita Tamang','01',11,'LN-1001',4781,0,0,0,634,'12/13/2026','2083/08/27','2083/08/27',0,'(,)','10:00'),
-                       ('General Loan',1,1,'1003',2,'Sabitri Magar','02',11,'LN-1003',3149,0,0,0,461,'12/13/2026','2083/08/27','2083/08/27',0,'(,)','10:05');
+                VALUES ('General Loan',1,1,'1001',1,'Gita Tamang','01',11,'LN1001',4781,0,0,0,634,'12/13/2026','2083/08/27','2083/08/27',0,'(,)','10:00'),
+                       ('General Loan',1,1,'1003',2,'Sabitri Magar','02',11,'LN1003',3149,0,0,0,461,'12/13/2026','2083/08/27','2083/08/27',0,'(,)','10:05');
                 INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED (CENTERID,BRANCHID,GROUPID,GROUPCODE,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,BALANCE,AMOUNT,MeetingDate,post,gps,time)
                 VALUES (1,1,1,'01','General Saving',1,'1001','GS-1001','Gita Tamang',6500,500,'2083/08/27',0,'(,)','10:00');
                 INSERT INTO TBL_OFFLINE_withdraw_SAVED (CENTERID,BRANCHID,GROUPID,GROUPCODE,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,BALANCE,AMOUNT,MeetingDate,post,gps,time)
@@ -109,7 +109,7 @@ namespace SelneNex.Tests
             long loans = ServerCount("SELECT COUNT(*) FROM LoanTxn"), savings = ServerCount("SELECT COUNT(*) FROM SavingTxn");
             PostOffline("ram123");
             Assert.Equal(loans + 2, ServerCount("SELECT COUNT(*) FROM LoanTxn"));
-            Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN-1001' AND Principal=4781 AND Interest=634 AND Center_Id=1"));
+            Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN1001' AND Principal=4781 AND Interest=634 AND Center_Id=1"));
             Assert.Equal(savings + 2, ServerCount("SELECT COUNT(*) FROM SavingTxn"));
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1001' AND Cr=500 AND Nep_Date='2083/08/27'"));
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1003' AND Dr=300 AND Center_Id=1"));
@@ -119,7 +119,7 @@ namespace SelneNex.Tests
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM [Group] WHERE GroupName='Makhamali Group' AND Center_Id=1"));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM TBL_OFFLINE_GROUP_NEW"));
             var log = Path.Combine(DataDir, "sdcard", "Melletia");
-            Assert.Contains(Directory.GetFiles(log, "*.txt"), f => File.ReadAllText(f).Contains("Loan POST :") && File.ReadAllText(f).Contains("LN-1001"));
+            Assert.Contains(Directory.GetFiles(log, "*.txt"), f => File.ReadAllText(f).Contains("Loan POST :") && File.ReadAllText(f).Contains("LN1001"));
             // a second post sends nothing again
             Device.Back();
             PostOffline("ram123");
@@ -173,7 +173,7 @@ namespace SelneNex.Tests
             SaveOfflineCollections();
             Device.Menu("EditLoan");
             Assert.Equal("EditloanActivity", TopName);
-            Device.Type("editText1", "LN-1003");
+            Device.Type("editText1", "LN1003");
             Device.Click("btnSearch");
             var screen = Screen;
             Assert.Contains("Name TextView \"Sabitri Magar\"", screen);
@@ -181,8 +181,8 @@ namespace SelneNex.Tests
             Device.Type("editText", "3000");
             Device.Click("btnSave");
             Device.Dialog("Yes");
-            Assert.Equal(3000, System.Convert.ToInt64(LocalScalar("SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1003'")));
-            Assert.Equal(4781, System.Convert.ToInt64(LocalScalar("SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN-1001'")));
+            Assert.Equal(3000, System.Convert.ToInt64(LocalScalar("SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN1003'")));
+            Assert.Equal(4781, System.Convert.ToInt64(LocalScalar("SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN1001'")));
         }
 
         [Fact]
@@ -206,7 +206,7 @@ namespace SelneNex.Tests
             var screen = Screen;
             Assert.Contains("gvSavingReport GridView (2)", screen);
             Assert.Contains("General Saving | GS-1001 | 500", screen);
-            Assert.Contains("General Loan | LN-1001 | 5415", screen);
+            Assert.Contains("General Loan | LN1001 | 5415", screen);
         }
     }
 }

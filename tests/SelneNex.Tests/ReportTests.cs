@@ -99,7 +99,7 @@ namespace SelneNex.Tests
         {
             OpenMemberStatements();
             Assert.Contains("GS-1001", Screen);
-            Device.Item("gridview_dataList_savingList", 0);
+            Device.Item("gridview_dataList_savingList", 2);
             Device.Idle();
             Assert.Equal("accountStatement", TopName);
             var screen = Screen;
@@ -117,7 +117,7 @@ namespace SelneNex.Tests
         public void LoanStatementShowsTheRepayments()
         {
             OpenMemberStatements();
-            Assert.Contains("LN-1001", Screen);
+            Assert.Contains("LN1001", Screen);
             Device.Item("gridview_dataList_loanList", 0);
             Device.Dialog("LoanStatement");
             Device.Idle();
@@ -144,7 +144,7 @@ namespace SelneNex.Tests
         {
             SyncAll();
             // What an earlier offline loan collection saves.
-            LocalScalar("INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES, CENTERID, BRANCHID, Id, NAME, LOANNO, PRINCIPAL, INTEREST) VALUES ('General Loan', 1, 1, '1001', 'Gita Tamang', 'LN-1001', 4781, 633)");
+            LocalScalar("INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES, CENTERID, BRANCHID, Id, NAME, LOANNO, PRINCIPAL, INTEREST) VALUES ('General Loan', 1, 1, '1001', 'Gita Tamang', 'LN1001', 4781, 633)");
             Device.Back();
             Login("ram", "ram123");
             Device.Menu("Center Report Offline");
@@ -159,7 +159,7 @@ namespace SelneNex.Tests
         {
             SyncAll();
             LocalScalar(@"INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES,CENTERID,BRANCHID,Id,GROUPID,NAME,LOANNO,PRINCIPAL,FINE,PPC,ODP,INTEREST,post)
-                    VALUES ('General Loan',1,1,'1001',1,'Gita Tamang','LN-1001',4781,0,0,0,634,0), ('General Loan',1,1,'1003',2,'Sabitri Magar','LN-1003',3149,0,0,0,461,0);
+                    VALUES ('General Loan',1,1,'1001',1,'Gita Tamang','LN1001',4781,0,0,0,634,0), ('General Loan',1,1,'1003',2,'Sabitri Magar','LN1003',3149,0,0,0,461,0);
                 INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED (CENTERID,BRANCHID,GROUPID,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,AMOUNT,post) VALUES (1,1,1,'General Saving',1,'1001','GS-1001','Gita Tamang',500,0);
                 INSERT INTO TBL_OFFLINE_withdraw_SAVED (CENTERID,BRANCHID,GROUPID,SAVINGTYPES,ACCID,ID,ACCOUNTNO,NAME,AMOUNT,post) VALUES (1,1,2,'General Saving',1,1003,'GS-1003','Sabitri Magar',300,0);
                 INSERT INTO reportunyc (CENTERID,GROUPID,GROUPCODE,id,name,amount,coll) VALUES (1,1,'01','1001','Gita Tamang',0,5915), (1,2,'02','1003','Sabitri Magar',0,3610), (2,3,'01','1005','Laxmi Adhikari',0,1200);
