@@ -1,6 +1,5 @@
 using System.IO;
 using System.Threading;
-using Android.Widget;
 using Xunit;
 
 namespace SelneNex.Tests
@@ -22,6 +21,16 @@ namespace SelneNex.Tests
             screen = Screen;
             Assert.Contains("meat_detail_title TextView \"नयाँ खाता\"", screen);
             Assert.DoesNotContain("meat_grid", screen);
+            Device.Back();
+            Assert.Equal("MainHelp", TopName);
+            screen = Screen;
+            Assert.Contains("meat_grid GridView (13)", screen);
+            Assert.DoesNotContain("meat_detail_title", screen);
+            Device.Item("meat_grid", 3);
+            Assert.Contains("meat_detail_title TextView \"बचत \"", Screen);
+            Device.Back();
+            Device.Back();
+            Assert.NotEqual("MainHelp", TopName);
         }
 
         [Fact]
@@ -56,15 +65,20 @@ namespace SelneNex.Tests
             var folder = Path.Combine(DataDir, "sdcard", "Pictures", "SelneNex");
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "PhotoOf_1.jpg"), "x");
-            File.WriteAllText(Path.Combine(folder, "PhotoOf_2.jpg"), "y");
             Login("ram", "ram123");
+            Device.Menu("Camera");
+            Device.Click("myButton");
+            Device.Back();
+            var photo = Path.GetFileName(Assert.Single(Directory.GetFiles(folder, "PhotoOf_*-*.jpg")));
             Device.Menu("Files");
             Assert.Equal("FilePickerActivity", TopName);
             var screen = Screen;
-            Assert.Contains("ListView (2)", screen);
+            Assert.Contains("== FilePickerActivity \"SelneNex\"", screen);
+            Assert.Contains("list ListView (2)", screen);
             Assert.Contains("PhotoOf_1.jpg", screen);
-            Assert.Contains("PhotoOf_2.jpg", screen);
-            Device.Run(() => { var list = (ListView)((Android.Views.ViewGroup)Device.Find("file_list_fragment")).GetChildAt(0); list.PerformItemClick(list.GetChildAt(1), 1, 1); });
+            Assert.Contains(photo, screen);
+            Device.Item("list", 0);
+            Device.Item("list", 1);
             Assert.Empty(Device.Errors);
             Assert.Equal("FilePickerActivity", TopName);
         }

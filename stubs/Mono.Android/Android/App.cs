@@ -55,7 +55,7 @@ namespace Android.App
         public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
         public virtual bool OnPrepareOptionsMenu(IMenu menu) => true;
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
-        public virtual void OnBackPressed() => Finish();
+        public virtual void OnBackPressed() { if (!FragmentManager.PopBackStackImmediate()) Finish(); }
         public virtual bool OnKeyDown(Keycode keyCode, KeyEvent e) { if (keyCode == Keycode.Back) OnBackPressed(); return true; }
 
         internal void Lifecycle(string step)

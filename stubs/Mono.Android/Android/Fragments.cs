@@ -40,33 +40,49 @@ namespace Android.App
         public FragmentTransaction BeginTransaction() => new FragmentTransaction(this);
         public Fragment FindFragmentById(int id) => fragments.LastOrDefault(f => f.Id == id);
         public Fragment FindFragmentByTag(string tag) => fragments.LastOrDefault(f => f.Tag == tag);
-        public bool PopBackStackImmediate() => false;
+        internal readonly Stack<System.Action> backStack = new Stack<System.Action>();
+        public bool PopBackStackImmediate() { if (backStack.Count == 0) return false; backStack.Pop()(); return true; }
 
-        internal void Place(int containerId, Fragment fragment, bool replace)
+        /// <summary>Places the fragment; returns what undoes it (a pop of the back stack): the fragment goes, the replaced ones come back.</summary>
+        internal System.Action Place(int containerId, Fragment fragment, bool replace)
         {
             var container = activity.FindViewById(containerId) as ViewGroup;
+            var replaced = replace ? fragments.Where(f => f.Id == containerId).ToList() : new List<Fragment>();
             if (replace)
             {
-                foreach (var old in fragments.Where(f => f.Id == containerId).ToList()) fragments.Remove(old);
+                foreach (var old in replaced) fragments.Remove(old);
                 container?.RemoveAllViews();
             }
             fragment.Id = containerId;
             fragments.Add(fragment);
             fragment.Attach(activity, container);
+            return () =>
+            {
+                fragments.Remove(fragment);
+                if (fragment.View != null) container?.RemoveView(fragment.View);
+                foreach (var old in replaced) { fragments.Add(old); if (old.View != null) container?.AddView(old.View); }
+            };
         }
     }
 
     public partial class FragmentTransaction : Java.Lang.Object
     {
         readonly FragmentManager manager;
-        readonly List<System.Action> steps = new List<System.Action>();
+        readonly List<System.Func<System.Action>> steps = new List<System.Func<System.Action>>();
+        bool toBackStack;
         internal FragmentTransaction(FragmentManager manager) { this.manager = manager; }
         public FragmentTransaction Replace(int containerViewId, Fragment fragment) { steps.Add(() => manager.Place(containerViewId, fragment, true)); return this; }
         public FragmentTransaction Replace(int containerViewId, Fragment fragment, string tag) { fragment.Tag = tag; return Replace(containerViewId, fragment); }
         public FragmentTransaction Add(int containerViewId, Fragment fragment) { steps.Add(() => manager.Place(containerViewId, fragment, false)); return this; }
-        public FragmentTransaction AddToBackStack(string name) => this;
+        public FragmentTransaction AddToBackStack(string name) { toBackStack = true; return this; }
         public FragmentTransaction SetTransition(int transit) => this;
-        public int Commit() { foreach (var s in steps) s(); steps.Clear(); return 0; }
+        public int Commit()
+        {
+            var undo = steps.Select(s => s()).Reverse().ToList();
+            if (toBackStack) manager.backStack.Push(() => undo.ForEach(u => u()));
+            steps.Clear();
+            return 0;
+        }
     }
 }
 

@@ -1,6 +1,6 @@
 // Stand-in of the Android pieces the file picker and the leftovers call (Mono.Android and Xamarin.Android.Support.v4):
 // Support.V4 FragmentActivity/Fragment/ListFragment, BroadcastReceiver, Android.Util.Log, BitmapFactory, Bitmap.Compress,
-// ArrayAdapter<T>.AddAll and android.R.id.text1.
+// ArrayAdapter<T>.AddAll, android.R.id.text1 and android.R.id.list.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -26,7 +26,7 @@ namespace Android.Support.V4.App
         }
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            ListView = new ListView(Activity);
+            ListView = new ListView(Activity) { Id = Android.Resource.Id.List };
             ListView.ItemClick += (s, e) => OnListItemClick(ListView, e.View, e.Position, e.Id);
             if (adapter != null) ListView.Adapter = adapter;
             return ListView;
@@ -105,6 +105,7 @@ namespace Android
         public sealed partial class Id
         {
             public const int Text1 = 16908308;
+            public const int List = 16908298;
         }
     }
 }

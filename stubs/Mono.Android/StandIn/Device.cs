@@ -180,7 +180,7 @@ namespace StandIn
                 if (Ended) return;
                 var activity = (Activity)Activator.CreateInstance(intent.Component);
                 activity.Intent = intent;
-                activity.Title = intent.Component.GetCustomAttribute<ActivityAttribute>()?.Label;
+                activity.Title = Layouts.Resolve(intent.Component.GetCustomAttribute<ActivityAttribute>()?.Label);
                 if (requestCode >= 0) { activity.resultTarget = from as Activity; activity.requestCode = requestCode; }
                 var below = Top;
                 lock (Stack) Stack.Add(activity);

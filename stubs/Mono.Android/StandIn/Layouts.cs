@@ -51,10 +51,11 @@ namespace StandIn
         }
 
         static string Unescape(string s) => s.Replace("\\'", "'").Replace("\\\"", "\"").Replace("\\n", "\n");
-        string Resolve(string value) => value != null && value.StartsWith("@string/") && strings.TryGetValue(value.Substring(8), out var s) ? s : value;
+        internal string Resolve(string value) => value != null && value.StartsWith("@string/") && strings.TryGetValue(value.Substring(8), out var s) ? s : value;
 
-        public int Id(string name) => ids.TryGetValue("Id", out var m) && m.TryGetValue(name, out var v) ? v : -1;
-        public string IdName(int id) => names.TryGetValue("Id", out var m) && m.TryGetValue(id, out var n) ? n : null;
+        // android.R.id.list (a ListFragment's list) is known as "list".
+        public int Id(string name) => ids.TryGetValue("Id", out var m) && m.TryGetValue(name, out var v) ? v : name == "list" ? Android.Resource.Id.List : -1;
+        public string IdName(int id) => names.TryGetValue("Id", out var m) && m.TryGetValue(id, out var n) ? n : id == Android.Resource.Id.List ? "list" : null;
         public string Name(string kind, int id) => names.TryGetValue(kind, out var m) && m.TryGetValue(id, out var n) ? n : null;
 
         public string GetString(int id)
