@@ -304,10 +304,9 @@ View view;
                                                 DataTable dtbl = new DataTable();
                                                 using (SqliteCommand cmd = db.CreateCommand())
                                                 {
-                                                    // Reads every saved attendance row, with no filter
-                                                    // on the centre, so rows from other centres are
-                                                    // posted too.
-                                                    cmd.CommandText = "select * from TBL_OFFLINE_Attendence_SAVED ";
+                                                    // Reads the saved attendance rows of the centre posted.
+                                                    cmd.CommandText = "select * from TBL_OFFLINE_Attendence_SAVED where CENTERID=@centerId";
+                                                    cmd.Parameters.AddWithValue("@centerId", spinnerCenter.SelectedItemId);
                                                     cmd.CommandType = CommandType.Text;
                                                     SqliteDataAdapter da = new SqliteDataAdapter(cmd);
                                                     da.Fill(dtbl);

@@ -210,7 +210,7 @@ namespace SelneNex
                             // if the 2 IDs are same, delete it.  If they are different
                             // go no further.  This will result in the new ID not being enrolled
                             // and the original one still being valid
-                            if (@byte == mFingerId)
+                            if (@byte == (byte)mFingerId)
                             {
                                 // Same ID: the old slot is removed so a re-enrolled finger
                                 // replaces its template. The scan goes on over the list fetched

@@ -246,8 +246,7 @@ namespace SelneNex
 
                                          // In offline mode, the amount is stored from
                                          // etTotalSaveAmnt and the @rate value from
-                                         // etPrinciMonAmnt. Online, only etPrinciMonAmnt is sent
-                                         // as the amount.
+                                         // etPrinciMonAmnt, as the online call sends them.
                                          clientid = FindViewById<TextView>(Resource.Id.etClientid);
                                          clientid = FindViewById<TextView>(Resource.Id.etClientid);
                                          EditText etRemarks = FindViewById<EditText>(Resource.Id.etRemarks);
@@ -345,7 +344,7 @@ namespace SelneNex
                                              // amount. Convert.ToInt16 throws for ids above 32767.
                                              // Either exception ends up in the toast below, and
                                              // chkavavilableamount stays empty.
-                                             chkavavilableamount = service.insertAccount1(etratetype.Text, clientid.Text, ChkAmttime, true, Convert.ToInt16(itemIdSavingType), true, 1, true, 0, true, float.Parse(etAmount.Text), true, "", "", 0, true, float.Parse("0"), true, true, true, true, true, Convert.ToDateTime(opDate), true, Convert.ToDateTime(opDate), true, Convert.ToInt16(itemIdGroup), true, Convert.ToInt16(itemIdCenter), true, branchId, true, true, true);
+                                             chkavavilableamount = service.insertAccount1(etratetype.Text, clientid.Text, ChkAmttime, true, Convert.ToInt16(itemIdSavingType), true, 1, true, 0, true, float.Parse(etAmount.Text), true, "", "", 0, true, float.Parse(AmntSave.Text), true, true, true, true, true, Convert.ToDateTime(opDate), true, Convert.ToDateTime(opDate), true, Convert.ToInt16(itemIdGroup), true, Convert.ToInt16(itemIdCenter), true, branchId, true, true, true);
                                              // Written only when the service call returns without
                                              // throwing, whatever text it returned.
                                              SAVELOG.SavetoSd("ACCOUNT OPEN:ACC" + etratetype.Text + "ID" + clientid.Text + "SAV ID" + itemIdSavingType + "AMT" + etAmount.Text, tvOpDateNepali.Text);

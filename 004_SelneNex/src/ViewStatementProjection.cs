@@ -152,9 +152,8 @@ namespace SelneNex
 
                     View CurrentPos = e.View;
                     TextView saveidtext = (TextView)CurrentPos.FindViewById(Resource.Id.idacctxt);
-                    TextView loannameText = (TextView)CurrentPos.FindViewById(Resource.Id.txtname);
                     string loanNo = saveidtext.Text;
-                    string loanType = loannameText.Text;
+                    string loanType = loancollections[e.Position].LoanType;
 
                     // These values stay in the editor until a dialog button calls Apply.
                     // Dismissing the dialog leaves LoanNo and LoanType as they were before.

@@ -271,17 +271,16 @@ namespace SelneNex
                              {
                                 
                                  // Five parts are joined with UNION ALL, and each gives ID, name
-                                 // and PRINCIPAL. Only the Fine and PPC parts filter on the
-                                 // selected center. The savings, loan and withdrawal parts sum
-                                 // every saved row in their tables. ID is always an empty string.
+                                 // and PRINCIPAL. Every part filters on the selected center. ID
+                                 // is always an empty string.
                                  cmd.CommandText = " Select '' as ID ,SAVINGTYPES as name ,ifnull(SUM(amount),0)"+
-                                                                      " as PRINCIPAL FROM TBL_OFFLINE_SAVINGDETAILS_SAVED "+
+                                                                      " as PRINCIPAL FROM TBL_OFFLINE_SAVINGDETAILS_SAVED where CENTERID = @CENTERID "+
                                                                       " group by  SAVINGTYPES  Union all" +
                                                                       " SELECT '' as ID, Types as name,ifnull(Sum((INTEREST)+(PRINCIPAL)),0)"+
-                                                                      " as PRINCIPAL   FROM TBL_OFFLINE_LOANDETAILS_SAVED"+
+                                                                      " as PRINCIPAL   FROM TBL_OFFLINE_LOANDETAILS_SAVED where CENTERID = @CENTERID"+
                                                                       " group by  TYPES  Union all " +
                                                                       " Select '' as ID ,'बचत फिर्ता' as name ,ifnull(SUM(amount),0) "+
-                                                                      " as PRINCIPAL FROM TBL_OFFLINE_withdraw_SAVED "+
+                                                                      " as PRINCIPAL FROM TBL_OFFLINE_withdraw_SAVED where CENTERID = @CENTERID "+
                                                                       " union all select '' as ID,'Fine' as name,ifnull( (sum(Amount)),0) as PRINCIPAL "+
                                                                       " from tbl_fine where CENTERID = @CENTERID " +
                                                                       " union all "+

@@ -100,6 +100,10 @@ namespace SelneNex
             var stype = 0;
             var ltype = 0;
             var Dail = 0;
+            var district = 0;
+            var vdc = 0;
+            var odloan = 0;
+            var odsaving = 0;
             var count = 0;
 
             tvBranchId.Text = branchName;
@@ -698,7 +702,7 @@ namespace SelneNex
                                         var service = new Service1();
                                         var list = service.GetLoanDetailsOffline(2, true, branchId, true, userId, true,
                                                                           branchId, true, -1, true, -1, true, Date).ToList();
-                                        loann = list.Count();
+                                        odloan = list.Count();
 
                                         using (var connection = new SqliteConnection(connectionString))
                                         {
@@ -886,15 +890,15 @@ namespace SelneNex
                                             do
                                             {
                                                 tempSaving = service.GetAccountDetails(6, true, branchId, true, userId, true, -1, true, -1, true, -1, true, Date).ToList();
-                                                Saving = tempSaving.Count();
-                                                if (Saving == 0)
+                                                odsaving = tempSaving.Count();
+                                                if (odsaving == 0)
                                                 {
                                                     RunOnUiThread(() => progressDialog.Hide());
                                                     var builder = new Android.Support.V7.App.AlertDialog.Builder(this).SetTitle("Warning!!").SetMessage("No Internet found.Check your Connection or try again.").SetPositiveButton("Retry", (senderAlert, args) =>
                                                     {
                                                         RunOnUiThread(() => progressDialog.Show());
                                                         tempSaving = service.GetAccountDetails(6, true, branchId, true, userId, true, -1, true, -1, true, -1, true, Date).ToList();
-                                                        Saving = tempSaving.Count();
+                                                        odsaving = tempSaving.Count();
                                                     }).SetNegativeButton("Dismiss", (senderAlert, args) =>
                                                     {
                                                     });
@@ -902,7 +906,7 @@ namespace SelneNex
                                                 }
                                             }
 
-                                            while (Saving == 0);
+                                            while (odsaving == 0);
 
                                         }
                                         catch (Exception)
@@ -1203,7 +1207,7 @@ namespace SelneNex
                                             {
                                                 var service = new Service1();
                                                 var list = service.GetDistrictForOffline();
-                                                center = list.Rows.Count;
+                                                district = list.Rows.Count;
                                                 if (list.Rows.Count > 0)
                                                 {
                                                     using (var connection = new SqliteConnection(connectionString))
@@ -1230,7 +1234,7 @@ namespace SelneNex
                                                     }
                                                 }
                                                 var listGroups = service.GetVdcForOffline();
-                                                group = listGroups.Rows.Count;
+                                                vdc = listGroups.Rows.Count;
                                                 if (listGroups.Rows.Count > 0)
                                                 {
                                                     using (var connection = new SqliteConnection(connectionString))

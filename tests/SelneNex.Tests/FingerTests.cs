@@ -20,13 +20,13 @@ namespace SelneNex.Tests
             return Device.Find<Android.Widget.TextView>("membername").Text;
         }
 
-        /// Enrolls the finger and waits for the enrolment's row in the local finger table.
-        void Enroll(int finger)
+        /// Enrolls the finger and waits for the enrolment's row in the local finger table (rows: the rows then there).
+        void Enroll(int finger, int rows = 1)
         {
             Device.Finger(finger);
             Device.Click("imgView");
-            for (int i = 0; i < 100 && FingerRows() == 0; i++) System.Threading.Thread.Sleep(100);
-            Assert.Equal(1, FingerRows());
+            for (int i = 0; i < 100 && FingerRows() < rows; i++) System.Threading.Thread.Sleep(100);
+            Assert.Equal(rows, FingerRows());
         }
 
         long FingerRows() => (long)LocalScalar("SELECT COUNT(*) FROM sqlite_master WHERE name = 'finger'") == 0 ? 0 : (long)LocalScalar("SELECT COUNT(*) FROM finger");
@@ -39,6 +39,8 @@ namespace SelneNex.Tests
         {
             OpenFingerScreen();
             Enroll(3);
+            Enroll(3, 2); // the member's finger enrolled again replaces its template
+            Assert.DoesNotContain("already enrolled", Status);
             string memberId = Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Application).GetString("MemberId", ""));
             OfflineMember(memberId);
             Device.Finger(3);

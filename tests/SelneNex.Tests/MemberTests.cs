@@ -65,6 +65,10 @@ namespace SelneNex.Tests
             Device.Dialog("yes");
             Assert.Contains("Successfully Requested", Screen);
             Assert.Equal(1L, ServerScalar("SELECT COUNT(*) FROM SavingAccount WHERE Mem_Id = 1002 AND OpenedOn = '2026-12-13'"));
+            var monthly = ServerScalar("SELECT MonthlyAmount FROM SavingAccount WHERE Mem_Id = 1002 AND OpenedOn = '2026-12-13'");
+            // The account goes again: the collection tests total the seed's monthly amounts.
+            ServerScalar("DELETE FROM SavingAccount WHERE Mem_Id = 1002 AND OpenedOn = '2026-12-13'");
+            Assert.Equal(500.0, Convert.ToDouble(monthly));
         }
     
         [Fact]
@@ -190,6 +194,16 @@ namespace SelneNex.Tests
             Assert.Equal("P,A", ServerScalar("SELECT group_concat(Att) FROM (SELECT a.Att FROM Attendance a JOIN Meeting m USING (Meeting_Id) WHERE m.Center_Id = 1 AND m.MeetingNo = 2 AND m.EvaluationNo = '3' AND m.MeetingDate = '2083/08/27' ORDER BY a.Mem_Id)"));
             Assert.Equal("Maya Devi Karki", LocalScalar("SELECT Name FROM TBL_OFFLINE_Attendence_SAVED WHERE MemberId = '1002'"));
             Assert.Equal("Bhairab Temple Hall", LocalScalar("SELECT MEETINGPLACE FROM TBL_OFFLINE_MEETINGDETAILS WHERE CENTERID = 1"));
+
+            // The second center's meeting carries its own attendance only.
+            Device.Select("spinnerCenter", 1);
+            Device.Item("gvAbplsd", 0);
+            Device.Click("btn_p");
+            Device.Dialog("Okay");
+            Device.Type("etEvaluationNo", "7");
+            Device.Click("btnPost");
+            Device.Idle();
+            Assert.Equal("1005 P", ServerScalar("SELECT group_concat(a.Mem_Id || ' ' || a.Att) FROM Attendance a JOIN Meeting m USING (Meeting_Id) WHERE m.Center_Id = 2 AND m.EvaluationNo = '7'"));
         }
     }
 }

@@ -19,6 +19,9 @@ namespace SelneNex.Tests
             long loans = Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOANDETAILS");
             Assert.True(loans >= 1);
             Assert.Contains("sLoan TextView \"LOAN (" + loans + ")\"", screen);
+            // The summary dialog counts what was synced, not the later stages (districts, VDCs, overdue accounts and loans).
+            Assert.Contains("Center:   2\n Group:  " + Count("SELECT COUNT(*) FROM TBL_OFFLINE_GROUP") + "\n", screen);
+            Assert.Contains("Account:  " + Count("SELECT COUNT(*) FROM TBL_OFFLINE_SAVING") + "\n Loan:  " + loans + "\n", screen);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOGIN WHERE USERNAME='ram' AND PASSWORD='ram123'"));
             Assert.Equal(2, Count("SELECT COUNT(*) FROM TBL_OFFLINE_CENTER"));
             Assert.Equal(ServerCount("SELECT COUNT(*) FROM [Group]") + 1, Count("SELECT COUNT(*) FROM TBL_OFFLINE_GROUP"));

@@ -125,6 +125,7 @@ namespace SelneNex.Tests
             var screen = Screen;
             Assert.Contains("4665", screen);
             Assert.Contains("50612", screen);
+            Assert.Equal("General Loan", Device.Find<Android.Widget.TextView>("txtloantype").Text);
         }
 
         [Fact]
@@ -207,6 +208,10 @@ namespace SelneNex.Tests
         public void AccountWiseReportOpensTheWithdrawalsSavedOffline()
         {
             SyncAndSaveOffline();
+            // Center 2's saved entries stay out of center 1's report.
+            LocalScalar(@"INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED (CENTERID,SAVINGTYPES,ID,NAME,AMOUNT) VALUES (2,'General Saving','1005','Laxmi Adhikari',1300);
+                INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES,CENTERID,Id,NAME,PRINCIPAL,INTEREST) VALUES ('General Loan',2,'1005','Laxmi Adhikari',1000,100);
+                INSERT INTO TBL_OFFLINE_withdraw_SAVED (CENTERID,SAVINGTYPES,ID,NAME,AMOUNT) VALUES (2,'General Saving',1005,'Laxmi Adhikari',200);");
             OfflineLogin("ram", "ram123");
             Device.Item("gridHome", 12);
             Device.Idle();
@@ -216,6 +221,7 @@ namespace SelneNex.Tests
             Device.Click("btnGet");
             Assert.Contains("General Saving | 500", Screen);
             Assert.Contains("General Loan | 9025", Screen);
+            Assert.Contains("बचत फिर्ता | 300", Screen);
             Device.LongItem("abplsdGrid", 2);
             Assert.Equal("AccounttypesReport", TopName);
             Assert.Contains("Sabitri Magar | GS-1003 | 300", Screen);
