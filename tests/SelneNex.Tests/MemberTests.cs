@@ -171,9 +171,7 @@ namespace SelneNex.Tests
         [Fact]
         public void MeetingIsSavedWithAttendance()
         {
-            SyncAll();
-            Device.Dialog("Yes");
-            Device.Back();
+            SyncAllToLogin();
             Home();
             Tile(11);
             Assert.Equal("MeetingDetailsActivity", TopName);
