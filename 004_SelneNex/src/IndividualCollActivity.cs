@@ -2155,6 +2155,7 @@ namespace SelneNex
 
                                     if (decimal.Parse(etPrincipal.Text) + decimal.Parse(Installment.Text) + decimal.Parse(etInterest.Text) + decimal.Parse(etFINe.Text) == decimal.Parse(individualpaidam.Text))
                                     {
+                                        if (isOffline == 1) etPrincipal.Text = (decimal.Parse(etPrincipal.Text) + decimal.Parse(Installment.Text)).ToString();
                                     }
                                     else
                                     {

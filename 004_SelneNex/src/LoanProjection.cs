@@ -67,9 +67,9 @@ namespace SelneNex
             memberId.Text = mname;
             string gname = preference.GetString("companyname", "");
             mtxtgroupname.Text = gname;
-            string mobile = preference.GetString("MemberId2", "");
+            string mobile = preference.GetString("LoanNo", "");
             mtxtstreet.Text = mobile;
-            string test12345 = preference.GetString("loantype", "");
+            string test12345 = preference.GetString("LoanType", "");
             mtxtnoofrcp.Text = test12345;
             string mobile1 = preference.GetString("MemberId", "");
             memberName.Text = mobile1;

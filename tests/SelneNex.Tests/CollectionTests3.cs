@@ -60,6 +60,7 @@ namespace SelneNex.Tests
             Device.Click("btncontinue");
             Device.Item("gvActualAbpls", 0);
             Assert.Equal("Gita Tamang", Device.Find<Android.Widget.TextView>("memberName").Text);
+            string loanRow = Device.Find<Android.Widget.TextView>("individualpaidam").Text;
             Device.Click("btntotal1");
             Device.Type("alertTotalshare", Device.Find<Android.Widget.TextView>("btntotal").Text);
             Device.Click("btnRun1");
@@ -68,6 +69,9 @@ namespace SelneNex.Tests
             Device.Dialog("YES");
             Assert.Equal("receipt", TopName);
             Assert.Equal("1001", Device.Find<Android.Widget.TextView>("txtmemno").Text);
+            // the loan row is saved as shown (principal + ODP + interest), and the local balance is the receipt's
+            Assert.Equal(Convert.ToDecimal(loanRow), Convert.ToDecimal(LocalScalar("SELECT PRINCIPAL+INTEREST FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN1001'")));
+            Assert.Contains("| " + Convert.ToDecimal(LocalScalar("SELECT BALANCE FROM TBL_OFFLINE_LOANDETAILS WHERE LOANNO='LN1001'")).ToString("0.00").Replace('.', '-'), Screen);
             Device.Click("imgRefresh");
             Assert.Equal("IndividualCollActivity", TopName);
             Assert.Equal("Maya Devi Karki", Device.Find<Android.Widget.TextView>("memberName").Text);

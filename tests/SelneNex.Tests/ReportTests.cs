@@ -138,6 +138,8 @@ namespace SelneNex.Tests
             Assert.Equal("LoanProjection", TopName);
             var screen = Screen;
             Assert.Contains("listsaving GridView (12)", screen);
+            Assert.Equal("LN1001", Device.Find<Android.Widget.TextView>("txt_mobilemobStreet").Text);
+            Assert.Equal("General Loan", Device.Find<Android.Widget.TextView>("txt_centername").Text);
         }
 
         [Fact]
