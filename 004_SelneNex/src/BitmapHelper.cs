@@ -9,9 +9,9 @@ namespace SelneNex
     public static class BitmapHelper
     {
         /// <summary>
-        /// The first pass reads only the bounds. The sample size is then chosen from the fixed 200
-        /// and 300, not the decoded size. When 200 &gt; height or 300 &gt; width, inSampleSize is
-        /// 200 / 10 = 20, which the decoder rounds down to 16.
+        /// The first pass reads only the bounds. The sample size is then chosen from the decoded
+        /// size and the requested width and height; the decoder rounds it down to a power of two.
+        /// A requested size of 0, as from a view not yet laid out, decodes the image at full size.
         /// </summary>
         public static Bitmap Pic(this string fileName, int width, int height)
         {
@@ -21,13 +21,13 @@ namespace SelneNex
                 InJustDecodeBounds = true
             };
             BitmapFactory.DecodeFile(fileName, myBitmapOptions);
-            var outwidthSource = 200;
-            var outheightSource = 300;
+            var outwidthSource = myBitmapOptions.OutWidth;
+            var outheightSource = myBitmapOptions.OutHeight;
             int inSampleSize = 1;
-            if (outwidthSource > height || outheightSource > width)
+            if (width > 0 && height > 0 && (outheightSource > height || outwidthSource > width))
             {
                
-                inSampleSize = outwidthSource > outheightSource ? outheightSource / 10 : outwidthSource / 10;
+                inSampleSize = outwidthSource > outheightSource ? outheightSource / height : outwidthSource / width;
             }
             myBitmapOptions.InSampleSize = inSampleSize;
             myBitmapOptions.InJustDecodeBounds = false;
