@@ -106,7 +106,7 @@ namespace SelneNex
                       DataTable ds = new DataTable();
                       DataTable ds1 = new DataTable();
                       // OpDate is expected as day/month/... separated by '/'. Fewer than two parts
-                      // throws, and the outer catch swallows the error without any message.
+                      // throws, and the outer catch shows the error in a toast.
                       var arrCollectionDate = opDate.Split('/');
                       string Month = arrCollectionDate[1];
                       string Day = arrCollectionDate[0];
@@ -221,10 +221,8 @@ namespace SelneNex
                                               // The check after the loop compares msg against this
                                               // exact text. Changing the wording here alone sends
                                               // a successful save to the warning dialog.
-                                              msg = "Transaction Committed Sucessfully";
-                                              var intent = new Android.Content.Intent(this, typeof(unycreportactivity));
-                                              StartActivity(intent);
-                                              Finish();
+                                              if (msg == "")
+                                                  msg = "Transaction Committed Sucessfully";
                                           }
                                       }
 
@@ -235,7 +233,7 @@ namespace SelneNex
                               catch (System.Exception ex)
                               {
                                   // The exception text becomes the warning dialog's message. A
-                                  // later successful row overwrites it.
+                                  // later successful row keeps it.
                                   msg = ex.Message;
 
                               }
@@ -269,6 +267,9 @@ namespace SelneNex
                           {
 
                               alertDialog.Hide();
+                              var intent = new Android.Content.Intent(this, typeof(unycreportactivity));
+                              StartActivity(intent);
+                              Finish();
 
                           });
                           alertDialog.Show();
@@ -291,9 +292,9 @@ namespace SelneNex
                       }
 
                   }
-                  catch
+                  catch (System.Exception ex)
                   {
-
+                      Toast.MakeText(this, ex.Message, ToastLength.Short).Show();
                   }
               };
 
