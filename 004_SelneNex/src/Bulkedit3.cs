@@ -339,13 +339,10 @@ namespace SelneNex
                                     // The check after the loop compares against this exact text.
                                     // Both strings must stay identical or a committed save is
                                     // reported as a warning.
-                                    strcentername = "Transaction Committed Sucessfully";
-
-                                    // Finish does not end the loop. Any remaining rows are still
-                                    // written before the activity closes.
-                                    Intent Dashboard = new Intent(this, typeof(unycreportactivity));
-                                    StartActivity(Dashboard);
-                                    Finish();
+                                    if (strcentername == "")
+                                    {
+                                        strcentername = "Transaction Committed Sucessfully";
+                                    }
                                    
 
                                 }
@@ -367,8 +364,7 @@ namespace SelneNex
                     {
                         DataRow dr = dt.NewRow();
                         dr["TOACCOUNTNO"] = savingnotxt.Text;
-                        // Non-numeric text throws here and is swallowed by the outer catch, so no
-                        // dialog is shown.
+                        // Non-numeric text throws here and the outer catch shows its message.
                         dr["AMOUNT"] = Convert.ToDecimal(amounttxt.Text);
                         dr["ABPLS"] = "";
                         dr["DEPOREMARKS"] = prefs.GetString("Name", "") + " From Mobile Collection";
@@ -393,6 +389,10 @@ namespace SelneNex
                     alertDialog.SetButton("ok", (s, ev) =>
                     {
                         alertDialog.Hide();
+                        // The report screen is opened once, after every row has been written.
+                        Intent Dashboard = new Intent(this, typeof(unycreportactivity));
+                        StartActivity(Dashboard);
+                        Finish();
                     });
 
                     alertDialog.Show();
@@ -416,9 +416,9 @@ namespace SelneNex
 
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                Toast.MakeText(this, ex.Message, ToastLength.Long).Show();
             }
         }
         /// <summary>
