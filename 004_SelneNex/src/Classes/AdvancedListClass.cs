@@ -16,6 +16,8 @@ namespace SelneNex.Classes
 
         Activity _CurrentContext;
         List<CollectionSheet.SavingCollection> _lstCientInfo;
+        Android.Content.Res.ColorStateList _defaultIdColors;
+        Android.Content.Res.ColorStateList _defaultNameColors;
         public AdvancedListClass(Activity currentContext, List<CollectionSheet.SavingCollection> lstClientInfo)
         {
             this._CurrentContext = currentContext;
@@ -33,6 +35,11 @@ namespace SelneNex.Classes
             if (convertView == null)
             {
                 convertView = _CurrentContext.LayoutInflater.Inflate(Resource.Layout.ListescompleteGroupAccess, null);
+                if (_defaultIdColors == null)
+                {
+                    _defaultIdColors = convertView.FindViewById<TextView>(Resource.Id.idtxtmemId).TextColors;
+                    _defaultNameColors = convertView.FindViewById<TextView>(Resource.Id.idtxtmemName).TextColors;
+                }
 
             }
             // Both views are looked up once and reused in the red branch.
@@ -51,7 +58,9 @@ namespace SelneNex.Classes
             else
             {
 
-                // Sets the same two fields as the red branch, without setting a colour.
+                // Sets the same two fields as the red branch, with the layout's default colours.
+                txtMid.SetTextColor(_defaultIdColors);
+                txtName.SetTextColor(_defaultNameColors);
                 convertView.FindViewById<TextView>(Resource.Id.idtxtmemId).Text = _Obj_ReadingInfo.MemberId.ToString();
                 convertView.FindViewById<TextView>(Resource.Id.idtxtmemName).Text = _Obj_ReadingInfo.MemberName;
             }

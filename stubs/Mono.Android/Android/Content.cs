@@ -182,6 +182,9 @@ namespace Android.Content.Res
         public string GetString(int id) => Device.Current.GetString(id);
         public string[] GetStringArray(int id) => Device.Current.GetStringArray(id);
     }
+
+    // headless: no colours are drawn
+    public class ColorStateList : Java.Lang.Object { }
 }
 
 namespace Android.Preferences

@@ -54,6 +54,8 @@ namespace Android.Widget
         public event EventHandler<Android.Text.AfterTextChangedEventArgs> AfterTextChanged;
         public void SetText(string value, BufferType type) => Text = value;
         public void SetTextColor(Android.Graphics.Color color) { }
+        public void SetTextColor(Android.Content.Res.ColorStateList colors) { }
+        public Android.Content.Res.ColorStateList TextColors { get; } = new Android.Content.Res.ColorStateList();
         public void SetTypeface(Android.Graphics.Typeface tf, Android.Graphics.TypefaceStyle style) { }
         public float TextSize { get; set; }
         public GravityFlags Gravity { get; set; }
