@@ -1,5 +1,7 @@
 using Android.App;
+using Android.Content.Res;
 using Android.Graphics;
+using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using System.Collections.Generic;
@@ -41,11 +43,15 @@ namespace SelneNex.Classes
                     convertView = _CurrentContext.LayoutInflater.Inflate(Resource.Layout.uncitviewlistitem, null);
                 }
 
-            // The four labels are looked up once and used by the group branch.
+            // The four labels are looked up once and used for the row colours and by the group branch.
             TextView txtclamt = convertView.FindViewById<TextView>(Resource.Id.uncitview_amt);
             TextView txtclBalance = convertView.FindViewById<TextView>(Resource.Id.uncitview_balance);
             TextView txtclMemberId = convertView.FindViewById<TextView>(Resource.Id.uncitview_memberid);
             TextView txtclMemberName = convertView.FindViewById<TextView>(Resource.Id.uncitview_membername);
+            if (txtclamt.Tag == null) txtclamt.Tag = txtclamt.TextColors;
+            if (txtclBalance.Tag == null) txtclBalance.Tag = txtclBalance.TextColors;
+            if (txtclMemberId.Tag == null) txtclMemberId.Tag = txtclMemberId.TextColors;
+            if (txtclMemberName.Tag == null) txtclMemberName.Tag = txtclMemberName.TextColors;
 
             //Here we set list data   
 
@@ -66,6 +72,11 @@ namespace SelneNex.Classes
             }
             else
             {
+                txtclamt.SetTextColor(txtclamt.Tag.JavaCast<ColorStateList>());
+                txtclBalance.SetTextColor(txtclBalance.Tag.JavaCast<ColorStateList>());
+                txtclMemberId.SetTextColor(txtclMemberId.Tag.JavaCast<ColorStateList>());
+                txtclMemberName.SetTextColor(txtclMemberName.Tag.JavaCast<ColorStateList>());
+
                 // Member rows set the same four values, looking the views up again.
                 convertView.FindViewById<TextView>(Resource.Id.uncitview_amt).Text = item.Amount.ToString();
                 convertView.FindViewById<TextView>(Resource.Id.uncitview_balance).Text = item.Balance.ToString();
