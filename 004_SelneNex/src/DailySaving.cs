@@ -97,11 +97,28 @@ namespace SelneNex
                 }
 
 
+                Action startCollection = () =>
+                {
+                    editor.PutString("MemberId", memberid);
+
+                    editor.PutString("MemberName", membername);
+                    editor.PutString("Center", center);
+                    editor.PutString("Group", group);
+                    editor.PutString("Groupcode", Groupcode);
+                    editor.PutString("Id", "1");
+                    // The activity starts before Apply, so the new member values may not be stored yet
+                    // when IndividualCollActivity reads them.
+                    var intentt = new Intent(this, typeof(IndividualCollActivity));
+                    StartActivity(intentt);
+
+                    editor.Apply();
+                };
+
                 if (dtAlredyCollection.Rows.Count > 0)
                 {
-                    // A null coll value makes Convert.ToDecimal return 0, so null counts as not
+                    // A null coll value is skipped, so null counts as not
                     // collected.
-                    if (Convert.ToDecimal(dtAlredyCollection.Rows[0][0]) > 0)
+                    if (!(dtAlredyCollection.Rows[0][0] is DBNull) && Convert.ToDecimal(dtAlredyCollection.Rows[0][0]) > 0)
                     {
 
                         //AlertDialog
@@ -110,26 +127,15 @@ namespace SelneNex
                         .SetTitle("The amount is alredy collected from this member.Are you sure to want collect again?")
                         .SetPositiveButton("Yes", (senderAlert, args) =>
                             {
-
+                                startCollection();
                             });
 
                         Dialog dialog = dialog1.Create();
                         dialog.Show();
+                        return;
                     }
                 }
-                editor.PutString("MemberId", memberid);
-
-                editor.PutString("MemberName", membername);
-                editor.PutString("Center", center);
-                editor.PutString("Group", group);
-                editor.PutString("Groupcode", Groupcode);
-                editor.PutString("Id", "1");
-                // The activity starts before Apply, so the new member values may not be stored yet
-                // when IndividualCollActivity reads them.
-                var intentt = new Intent(this, typeof(IndividualCollActivity));
-                StartActivity(intentt);
-
-                editor.Apply();
+                startCollection();
             };
 
 

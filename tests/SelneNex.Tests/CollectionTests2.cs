@@ -171,11 +171,16 @@ namespace SelneNex.Tests
         {
             LocalScalar("CREATE TABLE TBL_OFFLINE_DAILYSAVING(ID ntext, NAME ntext, MEMNO ntext, AMOUNT decimal);" +
                 "CREATE TABLE reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
-                "INSERT INTO TBL_OFFLINE_DAILYSAVING VALUES('1','Maya Devi Karki','1',0)");
+                "INSERT INTO TBL_OFFLINE_DAILYSAVING VALUES('1','Maya Devi Karki','1',0),('2','Gita Tamang','2',0);" +
+                "INSERT INTO reportunyc(id,name,coll) VALUES('1','Maya Devi Karki',NULL),('2','Gita Tamang',100)");
             Login("ram", "ram123");
             Device.Menu("Daily Saving");
             Assert.Equal("DailySaving", TopName);
             Assert.Contains("Maya Devi Karki", Screen);
+            // a member already collected today is collected again only after the question is answered
+            Device.Item("dailySavingList", 1);
+            Assert.Equal("DailySaving", TopName);
+            Assert.Contains("alredy collected", Screen);
             Device.Item("dailySavingList", 0);
             Assert.Equal("IndividualCollActivity", TopName);
         }
