@@ -64,19 +64,17 @@ namespace SelneNex
             progressDialog.Hide();
             TextView btnsubmit = FindViewById<TextView>(Resource.Id.txtSubmit);
             // Adds every amount box whose text is not exactly "0". For example, 50, 0 and 25 give
-            // 75. Text that is not a whole number, such as "25.5" or empty, makes Convert.ToInt32
-            // throw.
+            // 75. Text that is not a number, such as an empty box, is skipped.
             btnsubmit.Click += (se, eo) =>
             {
                 TextView txtTotal = FindViewById<TextView>(Resource.Id.txtTotal);
-                int amt, total = 0;
+                decimal amt, total = 0;
                 for (int i = 0; i < adapter.Count; i++)
                 {
-                    View view = gvSavingList.GetChildAt(i);
+                    View view = gvSavingList.GetChildAt(i - gvSavingList.FirstVisiblePosition) ?? adapter.GetView(i, null, gvSavingList);
                     EditText txtAmt = (EditText)view.FindViewById(Resource.Id.txt_Amt);
-                    if (txtAmt.Text != "0")
+                    if (txtAmt.Text != "0" && decimal.TryParse(txtAmt.Text, out amt))
                     {
-                        amt = Convert.ToInt32(txtAmt.Text);
                         total = total + amt;
                     }
                 }
@@ -115,7 +113,7 @@ namespace SelneNex
                 dtCollection.Columns.Add("DEPOREMARKS");
                 for (int i = 0; i < adapter.Count; i++)
                 {
-                    View view = gvSavingList.GetChildAt(i);
+                    View view = gvSavingList.GetChildAt(i - gvSavingList.FirstVisiblePosition) ?? adapter.GetView(i, null, gvSavingList);
 
                     TextView lblSavingType = (TextView)view.FindViewById(Resource.Id.lbl_SavingType);
                     EditText txtAmt = (EditText)view.FindViewById(Resource.Id.txt_Amt);
@@ -125,8 +123,8 @@ namespace SelneNex
                     // sent.
                     if (txtAmt.Text != "0")
                     {
-                        // Each row is inserted on its own connection. returnvalue ends up holding
-                        // the result of the last non-zero row only.
+                        // Each row is inserted on its own connection. returnvalue holds a failure
+                        // message if any non-zero row failed.
                         if (isOffline == 1)
                         {
 
@@ -156,7 +154,8 @@ namespace SelneNex
                                         cmd.CommandType = CommandType.Text;
                                         cmd.ExecuteNonQuery();
                                         conn.Close();
-                                        returnvalue = "Transaction Committed Sucessfully";
+                                        if (returnvalue == "")
+                                            returnvalue = "Transaction Committed Sucessfully";
                                     }
                                 }
                             }
@@ -204,7 +203,7 @@ namespace SelneNex
                     }
                     catch (Exception ex)
                     {
-                        throw ex;
+                        returnvalue = ex.Message;
                     }
                 }
                 // Success is recognised only by this exact text, from either the local insert or

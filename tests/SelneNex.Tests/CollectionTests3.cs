@@ -44,6 +44,9 @@ namespace SelneNex.Tests
             var acc = Device.Find<Android.Widget.TextView>("lbl_Acc_no").Text;
             Assert.StartsWith("DS-", acc);
             int before = Convert.ToInt32(ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No=@p0 AND Cr=75", acc));
+            Device.Type("txt_Amt", "25.5");
+            Device.Click("txtSubmit");
+            Assert.Equal("25.5", Device.Find<Android.Widget.TextView>("txtTotal").Text);
             Device.Type("txt_Amt", "75");
             Device.Click("txtSubmit");
             Assert.Equal("75", Device.Find<Android.Widget.TextView>("txtTotal").Text);
