@@ -210,6 +210,7 @@ namespace SelneNex
                           catch (Exception ex23)
                           {
                               Toast.MakeText(this, ex23.Message, ToastLength.Long).Show();
+                              return;
                           }
                           var alertw = new Android.Support.V7.App.AlertDialog.Builder(this)
                       .SetTitle("Successfully Updated ")
