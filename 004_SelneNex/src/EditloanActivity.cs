@@ -172,6 +172,7 @@ namespace SelneNex
                         catch (Exception ex)
                         {
                             Toast.MakeText(this, ex.Message, ToastLength.Long).Show();
+                            return;
                         }
                         new Android.Support.V7.App.AlertDialog.Builder(this).SetTitle("Successfully Updated ")
 
