@@ -116,6 +116,7 @@ protected override void OnCreate(Bundle savedInstanceState)
 
         mImgv = FindViewById<ImageView>(Resource.Id.quality_img);
         passButton = FindViewById<Button>(Resource.Id.buttonpass);
+        mHandler = new MainHandler(this);
        		
 	}
 
@@ -164,7 +165,7 @@ protected override void OnCreate(Bundle savedInstanceState)
 
 		public override void HandleMessage(Android.OS.Message aMsg) {
 			
-				if (aMsg.What == 1) {
+				if (aMsg.What == 1 && mainActivity.EnrollmentTextView != null) {
 					mainActivity.EnrollmentTextView.Text = "status:"+ aMsg.Obj.ToString();
 				}
 			
