@@ -116,9 +116,8 @@ namespace SelneNex
                             {
                                 using (var connection = new Mono.Data.Sqlite.SqliteConnection(connectionString))
                                 {
-                                    // OpenAsync is not awaited, so the command runs as soon as the
-                                    // task returns.
-                                    connection.OpenAsync();
+                                    // The connection is opened synchronously before the command runs.
+                                    connection.Open();
                                     using (var command = connection.CreateCommand())
                                     {
                                         command.CommandText = @"INSERT INTO TBL_OFFLINE_GROUP_NEW(branchId , etGroupName  , et_spinner_Tdist1 , CENTERID , GROUPCODE , etMaxNOCLIENT ) values ( @BRANCHID, @GROUPNAME, @TDIST, @CENTERID, @GROUPCODE, @MAXNOCLIENT)";
@@ -132,10 +131,9 @@ namespace SelneNex
                                         command.Parameters.AddWithValue("@GROUPCODE", etGroupCode.Text);
                                         command.Parameters.AddWithValue("@MAXNOCLIENT", etMaxNOCLIENT.Text);
                                         command.CommandType = System.Data.CommandType.Text;
-                                        // ExecuteNonQueryAsync is not awaited, so its failures
-                                        // never reach the catch below and the success message
-                                        // appears even when nothing is written.
-                                        command.ExecuteNonQueryAsync();
+                                        // The insert runs synchronously, so its failures reach
+                                        // the catch below.
+                                        command.ExecuteNonQuery();
 
                                     }
                                 }
@@ -242,9 +240,17 @@ namespace SelneNex
             List<Group> lstGroupResponse = new List<Group>();
             if (isOffline == 0)
             {
-                lstGroupResponse = _service.GetGroups(officeId: branchId, officeId01: true,
-                    CenterID: Convert.ToInt64(selectedCenterId), CenterID01: true)
-                    .ToList();
+                try
+                {
+                    lstGroupResponse = _service.GetGroups(officeId: branchId, officeId01: true,
+                        CenterID: Convert.ToInt64(selectedCenterId), CenterID01: true)
+                        .ToList();
+                }
+                catch (Exception ex)
+                {
+                    Toast.MakeText(this, ex.Message, ToastLength.Long).Show();
+                    return;
+                }
             }
             else
             {
