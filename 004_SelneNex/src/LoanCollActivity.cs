@@ -237,6 +237,8 @@ namespace SelneNex
                   // or Cancel.
                   alertbuilder.SetCancelable(false).SetPositiveButton("Okay", (a, b) =>
                   {
+                      try
+                      {
                       if (checlindloan.Checked)
                       {
                           principal.Text = balance.Text;
@@ -256,6 +258,11 @@ namespace SelneNex
                           etAmount.Text = userdata.Text;
                           PPC.Text = userdatappc.Text;
                       }
+                      }
+                      catch (FormatException)
+                      {
+                          Toast.MakeText(this, "Please enter a valid amount", ToastLength.Long).Show();
+                      }
                   }).SetNegativeButton("Cancel", (a, b) =>
                   {
                       alertbuilder.Dispose();
@@ -270,13 +277,12 @@ namespace SelneNex
             {
                 try
                 {
-                    // The loop bound comes from the offline list count in both modes, while the
-                    // values come from the rendered grid children.
+                    // The loop bound and the values both come from the rendered grid children.
                     List<LoanCollection> loancollection = isOffline == 1 ? GetOfflineLoanDetails() : GetLoanDetails();
                     adapter = new LoanAdapter(this, loancollection);
 
                     decimal Sum = 0;
-                    for (int i = 0; i < adapter.Count; i++)
+                    for (int i = 0; i < gvLoanList.ChildCount; i++)
                     {
                         var viewItem = gvLoanList.GetChildAt(i);
                         TextView memberno = (TextView)viewItem.FindViewById(Resource.Id.ETAmount);
@@ -402,7 +408,7 @@ namespace SelneNex
 
                                 // A row is kept only when principal or interest is non-zero and an
                                 // amount was entered. Otherwise it is left out, and the message
-                                // reports zero dues.
+                                // reports zero dues unless an earlier row already set it.
                                 if (principal.Text != "0" || interest.Text != "0")
                                 {
                                     if (amount.Text != "0")
@@ -439,7 +445,8 @@ namespace SelneNex
                                                         cmd.CommandType = CommandType.Text;
                                                         cmd.ExecuteNonQuery();
                                                         aDb.Close();
-                                                        message = "Transaction Committed Sucessfully";
+                                                        if (message == "" || message == "Both Principal and Interest are zero!!")
+                                                            message = "Transaction Committed Sucessfully";
                                                     }
                                                     catch (Exception ex)
                                                     {
@@ -574,7 +581,8 @@ namespace SelneNex
                                 }
                                 else
                                 {
-                                    message = "Both Principal and Interest are zero!!";
+                                    if (message == "")
+                                        message = "Both Principal and Interest are zero!!";
                                 }
                             }
                             catch (Exception ex)
@@ -736,8 +744,9 @@ namespace SelneNex
 
 
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        Toast.MakeText(this, ex.Message, ToastLength.Long).Show();
                     }
                 }
 
@@ -1114,6 +1123,8 @@ namespace SelneNex
             ProgressDialog progressDialog = ProgressDialog.Show(this, "Please wait...", "Loading...", true);
             new System.Threading.Thread(new ThreadStart(delegate
             {
+                try
+                {
                 EditText memberno = FindViewById<EditText>(Resource.Id.etMeetingDate);
                 ISharedPreferences prefs = PreferenceManager.GetDefaultSharedPreferences(this);
 
@@ -1134,6 +1145,15 @@ namespace SelneNex
                 RunOnUiThread(() => spinnerCenter.ItemSelected += new EventHandler<AdapterView.ItemSelectedEventArgs>(spinnerCenter_ItemSelected));
 
                 RunOnUiThread(() => progressDialog.Hide());
+                }
+                catch (Exception ex)
+                {
+                    RunOnUiThread(() =>
+                    {
+                        progressDialog.Hide();
+                        Toast.MakeText(this, ex.Message, ToastLength.Long).Show();
+                    });
+                }
             }
 
             )).Start();
