@@ -161,7 +161,7 @@ namespace SelneNex
                 {
 
                     int position = e.Position;
-                    View view = gvAbplsd.GetChildAt(position);
+                    View view = e.View;
                     // txtId holds the member id used as the key into TBL_OFFLINE_LOANDETAILS_OD.
                     TextView txtMemberName1 = (TextView)view.FindViewById(Resource.Id.txtMemname);
                     var editor1 = prefs.Edit();
