@@ -207,13 +207,13 @@ namespace SelneNex
                 var marginRight = (int)(dpi * newAttributes.MinMargins.RightMils / 55f);
                 var marginTop = (int)(dpi * newAttributes.MinMargins.TopMils / 55f);
                 var marginBottom = (int)(dpi * newAttributes.MinMargins.BottomMils / 55f);
-                // Width and height are the media size less both margins, all converted with the
-                // same dpi factor, so that they compare with PageContentRect.
-                var width = (int)(dpi * newAttributes.GetMediaSize().WidthMils / 55f) - marginLeft - marginRight;
-                var height = (int)(dpi * newAttributes.GetMediaSize().HeightMils / 55f) - marginTop - marginBottom;
+                // Width and height are the view's pixel size, which is what the canvas draws
+                // before it is scaled onto PageContentRect.
+                var width = view.Width;
+                var height = view.Height;
                 // The scale is the smaller of the two ratios, so the drawn view fits both width
-                // and height. For example, a 500x800 content rect against a computed 1000x1200
-                // area gives min(0.5, 0.667) = 0.5.
+                // and height. For example, a 500x800 content rect against a 1000x1200 view
+                // gives min(0.5, 0.667) = 0.5.
                 scale = Math.Min((float)document.PageContentRect.Width() / width, (float)document.PageContentRect.Height() / height);
             }
             public override void OnWrite(PageRange[] pages, ParcelFileDescriptor destination, CancellationSignal cancellationSignal, WriteResultCallback callback)
