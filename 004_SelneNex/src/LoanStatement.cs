@@ -103,7 +103,7 @@ namespace SelneNex
                     try
                     {
                         btn_Save.Visibility = ViewStates.Gone;
-                        var cc = gvAutoList.GetChildAt(gvAutoList.ChildCount-1);
+                        var cc = gvAutoList.Adapter.GetView(gvAutoList.Adapter.Count - 1, null, gvAutoList);
 
                         TextView txtlbalance = (TextView)cc.FindViewById(Resource.Id.txtbalanceamount);
 
@@ -213,12 +213,12 @@ namespace SelneNex
             private void CalculateScale(PrintAttributes newAttributes)
             {
                 int dpi = Math.Max(newAttributes.GetResolution().HorizontalDpi, newAttributes.GetResolution().VerticalDpi);
-                int marginLeft = (int)((float)dpi * (float)newAttributes.MinMargins.LeftMils / 55);
-                int marginRight = (int)((float)dpi * (float)newAttributes.MinMargins.RightMils / 55);
-                int marginTop = (int)((float)dpi * (float)newAttributes.MinMargins.TopMils / 55);
-                int marginBottom = (int)((float)dpi * (float)newAttributes.MinMargins.BottomMils / 55);
-                int width = ((int)((float)dpi * (float)newAttributes.GetMediaSize().WidthMils / 55)) - marginLeft - marginRight;
-                int height = ((int)((float)dpi * (float)newAttributes.GetMediaSize().HeightMils / 55)) - marginTop - marginBottom;
+                int marginLeft = (int)((float)dpi * (float)newAttributes.MinMargins.LeftMils / 1000);
+                int marginRight = (int)((float)dpi * (float)newAttributes.MinMargins.RightMils / 1000);
+                int marginTop = (int)((float)dpi * (float)newAttributes.MinMargins.TopMils / 1000);
+                int marginBottom = (int)((float)dpi * (float)newAttributes.MinMargins.BottomMils / 1000);
+                int width = ((int)((float)dpi * (float)newAttributes.GetMediaSize().WidthMils / 1000)) - marginLeft - marginRight;
+                int height = ((int)((float)dpi * (float)newAttributes.GetMediaSize().HeightMils / 1000)) - marginTop - marginBottom;
                 scale = Math.Min((float)document.PageContentRect.Width() / width, (float)document.PageContentRect.Height() / height);
             }
             public override void OnWrite(PageRange[] pages, Android.OS.ParcelFileDescriptor destination, Android.OS.CancellationSignal cancellationSignal, WriteResultCallback callback)
