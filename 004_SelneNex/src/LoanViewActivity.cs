@@ -43,9 +43,8 @@ namespace SelneNex
             btnback.Click += delegate
             {
                 btnback.SetBackgroundColor(Color.Red);
-                // FinishActivity only closes an activity started for result with request code 1,
-                // so it does not close this screen.
-                FinishActivity(1);
+                // Finish closes this screen.
+                Finish();
             };
             // The list is loaded before the progress dialog appears, so the dialog does not cover
             // the database read.
@@ -66,8 +65,8 @@ namespace SelneNex
           
             TextView tbSum = FindViewById<TextView>(Resource.Id.tbSum);
             // The sum comes from the visible grid cells, not lstLoanDetails. GetChildAt returns
-            // only on-screen children, so a list longer than the screen gives a null item and
-            // throws. A blank or non-numeric field also throws in Convert.ToDecimal.
+            // only on-screen children, so rows that are off screen are skipped. A blank or
+            // non-numeric field counts as zero.
             tbSum.Click += (se, eo) =>
             {
                 decimal totalAmount1 = 0;
@@ -76,13 +75,15 @@ namespace SelneNex
                 for (int i = 0; i < adapter.Count; i++)
                 {
                     var item = gvLoanList.GetChildAt(i);
+                    if (item == null)
+                        continue;
                     EditText txvTodaysCollInterestGrid = (EditText)item.FindViewById(Resource.Id.collV_loaninterest);
                     EditText txvTodaysCollPrincipalGrid = (EditText)item.FindViewById(Resource.Id.collV_loanprinciple);
                     // The names are crossed, since the principal field goes into interest and the
                     // reverse, but only their sum is used, so the total is not affected. For
                     // example 1000 and 150 give 1150.
-                    decimal interest = Convert.ToDecimal(txvTodaysCollPrincipalGrid.Text);
-                    decimal principal = Convert.ToDecimal(txvTodaysCollInterestGrid.Text);
+                    decimal.TryParse(txvTodaysCollPrincipalGrid.Text, out decimal interest);
+                    decimal.TryParse(txvTodaysCollInterestGrid.Text, out decimal principal);
                     decimal total = principal + interest;
                     totalAmount1 = totalAmount1 + total;
 
