@@ -135,11 +135,10 @@ namespace SelneNex
             var _sharedPreference = PreferenceManager.GetDefaultSharedPreferences(this);
             int _branchid = _sharedPreference.GetInt("BranchId", 0);
             var _opDate = _sharedPreference.GetString("OpDate", "");
-            // Online mode reads centerId and groupId with GetInt, but here they are read with
-            // GetString. SharedPreferences throws a ClassCastException if the stored type differs,
-            // and that is caught by the outer catch and rethrown.
-            var _centerid = _sharedPreference.GetString("centerId", "");
-            var _groupid = _sharedPreference.GetString("groupId", "");
+            // centerId and groupId are read with GetInt, as in online mode. SharedPreferences
+            // throws a ClassCastException if the stored type differs.
+            var _centerid = _sharedPreference.GetInt("centerId", 0);
+            var _groupid = _sharedPreference.GetInt("groupId", 0);
             var _lstAccountDetails = new List<SavingCollection>();
 
             try
