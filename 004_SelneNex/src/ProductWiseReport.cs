@@ -295,7 +295,7 @@ namespace SelneNex
                                                   group by  SAVINGTYPES 
 
                                                  Union all
-                                                 SELECT Types as type,Sum((ifnull(INTEREST,0))+(ifnull(PRINCIPAL,0))+ifnull(FINE,0)+ifnull(PPC,0)) as cr,0 dr,0 bal
+                                                 SELECT Types as type,Sum((ifnull(INTEREST,0))+(ifnull(PRINCIPAL,0))+ifnull(FINE,0)) as cr,0 dr,0 bal
                                                   FROM TBL_OFFLINE_LOANDETAILS_SAVED where  CENTERID=@CENTERID group by  TYPES 
 
                                                 union all 
@@ -319,7 +319,7 @@ namespace SelneNex
                                                   group by  SAVINGTYPES 
 
                                                  Union all
-                                                 SELECT Types as type,Sum((ifnull(INTEREST,0))+(ifnull(PRINCIPAL,0))) as cr,0 dr,0 bal
+                                                 SELECT Types as type,Sum((ifnull(INTEREST,0))+(ifnull(PRINCIPAL,0))+ifnull(FINE,0)) as cr,0 dr,0 bal
                                                   FROM TBL_OFFLINE_LOANDETAILS_SAVED where  CENTERID=@CENTERID group by  TYPES 
 
                                                 union all 
@@ -638,13 +638,13 @@ namespace SelneNex
                 // Uses the larger of the two resolutions so that both axes share one scale.
                 int dpi = Math.Max(newAttributes.GetResolution().HorizontalDpi, newAttributes.GetResolution().VerticalDpi);
 
-                int left = (int)(dpi * newAttributes.MinMargins.LeftMils / 55f);
-                int right = (int)(dpi * newAttributes.MinMargins.RightMils / 55f);
-                int top = (int)(dpi * newAttributes.MinMargins.TopMils / 55f);
-                int bottom = (int)(dpi * newAttributes.MinMargins.BottomMils / 55f);
+                int left = (int)(dpi * newAttributes.MinMargins.LeftMils / 1000f);
+                int right = (int)(dpi * newAttributes.MinMargins.RightMils / 1000f);
+                int top = (int)(dpi * newAttributes.MinMargins.TopMils / 1000f);
+                int bottom = (int)(dpi * newAttributes.MinMargins.BottomMils / 1000f);
 
-                int widthPixels = (int)(dpi * newAttributes.GetMediaSize().WidthMils / 55f) - left - right;
-                int heightPixels = (int)(dpi * newAttributes.GetMediaSize().HeightMils / 55f) - top - bottom;
+                int widthPixels = (int)(dpi * newAttributes.GetMediaSize().WidthMils / 1000f) - left - right;
+                int heightPixels = (int)(dpi * newAttributes.GetMediaSize().HeightMils / 1000f) - top - bottom;
 
                 // Takes the smaller of the two ratios so the content fits in both width and
                 // height. For example, a 500 x 700 content rect against a 1000 x 1400 target gives

@@ -184,6 +184,12 @@ namespace SelneNex.Tests
             Assert.Contains("9025 | General Loan | 9025", screen);
             Assert.Contains("200 | General Saving | 300 | 500", screen);
             Assert.Contains("9225 | TOTAL | 300 | 9525", screen);
+            // a loan payment's fine counts once in its loan row and in TOTAL; its prepayment charge only in the PPC row
+            LocalScalar("UPDATE TBL_OFFLINE_LOANDETAILS_SAVED SET FINE = 10, PPC = 20 WHERE LOANNO = 'LN1001'");
+            Device.Click("txtreq");
+            screen = Screen;
+            Assert.Contains("9035 | General Loan | 9035", screen);
+            Assert.Contains("9255 | TOTAL | 300 | 9555", screen);
             Device.Click("txtgetmd");
             Device.Idle();
             var print = File.ReadAllText(Path.Combine(DataDir, "print", "MyPrintJob"));
