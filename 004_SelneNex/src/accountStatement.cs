@@ -122,20 +122,32 @@ namespace SelneNex // accountStatement.cs
             GridView gvGLList = FindViewById<GridView>(Resource.Id.gvGLList);
          if(activeConnection != null && activeConnection.IsConnected)
             {
-                // The service call runs here on the UI thread, outside the try below, so only the
-                // adapter assignment is covered by the toast.
-                List<SavingCollection> personlist = GetAccountStatement();
-                accountStat glview = new accountStat(this, personlist);
-
-                try
+                // The service call runs off the UI thread; a failure in the call or in the adapter
+                // assignment is shown as a toast.
+                System.Threading.Tasks.Task.Run(() =>
                 {
-                    gvGLList.Adapter = glview;
+                    try
+                    {
+                        List<SavingCollection> personlist = GetAccountStatement();
+                        RunOnUiThread(() =>
+                        {
+                            try
+                            {
+                                accountStat glview = new accountStat(this, personlist);
+                                gvGLList.Adapter = glview;
 
-                }
-                catch (Exception e)
-                {
-                    Toast.MakeText(this, "Data Can not load.... Please check the data....", ToastLength.Long).Show();
-                }
+                            }
+                            catch (Exception e)
+                            {
+                                Toast.MakeText(this, "Data Can not load.... Please check the data....", ToastLength.Long).Show();
+                            }
+                        });
+                    }
+                    catch (Exception ex)
+                    {
+                        RunOnUiThread(() => Toast.MakeText(this, "Data Can not load.... Please check the data....", ToastLength.Long).Show());
+                    }
+                });
             }
             
             else
@@ -150,9 +162,9 @@ namespace SelneNex // accountStatement.cs
                 try
                 {                    
                     btn_Save.Visibility = ViewStates.Gone;
-                    // The last visible grid row is read as the closing balance. With no rows the
-                    // lookup yields null, and the empty catch ends the click without printing.
-                    View item = gvGLList.GetChildAt(gvGLList.ChildCount - 1);
+                    // The last statement row of the adapter is read as the closing balance. With no
+                    // rows or no adapter the lookup fails, and the empty catch ends the click without printing.
+                    View item = gvGLList.Adapter.GetView(gvGLList.Adapter.Count - 1, null, gvGLList);
                     TextView tvTotamount = (TextView)item.FindViewById(Resource.Id.idbaltxt);
 
                     // Convert.ToBoolean(1) evaluates to true.
@@ -238,8 +250,8 @@ namespace SelneNex // accountStatement.cs
                 callback.OnLayoutFinished(info, true);
             }
             /// <summary>
-            /// Margins and media size are turned into dots as dpi * mils / 55, using the larger of
-            /// the two resolutions. Example: 300 dpi, 500 mils left margin gives 150000 / 55 = 2727
+            /// Margins and media size are turned into dots as dpi * mils / 1000, using the larger of
+            /// the two resolutions. Example: 300 dpi, 500 mils left margin gives 150000 / 1000 = 150
             /// after truncation.
             /// </summary>
             private void CalculateScale(PrintAttributes newAttributes)
@@ -250,19 +262,19 @@ namespace SelneNex // accountStatement.cs
                                 newAttributes.GetResolution().HorizontalDpi,
                                 newAttributes.GetResolution().VerticalDpi);
                 var leftMargin =
-                        (int)((float)dpi * (float)newAttributes.MinMargins.LeftMils / 55f);
+                        (int)((float)dpi * (float)newAttributes.MinMargins.LeftMils / 1000f);
                 var rightMargin =
-                        (int)((float)dpi * (float)newAttributes.MinMargins.RightMils / 55f);
+                        (int)((float)dpi * (float)newAttributes.MinMargins.RightMils / 1000f);
                 var topMargin =
-                        (int)((float)dpi * (float)newAttributes.MinMargins.TopMils / 55f);
+                        (int)((float)dpi * (float)newAttributes.MinMargins.TopMils / 1000f);
                 var bottomMargin =
-                        (int)((float)dpi * (float)newAttributes.MinMargins.BottomMils / 55f);
+                        (int)((float)dpi * (float)newAttributes.MinMargins.BottomMils / 1000f);
                 int contentWidth =
-                        (int)((float)dpi * (float)newAttributes.GetMediaSize().WidthMils / 55f)
+                        (int)((float)dpi * (float)newAttributes.GetMediaSize().WidthMils / 1000f)
                         - leftMargin
                         - rightMargin;
                 int contentHeight =
-                        (int)((float)dpi * (float)newAttributes.GetMediaSize().HeightMils / 55f)
+                        (int)((float)dpi * (float)newAttributes.GetMediaSize().HeightMils / 1000f)
                         - topMargin
                         - bottomMargin;
                 //Determine the scale needed to fill the content area.
