@@ -214,7 +214,7 @@ namespace SelneNex
                     int position = e.Position;
                     // GetChildAt takes an index among visible children. If the child is null, the
                     // cast or lookup throws and the long click does nothing.
-                    View gvAbplsdTitleBar = gvAbplsd.GetChildAt(position);
+                    View gvAbplsdTitleBar = gvAbplsd.GetChildAt(position - gvAbplsd.FirstVisiblePosition);
                     TextView name1 = (TextView)gvAbplsdTitleBar.FindViewById(Resource.Id.txtMemname);
 
                     ISharedPreferencesEditor editor = prefs.Edit();
@@ -386,7 +386,14 @@ namespace SelneNex
             List<Group> lstMembers = new List<Group>();
             if (isOffline == 0)
             {
-                lstMembers = service.GetGroups(branchId, true, centerId, true).ToList();
+                try
+                {
+                    lstMembers = service.GetGroups(branchId, true, centerId, true).ToList();
+                }
+                catch (Exception ex)
+                {
+                    Toast.MakeText(this, ex.Message, ToastLength.Long).Show();
+                }
             }
             else
             {
