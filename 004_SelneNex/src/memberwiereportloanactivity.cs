@@ -60,9 +60,8 @@ namespace SelneNex
                 Toast.MakeText(this, ex.ToString(), ToastLength.Short).Show();
             }
             
-            // This handler is attached once here, and GetOfflineLoanDetails attaches it again on
-            // every call, so each report load adds one more subscription and later group
-            // selections run the load several times.
+            // This handler is attached once here; GetOfflineLoanDetails detaches and reattaches it
+            // on every call, so only one subscription remains.
             spinnerGroup.ItemSelected += new EventHandler<AdapterView.ItemSelectedEventArgs>(spinnerGroup_ItemSelected);
 
             var btnShowReport = FindViewById<TextView>(Resource.Id.bntshowCollection);
@@ -70,7 +69,7 @@ namespace SelneNex
             btnback.Click += delegate
             {
                 btnback.SetBackgroundColor(Android.Graphics.Color.ParseColor("#FF0000"));
-                FinishActivity(1);
+                Finish();
             };
             GridView gvAbplsd = FindViewById<GridView>(Resource.Id.gvAbplsd);
 
@@ -198,8 +197,9 @@ namespace SelneNex
                 ISharedPreferences prefs = PreferenceManager.GetDefaultSharedPreferences(this);
                 int BranchId = prefs.GetInt("BranchId", 0);
                 string opDate = prefs.GetString("OpDate", "");
-                // Each call adds another ItemSelected subscription to the group spinner; the
-                // handler itself calls this method, so the count grows with every selection.
+                // Each call detaches and reattaches the ItemSelected handler on the group spinner,
+                // so only one subscription remains.
+                spinnerGroup.ItemSelected -= new EventHandler<AdapterView.ItemSelectedEventArgs>(spinnerGroup_ItemSelected);
                 spinnerGroup.ItemSelected += new EventHandler<AdapterView.ItemSelectedEventArgs>(spinnerGroup_ItemSelected);
                 List<SavingCollection> objList = new List<SavingCollection>();
                 try
