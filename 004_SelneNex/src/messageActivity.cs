@@ -70,12 +70,23 @@ namespace SelneNex
                         // which is the center id, as a string.
                         var centId = spinner.GetItemIdAtPosition(_itemPositionCenter);
                         int userId = prefs.GetInt("UserId", 0);
-                        Service1 service = new Service1();
-                        // OpDate is sent as it is stored, not in the converted form shown on
-                        // screen; the returned table is not examined, so success is reported
-                        // whenever no exception occurs.
-                        System.Data.DataTable dt = service.MessageInsert(txtMsg.Text, System.Convert.ToString(opDate), System.Convert.ToString(centId));
-                        Toast.MakeText(this, " The Message Sent Successfully.....", ToastLength.Short).Show();
+                        string msgText = txtMsg.Text;
+                        System.Threading.Tasks.Task.Run(() =>
+                        {
+                            try
+                            {
+                                Service1 service = new Service1();
+                                // OpDate is sent as it is stored, not in the converted form shown on
+                                // screen; the returned table is not examined, so success is reported
+                                // whenever no exception occurs.
+                                System.Data.DataTable dt = service.MessageInsert(msgText, System.Convert.ToString(opDate), System.Convert.ToString(centId));
+                                RunOnUiThread(() => Toast.MakeText(this, " The Message Sent Successfully.....", ToastLength.Short).Show());
+                            }
+                            catch (Exception ex)
+                            {
+                                RunOnUiThread(() => Toast.MakeText(this, ex.ToString(), ToastLength.Short).Show());
+                            }
+                        });
                     }
                     catch (Exception ex)
                     {
