@@ -25,15 +25,18 @@ namespace SelneNex
 
             drive = "D:\\";
             name = "ImagesOffline\\";
-            try
+            System.Threading.Tasks.Task.Run(() =>
             {
-                // Any Java exception from the service call is swallowed, so the screen still opens
-                // even when the upload fails.
-                var hSaving = service.UploadImg(GetBytesPhoto(), drive, name);
-            }
-            catch (Java.Lang.Exception e)
-            {
-            }
+                try
+                {
+                    // Any exception from the service call is swallowed, so the screen still opens
+                    // even when the upload fails.
+                    var hSaving = service.UploadImg(GetBytesPhoto(), drive, name);
+                }
+                catch (Exception e)
+                {
+                }
+            });
         }
 
         /// <summary>
