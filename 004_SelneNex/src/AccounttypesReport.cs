@@ -37,13 +37,12 @@ namespace SelneNex
             
             
 
-            // The back button only calls FinishActivity(1), which closes an activity started for
-            // result with request code 1; it does not close this screen.
+            // The back button closes this screen.
             btnback.Click += delegate {
                 btnback.SetBackgroundColor(Color.Red);
                 try
                 {
-                    FinishActivity(1);
+                    Finish();
                 }
                 catch (Exception)
                 {
