@@ -80,7 +80,7 @@ namespace SelneNex.Tests
         {
             Server = server;
             DataDir = Path.Combine(server.Work, "device-" + Guid.NewGuid().ToString("N"));
-            Device = new Device(Path.Combine(ServerFixture.Root, "004_SelneNex", "bin", "Debug", "net48"), DataDir);
+            Device = new Device(Path.Combine(ServerFixture.Root, "SelneNex", "bin", "Debug", "net48"), DataDir);
             Device.Start();
         }
 
