@@ -3,7 +3,7 @@ using Xunit;
 
 namespace SelneNex.Tests
 {
-    /// <summary>Collection screens (area coll2): bulk withdrawal, daily saving, overdue payment, bulk edit.</summary>
+    /// <summary>Collection screens: bulk withdrawal, daily saving, overdue payment, bulk edit.</summary>
     public class CollectionTests2 : AppTest
     {
         public CollectionTests2(ServerFixture server) : base(server) { }
