@@ -29,8 +29,8 @@ namespace SelneNex
         public List<Center> GetCentersOffline(int branchId, DateTime opDate)
         {
             DataTable dtReminder = new DataTable();
-            var HualData = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
-            var path = System.IO.Path.Combine(HualData, "MFMOBILE.db");
+            var documentsFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
+            var path = System.IO.Path.Combine(documentsFolder, "MFMOBILE.db");
 
             var connectionString = string.Format("Data Source={0};Version=3;", path);
             try
@@ -71,8 +71,8 @@ namespace SelneNex
         public List<Group> GetGroupsOffline(int branchId, DateTime opDate)
         {
             DataTable dtReminder = new DataTable();
-            var HualData = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
-            var path = System.IO.Path.Combine(HualData, "MFMOBILE.db");
+            var documentsFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
+            var path = System.IO.Path.Combine(documentsFolder, "MFMOBILE.db");
 
             var connectionString = string.Format("Data Source={0};Version=3;", path);
             try
@@ -118,8 +118,8 @@ namespace SelneNex
             try
             {
                 DataTable dtReminder = new DataTable();
-                var HualData = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
-                var path = System.IO.Path.Combine(HualData, "MFMOBILE.db");
+                var documentsFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
+                var path = System.IO.Path.Combine(documentsFolder, "MFMOBILE.db");
 
                 var connectionString = string.Format("Data Source={0};Version=3;", path);
                 try

@@ -108,8 +108,8 @@ namespace SelneNex
                             // Offline path writes to TBL_OFFLINE_GROUP_NEW, while the code
                             // suggestion reads TBL_OFFLINE_GROUP, so a group saved offline does
                             // not raise the next suggested code.
-                            var HualData = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
-                            var path = System.IO.Path.Combine(HualData, "MFMOBILE.db");
+                            var documentsFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
+                            var path = System.IO.Path.Combine(documentsFolder, "MFMOBILE.db");
 
                             var connectionString = string.Format("Data Source={0};Version=3;", path);
                             try
@@ -271,8 +271,8 @@ namespace SelneNex
             try
             {
                 DataTable dtReminder = new DataTable();
-                var HualData = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
-                var path = System.IO.Path.Combine(HualData, "MFMOBILE.db");
+                var documentsFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
+                var path = System.IO.Path.Combine(documentsFolder, "MFMOBILE.db");
 
                 var connectionString = string.Format("Data Source={0};Version=3;", path);
                 try
@@ -330,8 +330,8 @@ namespace SelneNex
             try
             {
                 DataTable dtReminder = new DataTable();
-                var HualData = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
-                var path = System.IO.Path.Combine(HualData, "MFMOBILE.db");
+                var documentsFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
+                var path = System.IO.Path.Combine(documentsFolder, "MFMOBILE.db");
 
                 var connectionString = string.Format("Data Source={0};Version=3;", path);
                 try
