@@ -69,12 +69,12 @@ namespace SelneNex
                 var rowview = e.View;
                 // The views are looked up on the tapped row, so the values come from what that
                 // cell currently shows, not from the adapter's list.
-                TextView membernameId = (TextView)rowview.FindViewById(Resource.Id.idtxtmemId);
-                TextView membernameId1 = (TextView)rowview.FindViewById(Resource.Id.idtxtmemName);
+                TextView txtMemberId = (TextView)rowview.FindViewById(Resource.Id.idtxtmemId);
+                TextView txtMemberName = (TextView)rowview.FindViewById(Resource.Id.idtxtmemName);
                 var prefs = PreferenceManager.GetDefaultSharedPreferences(this);
                 var prefEditor = prefs.Edit();
-                string mName= membernameId1.Text;
-                string memId = membernameId.Text;
+                string mName= txtMemberName.Text;
+                string memId = txtMemberId.Text;
                prefEditor.PutString("MemberId", memId);
                 prefEditor.PutString("MemberName", mName);
                 prefEditor.PutString("Center", "0");
