@@ -162,10 +162,10 @@ namespace SelneNex
 
                     int position = e.Position;
                     View view = e.View;
-                    // txtId holds the member id used as the key into TBL_OFFLINE_LOANDETAILS_OD.
-                    TextView txtMemberName1 = (TextView)view.FindViewById(Resource.Id.txtMemname);
+                    // txtMemname holds the member id used as the key into TBL_OFFLINE_LOANDETAILS_OD.
+                    TextView txtMemberId = (TextView)view.FindViewById(Resource.Id.txtMemname);
                     var editor1 = prefs.Edit();
-                    editor1.PutString("Id", txtMemberName1.Text);
+                    editor1.PutString("Id", txtMemberId.Text);
                     string folder11 = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
                     string pathToDatabase11 = System.IO.Path.Combine(folder11, "MFMOBILE.db");
                     DataTable dtblk11 = new DataTable();
@@ -181,7 +181,7 @@ namespace SelneNex
                             // to 4 used below.
                             cmd.CommandText = "SELECT  NAME,ID,CENTERID,GROUPID,GROUPCODE from TBL_OFFLINE_LOANDETAILS_OD where id =@Id ";
                             cmd.CommandType = CommandType.Text;
-                            cmd.Parameters.Add(new SqliteParameter("@Id", txtMemberName1.Text));
+                            cmd.Parameters.Add(new SqliteParameter("@Id", txtMemberId.Text));
                             SqliteDataAdapter da = new SqliteDataAdapter(cmd);
                             da.Fill(dtblk11);
                             con.Close();
