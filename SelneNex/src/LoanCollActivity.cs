@@ -617,8 +617,6 @@ namespace SelneNex
                             }
                             catch (Exception ex)
                             {
-                                String finalmessage = message;
-                                message = finalmessage;
                             }
                         }
                         // Success is recognised only by this exact text. It comes either from the

@@ -50,9 +50,9 @@ namespace SelneNex
                 }
             };
 
-            TextView txtbranchinfo = (TextView)FindViewById<TextView>(Resource.Id.branchname);
-            TextView txtdate = (TextView)FindViewById<TextView>(Resource.Id.txtdate);
-            TextView txttitle = (TextView)FindViewById<TextView>(Resource.Id.txttitle);
+            TextView txtbranchinfo = FindViewById<TextView>(Resource.Id.branchname);
+            TextView txtdate = FindViewById<TextView>(Resource.Id.txtdate);
+            TextView txttitle = FindViewById<TextView>(Resource.Id.txttitle);
 
             var settings = PreferenceManager.GetDefaultSharedPreferences(this);
             String name = settings.GetString("Name", "");
@@ -63,14 +63,14 @@ namespace SelneNex
             txtbranchinfo.Text = OrgName;
             txtdate.Text = NepaliEnglishConverter.ConvertEToN(Convert.ToDateTime(Date));
 
-          TextView txtmembername = (TextView)FindViewById<TextView>(Resource.Id.txtmembername);
+          TextView txtmembername = FindViewById<TextView>(Resource.Id.txtmembername);
 
-            TextView txtmemberid = (TextView)FindViewById<TextView>(Resource.Id.txtmemberid);
-            TextView txtLoan = (TextView)FindViewById<TextView>(Resource.Id.txtLoan);
-            TextView txtloantype = (TextView)FindViewById<TextView>(Resource.Id.txtloantype);
-            TextView lbldate = (TextView)FindViewById<TextView>(Resource.Id.lbldate);
+            TextView txtmemberid = FindViewById<TextView>(Resource.Id.txtmemberid);
+            TextView txtLoan = FindViewById<TextView>(Resource.Id.txtLoan);
+            TextView txtloantype = FindViewById<TextView>(Resource.Id.txtloantype);
+            TextView lbldate = FindViewById<TextView>(Resource.Id.lbldate);
             lbldate.Text = NepaliEnglishConverter.ConvertEToN(Convert.ToDateTime(Date));
-            TextView txttitlename = (TextView)FindViewById<TextView>(Resource.Id.txtcompany);
+            TextView txttitlename = FindViewById<TextView>(Resource.Id.txtcompany);
             String companyname = settings.GetString("companyname", "");
             txttitlename.Text = companyname;
             String MemberName = settings.GetString("MemberName", "");
@@ -83,13 +83,13 @@ namespace SelneNex
             txtmemberid.Text = MemberId;
 
 
-            TextView txtusername = (TextView)FindViewById<TextView>(Resource.Id.txttitle);
+            TextView txtusername = FindViewById<TextView>(Resource.Id.txttitle);
             txtusername.Text = name;
             int id = settings.GetInt("BranchId", 0);
             int IsOffline = settings.GetInt("IsOffline", 0);
 
           
-            TextView loanlimit = (TextView)FindViewById<TextView>(Resource.Id.txtLimit);
+            TextView loanlimit = FindViewById<TextView>(Resource.Id.txtLimit);
 
             GridView gvAutoList = FindViewById<GridView>(Resource.Id.gvLoanList);
 
