@@ -246,13 +246,13 @@ namespace SelneNex
             private void CalculateScale(PrintAttributes newAttributes)
             {
                 int resolution = Math.Max(newAttributes.GetResolution().HorizontalDpi, newAttributes.GetResolution().VerticalDpi);
-                int left = (int)(resolution * newAttributes.MinMargins.LeftMils / 55f);
-                int right = (int)(resolution * newAttributes.MinMargins.RightMils / 55f);
-                int top = (int)(resolution * newAttributes.MinMargins.TopMils / 55f);
-                int bottom = (int)(resolution * newAttributes.MinMargins.BottomMils / 55f);
+                int left = (int)(resolution * newAttributes.MinMargins.LeftMils / 1000f);
+                int right = (int)(resolution * newAttributes.MinMargins.RightMils / 1000f);
+                int top = (int)(resolution * newAttributes.MinMargins.TopMils / 1000f);
+                int bottom = (int)(resolution * newAttributes.MinMargins.BottomMils / 1000f);
 
-                int width = (int)(resolution * newAttributes.GetMediaSize().WidthMils / 55f) - left - right;
-                int height = (int)(resolution * newAttributes.GetMediaSize().HeightMils / 55f) - top - bottom;
+                int width = (int)(resolution * newAttributes.GetMediaSize().WidthMils / 1000f) - left - right;
+                int height = (int)(resolution * newAttributes.GetMediaSize().HeightMils / 1000f) - top - bottom;
 
                 this.scale = Math.Min((float)this.document.PageContentRect.Width() / width, (float)this.document.PageContentRect.Height() / height);
             }
