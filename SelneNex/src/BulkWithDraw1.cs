@@ -255,10 +255,8 @@ m_Dialog.Hide();
                 try
                 {
                     int position = e.Position;
-                    // GetChildAt takes an index among attached row views, while e.Position is an
-                    // index in the adapter. The two match only while the grid is scrolled to its
-                    // top.
-                    View row = gvSavingList.GetChildAt(position);
+                    // The tapped row's own view, wherever the grid is scrolled.
+                    View row = e.View;
 
                     TextView etAmount = (TextView)row.FindViewById(Resource.Id.txtAmount);
                     TextView lblAccName = (TextView)row.FindViewById(Resource.Id.collV_MemberName);

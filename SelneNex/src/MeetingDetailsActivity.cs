@@ -495,10 +495,8 @@ View view;
             {
                 var position = e.Position;
                 Decimal fine=0;
-                // GetChildAt indexes the visible child views. It matches e.Position only while the
-                // first visible item is item 0; otherwise it may return null or another member's
-                // cell.
-                var itemC = (View)gvAbplsd.GetChildAt(position);
+                // The tapped member's own cell, wherever the grid is scrolled.
+                var itemC = e.View;
                 var abplsd = (TextView)itemC.FindViewById(Resource.Id.abplsdAdapter);
                 var fine_id = (TextView)itemC.FindViewById(Resource.Id.fineAdapter);
                 fine_id.MovementMethod = new Android.Text.Method.ScrollingMovementMethod();
@@ -689,7 +687,7 @@ View view;
             {//add fines from here
                 var position = e.Position;
                 Decimal fine = 0;
-                var itemC = (View)gvAbplsd.GetChildAt(position);
+                var itemC = e.View;
                 var abplsd = (TextView)itemC.FindViewById(Resource.Id.abplsdAdapter);
                 var fine_id = (TextView)itemC.FindViewById(Resource.Id.fineAdapter);
                 fine_id.MovementMethod = new Android.Text.Method.ScrollingMovementMethod();

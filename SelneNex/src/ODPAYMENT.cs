@@ -1682,7 +1682,7 @@ namespace SelneNex
             private void GvSavingListwithdraw_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
             {
                 int position = e.Position;
-                View child = gvSavingListwithdraw.GetChildAt(position);
+                View child = e.View;
                 var etAmount = (TextView)child.FindViewById(Resource.Id.txtAmount);
 
                 LayoutInflater layout = LayoutInflater.From(this);
@@ -1708,7 +1708,7 @@ namespace SelneNex
             private void GvSavingList_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
             {
                 int position = e.Position;
-                View child = gvSavingList.GetChildAt(position);
+                View child = e.View;
                 var etAmount = (TextView)child.FindViewById(Resource.Id.AmountP);
                 var accountName = (TextView)child.FindViewById(Resource.Id.ProductNameP);
 
@@ -1740,7 +1740,7 @@ namespace SelneNex
             private void GvLoanList_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
             {
                 int position = e.Position;
-                View child = gvLoanList.GetChildAt(position);
+                View child = e.View;
                 var etAmount = (TextView)child.FindViewById(Resource.Id.individualpaidam);
                 var etPPC = (TextView)child.FindViewById(Resource.Id.PPC);
                 var etLoanId = (TextView)child.FindViewById(Resource.Id.Acc_h);

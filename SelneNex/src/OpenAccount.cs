@@ -161,7 +161,7 @@ namespace SelneNex
                     {
                         int position = e.Position;
 
-                        View row = gvAbplsd.GetChildAt(position);
+                        View row = e.View;
 
                         TextView tvName1 = (TextView)row.FindViewById(Resource.Id.idtxtmemName);
                         TextView tvUniqueId = (TextView)row.FindViewById(Resource.Id.idtxtmemId);

@@ -229,7 +229,7 @@ namespace SelneNex
             gvSavingList.ItemClick += (sender, e) =>
             {
                 int position = e.Position;
-                View v = gvSavingList.GetChildAt(position);
+                View v = e.View;
                 TextView etAmount = (TextView)v.FindViewById(Resource.Id.collV_Amount);
                 TextView accNo = (TextView)v.FindViewById(Resource.Id.collV_AccountNo);
                 LayoutInflater inflater = LayoutInflater.From(this);

@@ -96,7 +96,7 @@ namespace SelneNex
                 {
 
                     int position = e.Position;
-                    View view = gvAbpls.GetChildAt(position);
+                    View view = e.View;
 
                     DataTable dt2 = new DataTable();
                     string docsFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
