@@ -422,10 +422,11 @@ m_Dialog.Hide();
                                                     mycommand.CommandType = System.Data.CommandType.Text;
                                                     mycommand.ExecuteNonQuery();
                                                     m_dbConnection.Close();
-                                                   // Each successful row sets the success text. A later
+                                                   // The first successful row sets the success text. A later
                                                    // failing row overwrites it with the exception
-                                                   // message, and a later success sets it back again.
-                                                   returnvalue = "Transaction Committed Sucessfully";
+                                                   // message, which a later success keeps.
+                                                   if (returnvalue == "")
+                                                       returnvalue = "Transaction Committed Sucessfully";
                                                 }
 
                                             }

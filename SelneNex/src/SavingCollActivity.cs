@@ -382,7 +382,9 @@ namespace SelneNex
                                                     // resultText is set per row. A later row's failure,
                                                     // or a failed receipt insert, overwrites the success
                                                     // text, and the final check then shows a warning.
-                                                    resultText = "Transaction Committed Sucessfully";
+                                                    // A later success keeps an earlier failure.
+                                                    if (resultText == "")
+                                                        resultText = "Transaction Committed Sucessfully";
                                                 }
                                             }
                                         }
