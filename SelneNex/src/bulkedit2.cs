@@ -215,9 +215,6 @@ namespace SelneNex
                                     cmd2.ExecuteNonQuery();
                                     conn.Close();
                                     errorMsg = "Transaction Committed Sucessfully";
-                                    Intent myIntent = new Intent(this, typeof(AdvancedListActivity));
-                                    StartActivity(myIntent);
-                                    this.Finish();
                                 }
                             }
 
@@ -244,6 +241,9 @@ namespace SelneNex
                     alertDialog.SetButton("ok", (s, ev) =>
                     {
                         alertDialog.Hide();
+                        Intent myIntent = new Intent(this, typeof(AdvancedListActivity));
+                        StartActivity(myIntent);
+                        this.Finish();
                     });
                     alertDialog.Show();
                     // Called with all ids at 0, so it only removes TBL_OFFLINE_LOANDETAILS rows
