@@ -254,7 +254,6 @@ m_Dialog.Hide();
 
                 try
                 {
-                    int position = e.Position;
                     // The tapped row's own view, wherever the grid is scrolled.
                     View row = e.View;
 

@@ -160,7 +160,6 @@ namespace SelneNex
                 try
                 {
 
-                    int position = e.Position;
                     View view = e.View;
                     // txtMemname holds the member id used as the key into TBL_OFFLINE_LOANDETAILS_OD.
                     TextView txtMemberId = (TextView)view.FindViewById(Resource.Id.txtMemname);

@@ -1681,7 +1681,6 @@ namespace SelneNex
             /// </summary>
             private void GvSavingListwithdraw_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
             {
-                int position = e.Position;
                 View child = e.View;
                 var etAmount = (TextView)child.FindViewById(Resource.Id.txtAmount);
 
@@ -1707,7 +1706,6 @@ namespace SelneNex
 
             private void GvSavingList_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
             {
-                int position = e.Position;
                 View child = e.View;
                 var etAmount = (TextView)child.FindViewById(Resource.Id.AmountP);
                 var accountName = (TextView)child.FindViewById(Resource.Id.ProductNameP);
@@ -1739,7 +1737,6 @@ namespace SelneNex
             /// </summary>
             private void GvLoanList_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
             {
-                int position = e.Position;
                 View child = e.View;
                 var etAmount = (TextView)child.FindViewById(Resource.Id.individualpaidam);
                 var etPPC = (TextView)child.FindViewById(Resource.Id.PPC);

@@ -159,7 +159,6 @@ namespace SelneNex
 
                     gvAbplsd.ItemClick += (sender, e) =>
                     {
-                        int position = e.Position;
 
                         View row = e.View;
 

@@ -228,7 +228,6 @@ namespace SelneNex
             // into the row's amount field, and "Cancel" leaves the row as it was.
             gvSavingList.ItemClick += (sender, e) =>
             {
-                int position = e.Position;
                 View v = e.View;
                 TextView etAmount = (TextView)v.FindViewById(Resource.Id.collV_Amount);
                 TextView accNo = (TextView)v.FindViewById(Resource.Id.collV_AccountNo);

@@ -211,10 +211,8 @@ namespace SelneNex
             {
                 try
                 {
-                    int position = e.Position;
-                    // GetChildAt takes an index among visible children. If the child is null, the
-                    // cast or lookup throws and the long click does nothing.
-                    View gvAbplsdTitleBar = gvAbplsd.GetChildAt(position - gvAbplsd.FirstVisiblePosition);
+                    // The pressed row's own view, wherever the grid is scrolled.
+                    View gvAbplsdTitleBar = e.View;
                     TextView name1 = (TextView)gvAbplsdTitleBar.FindViewById(Resource.Id.txtMemname);
 
                     ISharedPreferencesEditor editor = prefs.Edit();
