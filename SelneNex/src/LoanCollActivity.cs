@@ -278,9 +278,6 @@ namespace SelneNex
                 try
                 {
                     // The loop bound and the values both come from the rendered grid children.
-                    List<LoanCollection> loancollection = isOffline == 1 ? GetOfflineLoanDetails() : GetLoanDetails();
-                    adapter = new LoanAdapter(this, loancollection);
-
                     decimal Sum = 0;
                     for (int i = 0; i < gvLoanList.ChildCount; i++)
                     {

@@ -202,11 +202,6 @@ namespace SelneNex
             }
             private void CalculateScale(PrintAttributes newAttributes)
             {
-                int dpi = Math.Max(newAttributes.GetResolution().HorizontalDpi, newAttributes.GetResolution().VerticalDpi);
-                var marginLeft = (int)(dpi * newAttributes.MinMargins.LeftMils / 1000f);
-                var marginRight = (int)(dpi * newAttributes.MinMargins.RightMils / 1000f);
-                var marginTop = (int)(dpi * newAttributes.MinMargins.TopMils / 1000f);
-                var marginBottom = (int)(dpi * newAttributes.MinMargins.BottomMils / 1000f);
                 // Width and height are the view's pixel size, which is what the canvas draws
                 // before it is scaled onto PageContentRect.
                 var width = view.Width;
