@@ -198,13 +198,13 @@ m_Dialog.Hide();
                 try
                 {
                     total = 0;
-                    // Rows are read with GetChildAt, which returns only the row views currently
-                    // attached to the grid. Any exception, such as a null view or a non-numeric
-                    // amount, aborts the whole loop silently and leaves bt unchanged.
+                    // A row without an attached view, off screen, is read from the adapter. Any
+                    // exception, such as a non-numeric amount, aborts the whole loop silently and
+                    // leaves bt unchanged.
                     for (int i = 0; i < adapter.Count; i++)
                     {
 
-                        View v = gvSavingList.GetChildAt(i);
+                        View v = gvSavingList.GetChildAt(i - gvSavingList.FirstVisiblePosition) ?? adapter.GetView(i, null, gvSavingList);
                         TextView etAmount = (TextView)v.FindViewById(Resource.Id.txtAmount);
                         TextView actbalance = (TextView)v.FindViewById(Resource.Id.collV_Balance);
 
@@ -272,8 +272,8 @@ m_Dialog.Hide();
 .SetPositiveButton("Okay", delegate
 {
 
-    // The entered text is copied without checking it. Validation against the balance happens only
-    // when the total is recomputed.
+    // The entered text is copied without checking it. Validation against the balance happens when
+    // the total is recomputed and again at the save.
     etAmount.Text = userdata.Text;
     bt.Text = "0";
 
@@ -361,8 +361,8 @@ m_Dialog.Hide();
                     dtBulkWithdraw.Columns.Add("ACCOUNTNO");
                     dtBulkWithdraw.Columns.Add("AMOUNT");
                     dtBulkWithdraw.Columns.Add("WITHREMARKS");
-                    // The adapter is rebuilt from lstAccountDetails only to get the row count.
-                    // Amounts are still read from the visible grid views.
+                    // The adapter is rebuilt from lstAccountDetails to get the row count, and the
+                    // views of rows that are off screen. Amounts are read from the grid views.
                     adapter = new BulkWithDrawClass(this, lstAccountDetails);
 
 
@@ -372,15 +372,17 @@ m_Dialog.Hide();
 
                     for (int i = 0; i < adapter.Count; i++)
                     {
-                        View ls2 = gvSavingList.GetChildAt(i);
+                        View ls2 = gvSavingList.GetChildAt(i - gvSavingList.FirstVisiblePosition) ?? adapter.GetView(i, null, gvSavingList);
 
                         TextView txtAccNo = (TextView)ls2.FindViewById(Resource.Id.collV_AccountNo);
                         TextView txtAmount = (TextView)ls2.FindViewById(Resource.Id.txtAmount);
                         TextView txtName = (TextView)ls2.FindViewById(Resource.Id.collV_MemberName);
+                        TextView txtBalance = (TextView)ls2.FindViewById(Resource.Id.collV_Balance);
                       if (txtAmount.Text != "0")
                         {
 
-                            if (txtAmount.Text != "0")
+                            // A row above its balance is left out, as the total leaves it out.
+                            if (Convert.ToDecimal(txtAmount.Text) <= Convert.ToDecimal(txtBalance.Text))
                             {
                                 // Offline, each row updates the balance and logs the withdrawal at
                                 // once. Each row's work is separate, with no shared transaction,

@@ -123,12 +123,11 @@ namespace SelneNex
                       adapter = new savingviewclass(this, lstAccountDetails);
 
 
-                      // Rows are matched to adapter positions by child index. GetChildAt only
-                      // returns views that currently exist in the grid, so index i lines up with
-                      // row i only while every row has a view.
+                      // Rows are matched to adapter positions past the first visible one. A row
+                      // without a view in the grid, off screen, gets one from the adapter.
                       for (int i = 0; i < adapter.Count; i++)
                       {
-                          View v = gvSavingList.GetChildAt(i);
+                          View v = gvSavingList.GetChildAt(i - gvSavingList.FirstVisiblePosition) ?? adapter.GetView(i, null, gvSavingList);
 
                           TextView accountno = v.FindViewById<TextView>(Resource.Id.savingview_accountno);
                           EditText amount = v.FindViewById<EditText>(Resource.Id.savingview_amount);

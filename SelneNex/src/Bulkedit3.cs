@@ -254,8 +254,9 @@ namespace SelneNex
                 {
 
                     // Values are read from the grid's row views, not from lstAccountDetails, so
-                    // the numbers saved are the ones typed on screen.
-                    var childview = gvSavingList.GetChildAt(i);
+                    // the numbers saved are the ones typed on screen; a row off screen gets its
+                    // view from the adapter.
+                    var childview = gvSavingList.GetChildAt(i - gvSavingList.FirstVisiblePosition) ?? adapter.GetView(i, null, gvSavingList);
                     var savingnotxt = (TextView)childview.FindViewById(Resource.Id.savingview_accountno);
                     var amounttxt = (EditText)childview.FindViewById(Resource.Id.savingview_amount);
 

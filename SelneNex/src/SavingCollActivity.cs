@@ -198,7 +198,7 @@ namespace SelneNex
                     for (int i = 0; i < adapter.Count; i++)
                     {
 
-                        View v = gvSavingList.GetChildAt(i);
+                        View v = gvSavingList.GetChildAt(i - gvSavingList.FirstVisiblePosition) ?? adapter.GetView(i, null, gvSavingList);
                         TextView etAmount = (TextView)v.FindViewById(Resource.Id.collV_Amount);
                         // Any text reaching this length is reset to "0". Any non-numeric text
                         // makes Convert.ToInt32 throw, the empty catch ends the loop, and the
@@ -327,7 +327,7 @@ namespace SelneNex
                             SavingAdapter adapter = new SavingAdapter(this, lstAccountDetails);
                             for (int i = 0; i < adapter.Count; i++)
                             {
-                                View v = gvSavingList.GetChildAt(i);
+                                View v = gvSavingList.GetChildAt(i - gvSavingList.FirstVisiblePosition) ?? adapter.GetView(i, null, gvSavingList);
                                 TextView dr = (TextView)v.FindViewById(Resource.Id.collV_AccountNo);
                                 TextView etAmount = (TextView)v.FindViewById(Resource.Id.collV_Amount);
                                 TextView name1 = (TextView)v.FindViewById(Resource.Id.collV_MemberName);

@@ -51,6 +51,14 @@ namespace SelneNex.Tests
             Assert.Equal("0", Device.Find<Android.Widget.TextView>("textView87").Text);
             Device.Click("button153");
             Assert.Contains("You Can not Proceed At Total", Screen);
+            // left in place when the alert is not confirmed, the row over the balance is not saved with the others
+            long before = (long)ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No = 'GS-1001' AND Dr = 10");
+            EnterWithdrawal(0, "10");
+            EnterWithdrawal(1, "99999");
+            Device.Click("textView88");
+            Assert.Equal("10", Device.Find<Android.Widget.TextView>("textView87").Text);
+            Device.Click("button153");
+            Assert.Equal(before + 1, ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No = 'GS-1001' AND Dr = 10"));
             Assert.Equal(0L, ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No = 'GS-1002' AND Dr = 99999"));
         }
 
