@@ -170,7 +170,9 @@ namespace SelneNex
                 string connectionString = string.Format("Data Source={0};Version=3;", dbPath);
 
                 // Looks up each member's id in the local PAYMENT table and paints the id cell red
-                // when at least one row exists.
+                // when at least one row exists, once the grid has laid out its rows.
+                gvAbplsd.Post(() =>
+                {
                 for (int i = 0; i < adapter.Count; i++)
                 {
 
@@ -218,6 +220,7 @@ namespace SelneNex
 
 
                 }
+                });
 
             };
 
@@ -228,9 +231,8 @@ namespace SelneNex
             {
 
 
-                int i = e.Position;
                 // check what is clicked
-                View gridview = gvAbplsd.GetChildAt(i);
+                View gridview = e.View;
 
 
                 TextView Name_LongClick = (TextView)gridview.FindViewById(Resource.Id.idtxtmemName);
@@ -317,9 +319,7 @@ namespace SelneNex
             {
                 try
                 {
-                    int i = args.Position;
-
-                    View gridview = gvAbplsd.GetChildAt(i);
+                    View gridview = args.View;
                     TextView txtId = (TextView)gridview.FindViewById(Resource.Id.idtxtmemName);
                     TextView txtIndex = (TextView)gridview.FindViewById(Resource.Id.idtxtmemId);
 
@@ -495,7 +495,7 @@ namespace SelneNex
                             // reportunyc for that ID is above 0, otherwise 0. Rows from
                             // MemberAccountoffline always have Collected 0. DISTINCT applies only
                             // to the first select, so a member in both tables appears twice.
-                            cmdAccountDetails.CommandText = "SELECT  DISTINCT ID,(case when (select sum(coll) from reportunyc where ID=TBL_OFFLINE_SAVING.ID)>0 then 1 else 0 end) as Collected, NAME  FROM TBL_OFFLINE_SAVING WHERE  CENTERID=" + centerid + " AND GROUPID=" + groupid + " union all select Id ,0 as Collected,firstname+''+middlename+''+lastname as name from MemberAccountoffline where groupid='"+ groupid + "'  ";
+                            cmdAccountDetails.CommandText = "SELECT  DISTINCT ID,(case when (select sum(coll) from reportunyc where ID=TBL_OFFLINE_SAVING.ID)>0 then 1 else 0 end) as Collected, NAME  FROM TBL_OFFLINE_SAVING WHERE  CENTERID=" + centerid + " AND GROUPID=" + groupid + " union all select Id ,0 as Collected,firstname||''||middlename||''||lastname as name from MemberAccountoffline where groupid='"+ groupid + "'  ";
 
 
                             cmdAccountDetails.CommandType = CommandType.Text;

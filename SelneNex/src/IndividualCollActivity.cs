@@ -2515,9 +2515,7 @@ namespace SelneNex
 
         void LoanGrid_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
-            int it_position = e.Position;
-          
-                View childView = gvLoanList.GetChildAt(it_position);
+                View childView = e.View;
                 TextView etAmount = (TextView)childView.FindViewById(Resource.Id.individualpaidam);
                 TextView PPC = (TextView)childView.FindViewById(Resource.Id.PPC);
                 TextView tvAccNoP = (TextView)childView.FindViewById(Resource.Id.Acc_h);
@@ -2581,9 +2579,7 @@ namespace SelneNex
 
         void SavingGrid_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
-            int it_position = e.Position;
-
-            View childView = gvSavingList.GetChildAt(it_position);
+            View childView = e.View;
             TextView etAmount = (TextView)childView.FindViewById(Resource.Id.AmountP);
             TextView productname = (TextView)childView.FindViewById(Resource.Id.ProductNameP);
 
@@ -2623,9 +2619,7 @@ namespace SelneNex
         /// </summary>
         void SavingGridwithdraw_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
-            int it_position = e.Position;
-
-            View childView = gvSavingListwithdraw.GetChildAt(it_position);
+            View childView = e.View;
             TextView etAmount = (TextView)childView.FindViewById(Resource.Id.txtAmount);
 
             LayoutInflater layoutInflater = LayoutInflater.From(this);

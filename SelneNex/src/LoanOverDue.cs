@@ -114,14 +114,16 @@ namespace SelneNex
                 }
                 string connectionString1 = string.Format("Data Source={0};Version=3;", pathToDatabase1);
                 // Each member needs one PAYMENT lookup. Any matching row colours that member's id
-                // red.
+                // red, once the grid has laid out its rows.
+                gvAbplsd.Post(() =>
+                {
                 for (int count = 0; count < objIRC.Count; count++)
                 {
                     try
                     {
                         DataTable dtblP = new DataTable();
-                        // Cells are taken from the grid's child views by position. A missing view
-                        // throws, and that member is skipped by the catch below.
+                        // Cells are taken from the grid's child views by position. A missing view,
+                        // off screen, throws, and that member is skipped by the catch below.
                         View myView = gvAbplsd.GetChildAt(count);
                         TextView txtMemberId = (TextView)myView.FindViewById(Resource.Id.txtMemname);
                         try
@@ -152,6 +154,7 @@ namespace SelneNex
                     }
                     catch { }
                 }
+                });
                 #endregion
             }
             catch { }

@@ -33,12 +33,12 @@ namespace SelneNex
         int _itemPositionSector = 0;
         /// <summary>
         /// Holds the selected position of the interest spinner (et_spinner_Interest), set by
-        /// spinnertime_ItemSelected1.
+        /// spinnertime_ItemSelected.
         /// </summary>
         int _itemPositionGroupId = 0;
         /// <summary>
         /// Holds the selected position of the principal spinner (et_spinner_Principle), set by
-        /// spinnertime_ItemSelected.
+        /// spinnertime_ItemSelected1.
         /// </summary>
         int _itemPositionGroupId1 = 0;
         /// <summary>
@@ -179,11 +179,9 @@ namespace SelneNex
                     gvAbplsd.ItemClick += (object sender, AdapterView.ItemClickEventArgs e) =>
                     {
 
-                        // The position is converted to a child view with GetChildAt. That index
-                        // counts only visible rows, so in a scrolled grid it can point to a
-                        // different row than the one tapped.
+                        // The tapped row's own view, wherever the grid is scrolled.
                         int v = (int)e.Position;
-                        View vv = gvAbplsd.GetChildAt((int)e.Position);
+                        View vv = e.View;
                         TextView t = (TextView)vv.FindViewById(Resource.Id.idtxtmemName);
                         TextView tt = (TextView)vv.FindViewById(Resource.Id.idtxtmemId);
                         // The member id is taken from tvProductId in the row layout. tvProductCode

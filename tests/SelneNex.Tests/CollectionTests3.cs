@@ -59,8 +59,10 @@ namespace SelneNex.Tests
         public void ReceiptNextMemberOpensTheNextMembersCollection()
         {
             SyncAllAndLoginOffline();
+            LocalScalar("INSERT INTO MemberAccountoffline (firstNAME,middlename,lastname,GROUPID) VALUES ('Sita','','Rai','1')");
             Device.Item("gridHome", 2);
             Device.Click("btncontinue");
+            Assert.Contains("| SitaRai", Screen); // a member enrolled offline is listed by name
             Device.Item("gvActualAbpls", 0);
             Assert.Equal("Gita Tamang", Device.Find<Android.Widget.TextView>("memberName").Text);
             string loanRow = Device.Find<Android.Widget.TextView>("individualpaidam").Text;
