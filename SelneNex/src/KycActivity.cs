@@ -335,8 +335,8 @@ namespace SelneNex
             LoadSpinnerGroup(spinnerGroup, branchId, spinnerCenter.SelectedItemId);
 
             var back = FindViewById<TextView>(Resource.Id.back);
-            // Declared outside the save handler, so a message from an earlier save carries over to
-            // the next one unless it is overwritten.
+            // Declared outside the save handler and emptied at each save, so a message from an
+            // earlier save does not carry over to the next one.
             string msg = "";
             back.Click += Back_Click;
 
@@ -377,6 +377,7 @@ ToastLength.Long).Show();
                         {
                             try
                             {
+                                msg = "";
                                 try
                                 {
                                     // IsOffline 0 sends the record to the web service. The reply
@@ -485,7 +486,7 @@ ToastLength.Long).Show();
                                             error = string.Format("Failed to insert into the database - reason = {0}", ex.Message);
                                         }
                                         // Only an offline save with no recorded error sets the
-                                        // success text; otherwise msg keeps its earlier value.
+                                        // success text; otherwise msg stays empty.
                                         if (error == "")
                                         {
                                             msg = "Record Inserted Successfully";

@@ -79,7 +79,7 @@ namespace SelneNex
 
         /// <summary>
         /// Callbacks are registered first so VerifyAll's progress reaches GuiStateCallbackInvoke.
-        /// An empty list skips VerifyAll. onFinished runs after success or PtException.
+        /// An empty list skips VerifyAll. onFinished runs after success or any exception.
         /// </summary>
         public override void Run()
         {
@@ -164,7 +164,7 @@ namespace SelneNex
                     else
                        onDisplayMessage("No match found.");
                 }
-            }catch (PtException e) {
+            }catch (System.Exception e) {
                 onDisplayMessage("Verification failed - " + e.Message);
             }
 

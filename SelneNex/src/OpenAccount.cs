@@ -383,7 +383,7 @@ namespace SelneNex
 
 
                                          alertDialog.Show();
-                                         alertDialog.SetButton("No", (s, ev) =>
+                                         alertDialog.SetButton2("No", (s, ev) =>
                                          {
 
                                          });

@@ -51,6 +51,12 @@ namespace SelneNex.Tests
             Device.Click("btnVerify");
             Device.Idle();
             Assert.Contains("No match found.", Status);
+            // a matched finger without its local row fails the verification, and the screen goes on
+            LocalScalar("DELETE FROM finger");
+            Device.Finger(3);
+            Device.Click("btnVerify");
+            Device.Idle();
+            Assert.Contains("Verification failed", Status);
         }
 
         [Fact]

@@ -128,6 +128,16 @@ namespace SelneNex.Tests
             var id = Convert.ToString(ServerScalar("SELECT Mem_Id FROM Member WHERE citizenno = '27-01-75-5555' AND firstname = 'Sarita'"));
             Assert.NotEmpty(id);
             Device.Dialog("ok");
+            // a later save that fails (the office out of reach) is not shown as the earlier success
+            Device.Run(() =>
+            {
+                var service = Device.Top.GetType().GetField("service", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Device.Top);
+                service.GetType().GetProperty("Url", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly).SetValue(service, "http://127.0.0.1:9/Service1.svc");
+            });
+            Device.Click("btnPost");
+            Device.Dialog("yes");
+            Assert.DoesNotContain("Success!!", Screen);
+            Device.Dialog("ok");
 
             Device.Back();
             Assert.Equal("SUBACTIVITY", TopName);
