@@ -55,6 +55,14 @@ namespace SelneNex
                 string dbName = "MFMOBILE.db";
                 string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
                 path = System.IO.Path.Combine(folder, dbName);
+                // The file is made anew for the sync, so collections saved offline must be posted
+                // first, or they would be lost.
+                if (System.IO.File.Exists(path) && UnpostedCollections(path) > 0)
+                {
+                    Toast.MakeText(this, "Post the offline collections before Sync All", ToastLength.Long).Show();
+                    Finish();
+                    return;
+                }
                 SqliteConnection.CreateFile(path);
             }
             catch (System.IO.IOException ex)
@@ -1378,6 +1386,29 @@ namespace SelneNex
             {
                 Toast.MakeText(this, "The Data doesnot exist", ToastLength.Long).Show();
 
+            }
+        }
+        /// <summary>
+        /// Counts the saved deposits, loan payments and withdrawals that the offline post has not
+        /// sent; 0 when the tables are not there yet.
+        /// </summary>
+        private long UnpostedCollections(string path)
+        {
+            try
+            {
+                using (var conn = new SqliteConnection(String.Format("Data Source={0};Version=3;", path)))
+                {
+                    conn.Open();
+                    using (var cmd = conn.CreateCommand())
+                    {
+                        cmd.CommandText = "SELECT (SELECT COUNT(*) FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE post<>1) + (SELECT COUNT(*) FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE post<>1) + (SELECT COUNT(*) FROM TBL_OFFLINE_withdraw_SAVED)";
+                        return Convert.ToInt64(cmd.ExecuteScalar());
+                    }
+                }
+            }
+            catch (SqliteException)
+            {
+                return 0;
             }
         }
         public override void OnBackPressed()

@@ -109,6 +109,11 @@ namespace SelneNex.Tests
             SyncAll();
             BackAndLoginOffline("ram", "ram123");
             SaveOfflineCollections();
+            // Sync All, which makes the local database anew, waits until the saved collections are posted
+            Device.Network(true);
+            Device.Menu("SyncAll");
+            Assert.Equal("MainActivity", TopName);
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOANDETAILS_SAVED"));
             long loans = ServerCount("SELECT COUNT(*) FROM LoanTxn"), savings = ServerCount("SELECT COUNT(*) FROM SavingTxn");
             PostOffline("ram123");
             Assert.Equal(loans + 2, ServerCount("SELECT COUNT(*) FROM LoanTxn"));
@@ -130,6 +135,9 @@ namespace SelneNex.Tests
             Assert.Equal(savings + 2, ServerCount("SELECT COUNT(*) FROM SavingTxn"));
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM [Group] WHERE GroupName='Makhamali Group'"));
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM FineTxn WHERE Amount=25"));
+            Device.Back();
+            Device.Menu("SyncAll");
+            Assert.Equal("offlineSy", TopName);
         }
 
         [Fact]
