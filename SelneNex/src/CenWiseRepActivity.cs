@@ -190,7 +190,7 @@ namespace SelneNex
                     foreach (DataRow dr in dt.Rows)
                     {
                         // Row columns map to SavingCollection fields, with Amount taken from the
-                        // "Excess" column.
+                        // "access" column.
                         SavingCollection e = new SavingCollection
                         {
                             AccountNo = Convert.ToString(dr["ID"]),

@@ -106,7 +106,7 @@ namespace SelneNex
         {
             try
             {
-                // This reads txtOpDate, a different id from the txtDateA field used by GetAccount.
+                // This reads txtDateA, the field that GetAccount reads too.
                 EditText opDate1 = FindViewById<EditText>(Resource.Id.txtDateA);
                 var preferences = PreferenceManager.GetDefaultSharedPreferences(this);
                 int userId = preferences.GetInt("UserId", 0);
