@@ -145,7 +145,10 @@ new System.Threading.Thread(new System.Threading.ThreadStart(delegate
     RunOnUiThread(() =>
     {
         // isOffline holds the value read when the screen was created. A later change to the
-        // preference does not take effect until the screen is reopened.
+        // preference does not take effect until the screen is reopened. A failed load is shown
+        // and keeps the earlier list.
+        try
+        {
         if (isOffline == 0)
         {
             lstAccountDetails = GetAccountDetail();
@@ -153,6 +156,11 @@ new System.Threading.Thread(new System.Threading.ThreadStart(delegate
         else
         {
             lstAccountDetails = GetAccountDetailsOffline();
+        }
+        }
+        catch (Exception ex)
+        {
+            Toast.MakeText(this, ex.Message, ToastLength.Long).Show();
         }
         if (lstAccountDetails.Count == 0)
         {

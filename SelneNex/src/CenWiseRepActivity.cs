@@ -87,8 +87,8 @@ namespace SelneNex
             centerwisereportclass adapter;
             List<SavingCollection> lstAccountDetails = new List<SavingCollection>();
 
-            // Both branches load from the local database; only the isOffline == 0 branch catches
-            // errors, leaving the prior list.
+            // Both branches load from the local database; each catches errors, leaving the prior
+            // list.
             btnsubmit.Click += delegate
             {
 
@@ -114,7 +114,14 @@ namespace SelneNex
                 }
                 else
                 {
-                    lstAccountDetails = GetOfflineLoanDetails();
+                    try
+                    {
+                        lstAccountDetails = GetOfflineLoanDetails();
+                    }
+                    catch (System.Exception ex)
+                    {
+                        Toast.MakeText(this, ex.ToString(), ToastLength.Long).Show();
+                    }
                 }
                 // Both dialogs are closed before binding; the click handler is already on the UI
                 // thread.
@@ -139,8 +146,8 @@ namespace SelneNex
 
 
         /// <summary>
-        /// Loads all saved loan rows grouped by loan ID; branch and operation date are read but not
-        /// applied.
+        /// Loads the selected centre's saved loan rows grouped by loan ID; branch and operation date
+        /// are read but not applied.
         /// </summary>
         public List<SavingCollection> GetOfflineLoanDetails()
         {
@@ -174,7 +181,8 @@ namespace SelneNex
                             using (SqliteCommand cmd = objConnection.CreateCommand())
                             {
                                 cmd.CommandText = "SELECT TBL_OFFLINE_LOANDETAILS.ID,TBL_OFFLINE_LOANDETAILS_SAVED.NAME,(TBL_OFFLINE_LOANDETAILS_SAVED.PRINCIPAL+TBL_OFFLINE_LOANDETAILS_SAVED.INTEREST) as tobe,0 as collected,0 as access FROM TBL_OFFLINE_LOANDETAILS_SAVED INNER JOIN TBL_OFFLINE_LOANDETAILS ON TBL_OFFLINE_LOANDETAILS_SAVED.LOANNO = TBL_OFFLINE_LOANDETAILS.LOANNO " +
-                                    "    group by TBL_OFFLINE_LOANDETAILS.ID";
+                                    "  where TBL_OFFLINE_LOANDETAILS_SAVED.CENTERID=@CENTERID  group by TBL_OFFLINE_LOANDETAILS.ID";
+                                cmd.Parameters.AddWithValue("@CENTERID", FindViewById<Spinner>(Resource.Id.centeronly).SelectedItemId);
                                 cmd.CommandType = CommandType.Text;
                                 SqliteDataAdapter oda = new SqliteDataAdapter(cmd);
                                 oda.Fill(dt);

@@ -103,6 +103,17 @@ protected override void OnCreate(Bundle savedInstanceState)
             
             lock (mCond) {
 			if (mRunningOp == null) {
+				try {
+					// The sensor connection is opened at the first enrollment.
+					if (mConn == null) {
+						mPtGlobal = new Com.Bralazo.Android.Ptapi.PtGlobal(ApplicationContext);
+						mPtGlobal.Initialize();
+						mConn = (Com.Bralazo.Android.Ptapi.IPtConnectionAdvancedI)mPtGlobal.Open(mDSN[0]);
+					}
+				} catch (Com.Bralazo.Android.Ptapi.PtException e) {
+					dislayMessage(e.Message);
+					return;
+				}
 				mRunningOp = new OpEnrollClass(this, mConn, MemberId);
 				mRunningOp.Start();
 			}

@@ -104,7 +104,10 @@ namespace SelneNex
                         }
                         else
                         {
-                            
+                            // As online, a code or client count that is not a number throws
+                            // FormatException, shown by the outer catch: the offline group lists
+                            // and the later post read both as numbers.
+                            Convert.ToInt32(etGroupCode.Text); Convert.ToInt32(etMaxNOCLIENT.Text);
                             // Offline path writes to TBL_OFFLINE_GROUP_NEW, while the code
                             // suggestion reads TBL_OFFLINE_GROUP, so a group saved offline does
                             // not raise the next suggested code.
@@ -126,8 +129,7 @@ namespace SelneNex
                                         command.Parameters.AddWithValue("@TDIST", et_spinner_Tdist1);
                                         command.Parameters.AddWithValue("@CENTERID", spinnerCenter.SelectedItemId.ToString());
                                         // Offline, the group code and client count are stored as
-                                        // the raw text typed, with no numeric conversion, so empty
-                                        // or non-numeric input is saved as is.
+                                        // the raw text typed, once checked to be numbers above.
                                         command.Parameters.AddWithValue("@GROUPCODE", etGroupCode.Text);
                                         command.Parameters.AddWithValue("@MAXNOCLIENT", etMaxNOCLIENT.Text);
                                         command.CommandType = System.Data.CommandType.Text;

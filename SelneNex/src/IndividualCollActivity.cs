@@ -2250,7 +2250,7 @@ namespace SelneNex
                                                 }
                                                 catch (Exception ex)
                                                 {
-                                                    throw ex;
+                                                    temp_Loan_Output = ex.Message;
                                                 }
 
                                             }
@@ -2364,6 +2364,7 @@ namespace SelneNex
                             }
                             catch
                             {
+                                temp_Loan_Output = "लेनदेन सफल  भएन ";
                             }
                         }
                         if (temp_Loan_Output == "Transaction Committed Sucessfully")

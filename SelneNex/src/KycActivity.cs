@@ -389,8 +389,8 @@ ToastLength.Long).Show();
                                             et_name_n.Text, et_nominee_relationship.Text, et_N_DOB.Text, et_N_CITIZENNO.Text, et_N_Place_citiz_N.Text, date.Text,
                                             et_HusbandName.Text, et_GrandFather.Text, titleaddress.Text, et_PermanentAdd_N.Text, et_SupposeName.Text, et_PermanentAdd_N.Text,
                                             tempAdd, et_mobileNo.Text, et_BirthDate.Text, PermDistrict.SelectedItem.ToString(), occupation.SelectedItem.ToString(), "2",
-                                            PermVDC.SelectedItem.ToString(), tempVDC.SelectedItem.ToString(), PermLoacality.Text, PermWardNo.Text, Category.ToString(), subgrp,
-                                            issuePlace.SelectedItem.ToString(), Email.Text, "1", branchId.ToString(), branchName, Category.ToString(),
+                                            PermVDC.SelectedItem.ToString(), tempVDC.SelectedItem.ToString(), PermLoacality.Text, PermWardNo.Text, Category.SelectedItem.ToString(), subgrp,
+                                            issuePlace.SelectedItem.ToString(), Email.Text, "1", branchId.ToString(), branchName, Category.SelectedItem.ToString(),
                                             HusbandCitizenshipNumber.Text, HusbandCitizenDate.Text, HusbandCitizenDistrict.Text, VoterId.Text, VoterRegDate.Text,
                                             PovertyIndex.Text, NoOfFamilyMembers.Text, "0", PermDistrict.SelectedItem.ToString(), "", MarriageRegNo.Text,
                                             MarriageRegDate.Text, MarriageRegVDC.Text, tempDistrict.SelectedItem.ToString(), TempWard.SelectedItem.ToString(),
@@ -1038,7 +1038,7 @@ ToastLength.Long).Show();
 
         /// <summary>
         /// Bound to tempDistrict. It reloads tempVDC and stores the district name in
-        /// et_spinner_Pdist1, which the offline insert saves as the permanent district.
+        /// et_spinner_Tdist1, which the offline insert saves as the temporary district.
         /// </summary>
         private void spinnerDISTRICT_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
         {
@@ -1054,7 +1054,7 @@ ToastLength.Long).Show();
 
         /// <summary>
         /// Bound to PermDistrict. It reloads PermVDC and stores the district name in
-        /// et_spinner_Tdist1, which the offline insert saves as the temporary district.
+        /// et_spinner_Pdist1, which the offline insert saves as the permanent district.
         /// </summary>
         private void spinnerDISTRICT_t_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
         {

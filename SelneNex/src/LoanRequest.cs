@@ -700,8 +700,8 @@ namespace SelneNex
                     intrate.Text = dt.Rows[0]["defaultInterest"].ToString();
                     duration.Text = dt.Rows[0]["Loan_Tenure"].ToString();
                     L_CalTyp.Text = dt.Rows[0]["L_CalTyp"].ToString();
-                    // A DBNull limit makes Convert.ToDecimal throw here. That exception goes
-                    // uncaught inside this ItemSelected handler.
+                    // A DBNull limit makes Convert.ToDecimal throw here. The ItemSelected
+                    // handler shows that error, and the earlier limit stays.
                     loanlimit =Convert.ToDecimal( dt.Rows[0]["loanlimit"]);
                 }
             }
@@ -829,7 +829,14 @@ namespace SelneNex
         {
             _itemPositionSaving = e.Position;
             Spinner spinner = (Spinner)sender;
-            LoadData(spinner.GetItemIdAtPosition(e.Position));
+            try
+            {
+                LoadData(spinner.GetItemIdAtPosition(e.Position));
+            }
+            catch (Exception ex)
+            {
+                Toast.MakeText(this, ex.Message, ToastLength.Long).Show();
+            }
         }
         private void spinnerSector_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
         {

@@ -164,6 +164,8 @@ namespace SelneNex
                 this.mConn.Enroll((sbyte)3, null, enrolled_bir, null, null, -2, null, null, null);
             }catch (PtException e) {
                 this.onDisplayMessage("Enrollment failed - " + e.Message);
+                // Run skips the check and the store, as there is no template.
+                throw;
             }
 
             return MakeInputBirFromBir(enrolled_bir.Value);

@@ -141,9 +141,9 @@ namespace SelneNex
                                         using (var bar = foo.CreateCommand())
                                         {
                                             bar.CommandText = "select id from TBL_OFFLINE_SAVING where id like @id  ";
-                                            // The leading wildcard matches any id ending with the
-                                            // member id, e.g. "123" matches "123" and "9123".
-                                            bar.Parameters.AddWithValue("@id", "%" + id);
+                                            // Without a wildcard, only the member's own id
+                                            // matches: "123" does not match "9123".
+                                            bar.Parameters.AddWithValue("@id", id);
                                             bar.CommandType = CommandType.Text;
                                             var da = new SqliteDataAdapter(bar);
                                             // Fill appends to the same table: the second query

@@ -289,7 +289,8 @@ namespace SelneNex
                                 // row. After that block come a blank separator row, a Fine row, a
                                 // PPC row and a TOTAL row. The TOTAL block has its own inner
                                 // branches with their own signs, so changes to the per-type
-                                // branches are not reflected in TOTAL automatically.
+                                // branches are not reflected in TOTAL automatically. Loan requests,
+                                // which no row shows and no cash pays out, add 0 to it.
                                 cmd.CommandText = @"select type, dr, cr, (CAST(cr AS DECIMAL(18,0)) -CAST(dr AS DECIMAL(18,0))) as bal
  from (select type,sum(dr) dr ,sum(cr) cr ,bal from(Select SAVINGTYPES as type ,SUM(ifnull(AMOUNT,0))  as cr,0 as dr,0 as bal FROM TBL_OFFLINE_SAVINGDETAILS_SAVED where  CENTERID=@CENTERID
                                                   group by  SAVINGTYPES 
@@ -340,7 +341,7 @@ namespace SelneNex
 
                                                  select 'LOAN REQUEST'as type, 0 cr,0  dr,0 bal from TBL_OFFLINE_loan_req_SAVED
                                                  union all
-                                                 select ifnull((select acc_id from TBL_OFFLINE_LOANTYPE where acc_id=TBL_OFFLINE_loan_req_SAVED.accid ),'')as type, 0 cr,sum(ifnull(amount,0))  dr,0 bal from TBL_OFFLINE_loan_req_SAVED where CENTER=@CENTERID group by accid
+                                                 select ifnull((select acc_id from TBL_OFFLINE_LOANTYPE where acc_id=TBL_OFFLINE_loan_req_SAVED.accid ),'')as type, 0 cr,0  dr,0 bal from TBL_OFFLINE_loan_req_SAVED where CENTER=@CENTERID group by accid
                                               union all 
                                                 select '' type,0 cr,0 dr ,0 bal
                                                  union all

@@ -183,7 +183,7 @@ namespace SelneNex
             };
 
             TextView refresh = FindViewById<TextView>(Resource.Id.textView6);
-            int amt = 0;
+            decimal amt = 0;
             // Recomputes the total from the amounts typed in the grid. The save handler refuses to
             // continue while this total is 0, so the total has to be refreshed before saving.
             refresh.Click += delegate
@@ -192,7 +192,7 @@ namespace SelneNex
                 {
                     TextView textViewTotal = FindViewById<TextView>(Resource.Id.textViewtotamt);
 
-                    int totalAmount = 0;
+                    decimal totalAmount = 0;
 
                     SavingAdapter adapter = new SavingAdapter(this, lstAccountDetails);
                     for (int i = 0; i < adapter.Count; i++)
@@ -201,7 +201,7 @@ namespace SelneNex
                         View v = gvSavingList.GetChildAt(i - gvSavingList.FirstVisiblePosition) ?? adapter.GetView(i, null, gvSavingList);
                         TextView etAmount = (TextView)v.FindViewById(Resource.Id.collV_Amount);
                         // Any text reaching this length is reset to "0". Any non-numeric text
-                        // makes Convert.ToInt32 throw, the empty catch ends the loop, and the
+                        // makes Convert.ToDecimal throw, the empty catch ends the loop, and the
                         // total is left unchanged.
                         if(etAmount.Text==null || etAmount.Text.Length >= 1000000)
                         {
@@ -211,7 +211,7 @@ namespace SelneNex
 
                         if (etAmount.Text != "0")
                         {
-                            amt = Convert.ToInt32(etAmount.Text);
+                            amt = Convert.ToDecimal(etAmount.Text);
                             totalAmount = totalAmount + amt;
 
                         }

@@ -984,13 +984,14 @@ namespace SelneNex
 													reason = "No data to post!!";
 												}
 
-												// Clears every new-account row, whatever the center,
-												// once the loop ends. A parse failure above jumps to
-												// the catch and skips this delete.
+												// Clears the center's new-account rows once the loop
+												// ends. A parse failure above jumps to the catch and
+												// skips this delete.
 												db_l_connection2.OpenAsync();
 												using (SqliteCommand db_offline_transtcmd = db_l_connection2.CreateCommand())
 												{
-													db_offline_transtcmd.CommandText = "Delete from TBL_OFFLINE_ACCOUNTNEW";
+													db_offline_transtcmd.CommandText = "Delete from TBL_OFFLINE_ACCOUNTNEW where CENTERID=@centerId";
+													db_offline_transtcmd.Parameters.AddWithValue("@centerId", Center_id);
 													db_offline_transtcmd.CommandType = CommandType.Text;
 													db_offline_transtcmd.ExecuteNonQuery();
 													db_l_connection2.Close();

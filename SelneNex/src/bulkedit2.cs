@@ -181,7 +181,8 @@ namespace SelneNex
 
                                         // Sums over every saved row with this loan number. If the
                                         // loan has no saved rows, SUM returns NULL and the
-                                        // conversion below throws, so the row is skipped.
+                                        // conversion below throws, so the row is skipped and its
+                                        // error shown.
                                         cmd1.CommandText = "select sum(principal),sum(interest) from TBL_OFFLINE_LOANDETAILS_SAVED where loanno = @loanNo ";
                                         cmd1.Parameters.AddWithValue("@loanNo", LoanSub);
                                         cmd1.CommandType = CommandType.Text;
@@ -214,21 +215,21 @@ namespace SelneNex
                                     cmd2.CommandType = CommandType.Text;
                                     cmd2.ExecuteNonQuery();
                                     conn.Close();
-                                    errorMsg = "Transaction Committed Sucessfully";
+                                    if (errorMsg == "") errorMsg = "Transaction Committed Sucessfully";
                                 }
                             }
 
 
                         }
-                        // This is set after every row that does not throw, even when isOffline is
-                        // not 1. So one row that gets through is enough to show the success
-                        // dialog.
-                        errorMsg = "Transaction Committed Sucessfully";
+                        // Success is kept only offline, where the row is written, and only while
+                        // no earlier row failed.
+                        if (isOffline == 1 && errorMsg == "") errorMsg = "Transaction Committed Sucessfully";
 
 
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        errorMsg = ex.Message;
                     }
                 }
                 // Success is decided by comparing against the exact text set above, so both places

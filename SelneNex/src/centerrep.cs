@@ -91,8 +91,8 @@ namespace SelneNex
             centerwisereportclass adapter;
             List<SavingCollection> lstAccountDetails = new List<SavingCollection>();
 
-            // Both branches read the same local tables; only the isOffline == 0 branch catches the
-            // exception and keeps the previous list.
+            // Both branches read the same local tables; each catches the exception and keeps the
+            // previous list.
             btnsubmit.Click += delegate
             {
 
@@ -118,7 +118,14 @@ namespace SelneNex
                 }
                 else
                 {
-                    lstAccountDetails = GetOfflineLoanDetails();
+                    try
+                    {
+                        lstAccountDetails = GetOfflineLoanDetails();
+                    }
+                    catch (System.Exception ex)
+                    {
+                        Toast.MakeText(this, ex.ToString(), ToastLength.Long).Show();
+                    }
                 }
                 // Both dialogs are closed before the grid is bound; the handler already runs on
                 // the UI thread.
@@ -151,8 +158,8 @@ namespace SelneNex
             {
                 ISharedPreferences preferences = PreferenceManager.GetDefaultSharedPreferences(this);
 
-                // Branchid and opdate are read but do not filter the query, so all saved rows are
-                // returned.
+                // Branchid and opdate are read but do not filter the query, so the selected centre's
+                // saved rows of any date are returned.
                 int Branchid = preferences.GetInt("BranchId", 0);
 
                 string opdate = preferences.GetString("OpDate", "");
@@ -180,7 +187,8 @@ namespace SelneNex
                             using (SqliteCommand cmd = objConnection.CreateCommand())
                             {
                                 cmd.CommandText = "SELECT TBL_OFFLINE_LOANDETAILS.ID,TBL_OFFLINE_LOANDETAILS_SAVED.NAME,(TBL_OFFLINE_LOANDETAILS_SAVED.PRINCIPAL+TBL_OFFLINE_LOANDETAILS_SAVED.INTEREST) as tobe,0 as collected,0 as access FROM TBL_OFFLINE_LOANDETAILS_SAVED INNER JOIN TBL_OFFLINE_LOANDETAILS ON TBL_OFFLINE_LOANDETAILS_SAVED.LOANNO = TBL_OFFLINE_LOANDETAILS.LOANNO " +
-                                    "    group by TBL_OFFLINE_LOANDETAILS.ID";
+                                    "  where TBL_OFFLINE_LOANDETAILS_SAVED.CENTERID=@CENTERID  group by TBL_OFFLINE_LOANDETAILS.ID";
+                                cmd.Parameters.AddWithValue("@CENTERID", FindViewById<Spinner>(Resource.Id.centeronly).SelectedItemId);
                                 cmd.CommandType = CommandType.Text;
                                 SqliteDataAdapter oda = new SqliteDataAdapter(cmd);
                                 oda.Fill(dt);
@@ -196,7 +204,7 @@ namespace SelneNex
                     foreach (DataRow dr in dt.Rows)
                     {
                         // Each row maps ID to AccountNo, NAME to MemberName, tobe to Cr and
-                        // collected to Dr, with Amount read from the "Excess" column.
+                        // collected to Dr, with Amount read from the "access" column.
                         SavingCollection e = new SavingCollection
                         {
                             AccountNo = Convert.ToString(dr["ID"]),

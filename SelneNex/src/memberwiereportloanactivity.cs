@@ -125,8 +125,10 @@ namespace SelneNex
                     Toast.MakeText(this, "The database doesnot exist", ToastLength.Short).Show();
                 }
                 var connectionString = String.Format("Data Source={0};Version=3;", path);
-                // GetChildAt returns only views currently laid out by the GridView, so for rows
-                // beyond the visible ones v is null and the outer catch skips them silently.
+                // GetChildAt returns only views laid out by the GridView, so the rows are coloured
+                // once it has laid them out; rows beyond the visible ones have no view to colour.
+                gvAbplsd.Post(() =>
+                {
                 for (int j = 0; j < adapter.Count; j++)
                 {
                     try
@@ -177,6 +179,7 @@ namespace SelneNex
                     }
 
                 }
+                });
 
             };
 

@@ -191,9 +191,12 @@ namespace SelneNex
             
                 btn_Save.Click += delegate
                 {
+                    // The total is the list's last row, which may be off-screen; an empty list has
+                    // no total to print.
+                    if (adapter.Count < 1) return;
                     btn_Save.Visibility = ViewStates.Gone;
 
-                    View lastChild = gvGLList.GetChildAt(gvGLList.ChildCount - 1);
+                    View lastChild = gvGLList.GetChildAt(adapter.Count - 1 - gvGLList.FirstVisiblePosition) ?? adapter.GetView(adapter.Count - 1, null, gvGLList);
                     TextView SR = (TextView)lastChild.FindViewById(Resource.Id.idtxtmemName);
                     String SRText = SR.Text;
                             string[] _Replace = SR.Text.Split(new char[] { 'i' });

@@ -416,7 +416,7 @@ namespace SelneNex
 
                                 // With no reportunyc rows for the center, the 'center' part still
                                 // returns one row, because an aggregate without GROUP BY always
-                                // yields a row. Its sums are NULL in that case.
+                                // yields a row. Its sums are NULL in that case, and are shown as 0.
                                 sqlite_datareader.CommandText = "select GroupId, Id ,name ,sum(amount) as amount ,sum(coll) as coll from (Select GroupId, Id ,name ,sum(amount) as amount ,sum(coll) as coll FROM reportunyc where centerid=@CENTERID and groupid<>0 group by id union all Select  groupid ,'Group' Id ,groupcode as name ,sum(amount) as amount ,sum(coll) as coll FROM reportunyc where centerid=@CENTERID and groupid<>0 group by groupid union all Select  999999 Groupid, 'center' Id ,'' as name ,sum(amount) as amount ,sum(coll) as coll FROM reportunyc where centerid=@CENTERID and groupid<>0)  group by groupid,id order by groupid, id";
                                 sqlite_datareader.CommandType = CommandType.Text;
                                 sqlite_datareader.Parameters.Add(new SqliteParameter("@CENTERID", DbType.Int64));
@@ -442,8 +442,8 @@ namespace SelneNex
                         {
                             MemberName = Convert.ToString(dataRow["NAME"]),
                             MemberId = Convert.ToString(dataRow["ID"]),
-                            Balance = Convert.ToDecimal(dataRow["coll"]),
-                            Amount = Convert.ToDecimal(dataRow["Amount"])
+                            Balance = Convert.ToDecimal(dataRow["coll"] is DBNull ? 0 : dataRow["coll"]),
+                            Amount = Convert.ToDecimal(dataRow["Amount"] is DBNull ? 0 : dataRow["Amount"])
 
                         };
                         loanCollDetails.Add(loanCollSheet);

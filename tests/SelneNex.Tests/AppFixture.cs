@@ -142,6 +142,13 @@ namespace SelneNex.Tests
         /// <summary>Sets the app version the office asks for (1.1.0 is the seed's, the version the app has).</summary>
         protected void SetOfficeVersion(string version) => ServerScalar("UPDATE AppSetting SET Value = @p0 WHERE Name = 'MobileVersion'", version);
 
+        /// <summary>Points the top screen's service at a port where no office answers.</summary>
+        protected void OfficeOutOfReach() => Device.Run(() =>
+        {
+            var service = Device.Top.GetType().GetField("service", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Device.Top);
+            service.GetType().GetProperty("Url", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly).SetValue(service, "http://127.0.0.1:9/Service1.svc");
+        });
+
         /// Runs the SQL on a SQLite file; the values are its parameters @p0, @p1, …
         static object Scalar(string db, string sql, object[] args)
         {

@@ -26,15 +26,15 @@ namespace SelneNex.Tests
             Device.Click("textViewLoad");
             Assert.Contains("GS-1001", Screen);
             Device.Item("gridViewSaving", 0);
-            Device.Type("etDetails", "700");
+            Device.Type("etDetails", "700.50");
             Device.Dialog("Okay");
             Device.Click("textView6");
-            Assert.Equal("1200", Device.Find<Android.Widget.TextView>("textViewtotamt").Text);
+            Assert.Equal("1200.50", Device.Find<Android.Widget.TextView>("textViewtotamt").Text);
             Device.Click("button1");
             Device.Dialog("yes");
             Assert.Equal("receipt", TopName);
             Assert.Contains("Total ", Screen);
-            Assert.Equal(1, System.Convert.ToInt32(ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1001' AND Cr=700 AND Txn_Date='2026-12-13'")));
+            Assert.Equal(1, System.Convert.ToInt32(ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1001' AND Cr=700.5 AND Txn_Date='2026-12-13'")));
         }
 
         [Fact]
@@ -110,6 +110,18 @@ namespace SelneNex.Tests
             var screen = Screen;
             Assert.Contains(" जम्मा संकलन | " + total.Replace('.', '-'), screen);
             Assert.Contains("| " + System.Convert.ToDecimal(ServerScalar("SELECT Balance FROM LoanAccount WHERE Loan_No='LN1001'")).ToString("0.00").Replace('.', '-'), screen);
+            // with the office out of reach, the loan payment is reported as not made, not as no loan
+            Device.Back();
+            Device.Click("btncontinue");
+            Device.Item("gvActualAbpls", 0);
+            OfficeOutOfReach();
+            Device.Click("btntotal1");
+            Device.Type("alertTotalshare", Device.Find<Android.Widget.TextView>("btntotal").Text);
+            Device.Click("btnRun1");
+            Device.Click("btnRun");
+            Device.Dialog("YES ");
+            Assert.Contains("लेनदेन सफल  भएन", Screen); // the loan's alert, shown over the deposits' one
+            Assert.DoesNotContain("ऋण छैन", Screen);
         }
 
         /// Sync All of the first meeting date, back to the login screen, then the offline login and the tile.

@@ -63,6 +63,17 @@ namespace SelneNex.Tests
         }
 
         [Fact]
+        public void WithdrawalListWithTheOfficeOutOfReachIsReported()
+        {
+            Login("ram", "ram123");
+            Device.Item("gridHome", 5);
+            OfficeOutOfReach();
+            Device.Click("textView41");
+            Assert.Equal("BulkWithDraw1", TopName);
+            Assert.Empty(Device.Errors);
+        }
+
+        [Fact]
         public void IndividualMemberListOpensTheCollectionWhichSavesTheDeposits()
         {
             SyncAllToLogin();
@@ -131,22 +142,37 @@ namespace SelneNex.Tests
             string id = Device.Find<Android.Widget.TextView>("idtxtmemId").Text;
             LocalScalar("CREATE TABLE TBL_OFFLINE_LOANDETAILS_SAVED(ID ntext, NAME ntext, LOANNO ntext, PRINCIPAL decimal, INTEREST decimal);" +
                 "CREATE TABLE reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
-                "INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED VALUES(@p0,'Maya','LN9001',250,40);" +
+                "INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED VALUES(@p0,'Maya','LN9001',250,40), (@p0,'Maya','LN9002',100,10);" +
                 "INSERT INTO reportunyc(id,name,coll) VALUES(@p0,'Maya',500)", id);
+            // online, the save writes nothing, so it shows no success
+            Device.LongItem("gvActualAbpls", 0);
+            Device.Dialog("Edit");
+            Device.Dialog("Loan");
+            Device.Click("btnSave");
+            Assert.Contains("Warning!!", Screen);
+            Device.Dialog("ok");
+            Device.Back();
+            Device.Click("btncontinue");
             Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
             Device.LongItem("gvActualAbpls", 0);
             Device.Dialog("Edit");
             Device.Dialog("Loan");
             Assert.Equal("bulkedit2", TopName);
             Assert.Contains("Maya-LN9001", Screen);
+            // a row that can't be saved is reported, though the next row is saved
+            Device.Type("collV_loanprinciple", "abc");
+            Device.Click("btnSave");
+            Assert.Contains("Warning!!", Screen);
+            Device.Dialog("ok");
             Device.Type("collV_loanprinciple", "300");
             Device.Type("collV_loaninterest", "50");
             Device.Click("textView0");
-            Assert.Equal("350", Device.Find<Android.Widget.TextView>("tvTotalAmount").Text);
+            Assert.Equal("460", Device.Find<Android.Widget.TextView>("tvTotalAmount").Text);
             Device.Click("btnSave");
             Assert.Equal(300m, Convert.ToDecimal(LocalScalar("SELECT PRINCIPAL FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN9001'")));
             Assert.Equal(50m, Convert.ToDecimal(LocalScalar("SELECT INTEREST FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN9001'")));
             Assert.Equal(560m, Convert.ToDecimal(LocalScalar("SELECT sum(coll) FROM reportunyc WHERE id=@p0", id)));
+            Assert.Contains("Success!!", Screen);
         }
 
         [Fact]

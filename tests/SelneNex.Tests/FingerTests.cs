@@ -43,10 +43,11 @@ namespace SelneNex.Tests
             Assert.DoesNotContain("already enrolled", Status);
             string memberId = Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Application).GetString("MemberId", ""));
             OfflineMember(memberId);
+            OfflineMember("9" + memberId); // another member, whose id ends with this one's
             Device.Finger(3);
             Device.Click("btnVerify");
             Device.Idle();
-            Assert.Contains(memberId + "/finger matched", Status);
+            Assert.Contains(":" + memberId + "/finger matched", Status);
             Device.Finger(4);
             Device.Click("btnVerify");
             Device.Idle();

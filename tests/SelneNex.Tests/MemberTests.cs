@@ -34,6 +34,17 @@ namespace SelneNex.Tests
             Device.Back();
             Device.Menu("GroupEntry");
             Assert.Equal((code + 1).ToString("00"), Device.Find<Android.Widget.EditText>("etGroupCode").Text);
+            // offline, a code that is not a number is refused, as online: the group lists read it as a number
+            Device.Back();
+            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
+            LocalScalar("CREATE TABLE TBL_OFFLINE_GROUP_NEW (GROUPID INTEGER PRIMARY KEY AUTOINCREMENT,branchId ntext, etGroupName ntext, et_spinner_Tdist1 ntext,CENTERID ntext, GROUPCODE ntext, etMaxNOCLIENT ntext)");
+            Device.Menu("GroupEntry");
+            Device.Type("etGroupCode", "A1");
+            Device.Type("etGroupName", "Kamal Group");
+            Device.Type("etMaxNOCLIENT", "5");
+            Device.Click("btssubmit");
+            Device.Dialog("yes");
+            Assert.Equal(0L, LocalScalar("SELECT COUNT(*) FROM TBL_OFFLINE_GROUP_NEW"));
         }
 
         [Fact]
@@ -129,11 +140,7 @@ namespace SelneNex.Tests
             Assert.NotEmpty(id);
             Device.Dialog("ok");
             // a later save that fails (the office out of reach) is not shown as the earlier success
-            Device.Run(() =>
-            {
-                var service = Device.Top.GetType().GetField("service", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Device.Top);
-                service.GetType().GetProperty("Url", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly).SetValue(service, "http://127.0.0.1:9/Service1.svc");
-            });
+            OfficeOutOfReach();
             Device.Click("btnPost");
             Device.Dialog("yes");
             Assert.DoesNotContain("Success!!", Screen);

@@ -115,6 +115,7 @@ namespace SelneNex.Tests
             Assert.Equal("MainActivity", TopName);
             Assert.Equal(2, Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOANDETAILS_SAVED"));
             long loans = ServerCount("SELECT COUNT(*) FROM LoanTxn"), savings = ServerCount("SELECT COUNT(*) FROM SavingTxn");
+            LocalScalar("INSERT INTO TBL_OFFLINE_ACCOUNTNEW (new, MemberNo, accId, centerid) VALUES (1, '1005', '1', '2')"); // another centre's, not posted now
             PostOffline("ram123");
             Assert.Equal(loans + 2, ServerCount("SELECT COUNT(*) FROM LoanTxn"));
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN1001' AND Principal=4781 AND Interest=634 AND Center_Id=1"));
@@ -126,6 +127,7 @@ namespace SelneNex.Tests
             Assert.Equal(0, Count("SELECT COUNT(*) FROM TBL_OFFLINE_SAVINGDETAILS_SAVED WHERE post<>1"));
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM [Group] WHERE GroupName='Makhamali Group' AND Center_Id=1"));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM TBL_OFFLINE_GROUP_NEW"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM TBL_OFFLINE_ACCOUNTNEW WHERE centerid = '2'"));
             var log = Path.Combine(DataDir, "sdcard", "Melletia");
             Assert.Contains(Directory.GetFiles(log, "*.txt"), f => File.ReadAllText(f).Contains("Loan POST :") && File.ReadAllText(f).Contains("LN1001"));
             // a second post sends nothing again

@@ -147,7 +147,7 @@ namespace SelneNex.Tests
         {
             SyncAll();
             // What an earlier offline loan collection saves.
-            LocalScalar("INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES, CENTERID, BRANCHID, Id, NAME, LOANNO, PRINCIPAL, INTEREST) VALUES ('General Loan', 1, 1, '1001', 'Gita Tamang', 'LN1001', 4781, 633)");
+            LocalScalar("INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES, CENTERID, BRANCHID, Id, NAME, LOANNO, PRINCIPAL, INTEREST) VALUES ('General Loan', 1, 1, '1001', 'Gita Tamang', 'LN1001', 4781, 633), ('General Loan', 2, 1, '1005', 'Laxmi Adhikari', 'LN1005', 4441, 1427)");
             Device.Back();
             Login("ram", "ram123");
             Device.Menu("Center Report Offline");
@@ -155,6 +155,7 @@ namespace SelneNex.Tests
             Device.Click("up");
             Assert.Contains("Gita Tamang", Screen);
             Assert.Contains("5414", Screen);
+            Assert.DoesNotContain("Laxmi Adhikari", Screen); // the first centre is selected
         }
 
         /// Sync All of the first meeting date (2083/08/27), then what earlier offline collections saved (center 1; one individual entry in center 2).
@@ -184,6 +185,10 @@ namespace SelneNex.Tests
             Assert.Contains("9025 | General Loan | 9025", screen);
             Assert.Contains("200 | General Saving | 300 | 500", screen);
             Assert.Contains("9225 | TOTAL | 300 | 9525", screen);
+            // a saved loan request is no row's amount and no cash paid out
+            LocalScalar("INSERT INTO TBL_OFFLINE_loan_req_SAVED (ID, GROUPID, CENTER, AMOUNT, ACCID) VALUES ('1002', 1, 1, 20000, 11)");
+            Device.Click("txtreq");
+            Assert.Contains("9225 | TOTAL | 300 | 9525", Screen);
             // a loan payment's fine counts once in its loan row and in TOTAL; its prepayment charge only in the PPC row
             LocalScalar("UPDATE TBL_OFFLINE_LOANDETAILS_SAVED SET FINE = 10, PPC = 20 WHERE LOANNO = 'LN1001'");
             Device.Click("txtreq");
@@ -209,6 +214,12 @@ namespace SelneNex.Tests
             Assert.Contains("| 9525 | center", Screen);
             Device.Select("spinner_center", 1);
             Assert.Contains("| 1200 | 1005 | Laxmi Adhikari", Screen);
+            Assert.DoesNotContain("Gita Tamang", Screen);
+            // a centre with nothing collected has only its total, at 0
+            LocalScalar("DELETE FROM reportunyc WHERE CENTERID = 2");
+            Device.Select("spinner_center", 0);
+            Device.Select("spinner_center", 1);
+            Assert.Contains("| 0 | center", Screen);
             Assert.DoesNotContain("Gita Tamang", Screen);
         }
 
