@@ -372,19 +372,22 @@ namespace SelneNex
                     }
                     if (dtblcoll.Rows.Count > 0)
                     {
-                        // Android dialogs do not block. The warning is shown, but the code below
-                        // still opens the collection screen whatever the user answers.
-                        if (Convert.ToDecimal(dtblcoll.Rows[0][0]) > 0)
+                        // Android dialogs do not block, so the collection screen opens from
+                        // Yes. A null coll value counts as not collected.
+                        if (!(dtblcoll.Rows[0][0] is DBNull) && Convert.ToDecimal(dtblcoll.Rows[0][0]) > 0)
                         {                       new Android.Support.V7.App.AlertDialog.Builder(this)
                     .SetTitle("The amount is alredy collected from this member.Are you sure to want collect again?").SetPositiveButton("Yes", (senderAlert, alertArgs) =>
                     {
 
-
+                        StartCollection();
                     }).Show();
+                            return;
 }
                     }
+                    StartCollection();
 
-
+                    void StartCollection()
+                    {
                     editor.PutString("MemberId", _memberId);
                     editor.PutString("MemberName", _memberName);
                     editor.PutString("Center", _center);
@@ -403,6 +406,7 @@ namespace SelneNex
                     // press: the in-memory values are visible to the new screen.
                     StartActivity(intent);
                     editor.Apply();
+                    }
 
                 }
                 catch (Exception)

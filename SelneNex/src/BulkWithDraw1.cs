@@ -95,9 +95,10 @@ namespace SelneNex
             catch (System.Exception)
             {
             }
-            // Only the saving-type position is tracked through this handler. The center position
-            // is tracked by the handler attached inside LoadSpinnerCenter.
+            // The saving-type and group positions are tracked through these handlers. The center
+            // position is tracked by the handler attached inside LoadSpinnerCenter.
             spinnerSavingType.ItemSelected += new EventHandler<AdapterView.ItemSelectedEventArgs>(spinnerSavingType_ItemSelected);
+            FindViewById<Spinner>(Resource.Id.spinnerGroup).ItemSelected += spinnerGroup_ItemSelected;
             TextView btnAdd = FindViewById<TextView>(Resource.Id.textView41);
             GridView gvSavingList = FindViewById<GridView>(Resource.Id.gridViewSavingList);
             // This list is captured by the load, total and save handlers. Reassigning it in the
@@ -599,10 +600,9 @@ m_Dialog.Hide();
                             Java.Lang.Object centerId = spinnerCenter1.GetItemAtPosition(_itemPositionCenter);
 
                             Spinner spinnerGroup = FindViewById<Spinner>(Resource.Id.spinnerGroup);
-                            // This reads the group at _itemPositionGroup, but
-                            // spinnerGroup_ItemSelected is never attached in this class. The
-                            // position stays 0, the first group entry, and a null item here throws
-                            // out of the handler.
+                            // This reads the group at _itemPositionGroup, which
+                            // spinnerGroup_ItemSelected records. A null item here throws out of
+                            // the handler.
                             Java.Lang.Object Groupid = spinnerGroup.GetItemAtPosition(_itemPositionGroup);
                            string groupcenter = "सेन्टर -" + centerId.ToString() + "ग्रुप -" + Groupid.ToString();
                             // MemberName and MemberId are the preference keys this screen writes
@@ -749,9 +749,9 @@ m_Dialog.Hide();
                 {
 
 
-                    // SelectedItemId is -1 only when nothing is selected. The "All" entry, id 0,
-                    // takes the GROUPID branch and filters on GROUPID=0.
-                    if (spinnerGroup.SelectedItemId == -1)
+                    // SelectedItemId is -1 when nothing is selected and 0 for the "All" entry;
+                    // both list the whole center.
+                    if (spinnerGroup.SelectedItemId <= 0)
                     {
                         using (var m_dbConnection = new SqliteConnection(connectionString))
                         {
@@ -986,7 +986,7 @@ m_Dialog.Hide();
             
         }
         /// <summary>
-        /// Records the group position. This handler is not attached to any spinner in this class.
+        /// Records the group position.
         /// </summary>
         private void spinnerGroup_ItemSelected(object sender, AdapterView.ItemSelectedEventArgs e)
         {

@@ -450,7 +450,7 @@ namespace SelneNex
 
                         for (int ss = 0; ss < adapter.Count; ss++)
                         {
-                            View childView = gvLoanList.GetChildAt(ss);
+                            View childView = gvLoanList.GetChildAt(ss - gvLoanList.FirstVisiblePosition) ?? adapter.GetView(ss, null, gvLoanList);
                             TextView individualpaidam = (TextView)childView.FindViewById(Resource.Id.individualpaidam);
                             decimal totalp = Convert.ToDecimal(individualpaidam.Text);
                             total = total + totalp;
@@ -480,7 +480,7 @@ namespace SelneNex
                     adapter = new IndividualLoanAdapter(this, lstLoanDetails);
                     for (int ii = 0; ii < adapter.Count; ii++)
                     {
-                        View childView = gvLoanList.GetChildAt(ii);
+                        View childView = gvLoanList.GetChildAt(ii - gvLoanList.FirstVisiblePosition) ?? adapter.GetView(ii, null, gvLoanList);
                         TextView etPrincipal = (TextView)childView.FindViewById(Resource.Id.principle);
                         TextView etInterest = (TextView)childView.FindViewById(Resource.Id.intrst);
                         TextView individualpaidam = (TextView)childView.FindViewById(Resource.Id.individualpaidam);
@@ -654,7 +654,7 @@ namespace SelneNex
 
                                         for (int ss = 0; ss < adapter.Count; ss++)
                                         {
-                                            childView = gvLoanList.GetChildAt(ss);
+                                            childView = gvLoanList.GetChildAt(ss - gvLoanList.FirstVisiblePosition) ?? adapter.GetView(ss, null, gvLoanList);
                                             etInterest = (TextView)childView.FindViewById(Resource.Id.individualpaidam);
                                             decimal totalp = Convert.ToDecimal(etInterest.Text);
                                             total = total + totalp;
@@ -776,7 +776,7 @@ namespace SelneNex
 
                                                 for (int ss = 0; ss < adapter.Count; ss++)
                                                 {
-                                                    View childView = gvLoanList.GetChildAt(ss);
+                                                    View childView = gvLoanList.GetChildAt(ss - gvLoanList.FirstVisiblePosition) ?? adapter.GetView(ss, null, gvLoanList);
                                                     TextView individualpaidam = (TextView)childView.FindViewById(Resource.Id.individualpaidam);
                                                     decimal totalp = Convert.ToDecimal(individualpaidam.Text);
                                                     total = total + totalp;
@@ -818,7 +818,7 @@ namespace SelneNex
 
                                     for (int ii = 0; ii < adapter.Count; ii++)
                                     {
-                                        View childView = gvLoanList.GetChildAt(ii);
+                                        View childView = gvLoanList.GetChildAt(ii - gvLoanList.FirstVisiblePosition) ?? adapter.GetView(ii, null, gvLoanList);
                                         TextView etPrincipal = (TextView)childView.FindViewById(Resource.Id.principle);
                                         TextView etInterest = (TextView)childView.FindViewById(Resource.Id.intrst);
                                         TextView individualpaidam = (TextView)childView.FindViewById(Resource.Id.individualpaidam);
@@ -966,7 +966,7 @@ namespace SelneNex
 
                                                         for (int ss = 0; ss < adapter.Count; ss++)
                                                         {
-                                                            childView = gvLoanList.GetChildAt(ss);
+                                                            childView = gvLoanList.GetChildAt(ss - gvLoanList.FirstVisiblePosition) ?? adapter.GetView(ss, null, gvLoanList);
                                                             etInterest = (TextView)childView.FindViewById(Resource.Id.individualpaidam);
                                                             decimal totalp = Convert.ToDecimal(etInterest.Text);
                                                             total = total + totalp;
@@ -2090,13 +2090,12 @@ namespace SelneNex
                         dtLoanTrans.Columns.Add("PREPAYMENTCHARGE");
                         dtLoanTrans.Columns.Add("GROUPID");
 
-                        // ChildCount counts the visible loan rows, so only loans on screen are
-                        // posted.
-                        for (int i5 = 0; i5 < gvLoanList.ChildCount; i5++)
+                        // Every loan is posted; a row off screen is read from the adapter.
+                        for (int i5 = 0; i5 < gvLoanList.Count; i5++)
                         {
                             try
                             {
-                                View childView = gvLoanList.GetChildAt(i5);
+                                View childView = gvLoanList.GetChildAt(i5 - gvLoanList.FirstVisiblePosition) ?? adapter.GetView(i5, null, gvLoanList);
                                 TextView etPrincipal = (TextView)childView.FindViewById(Resource.Id.principle);
                                 TextView etInterest = (TextView)childView.FindViewById(Resource.Id.intrst);
                                 TextView individualpaidam = (TextView)childView.FindViewById(Resource.Id.individualpaidam);
@@ -2320,6 +2319,10 @@ namespace SelneNex
                                             if (L_Prin > 0) {
                                                 drdepo1["PRINCIPAL"] = L_Prin;
                                                 L_Prin = L_Prin - L_Prin;
+                                            }
+                                            else
+                                            {
+                                                drdepo1["PRINCIPAL"] = "0";
                                             }
                                         }
 

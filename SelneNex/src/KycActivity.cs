@@ -827,7 +827,8 @@ ToastLength.Long).Show();
         private void spinner_ItemSelected_occupation(object sender, AdapterView.ItemSelectedEventArgs e)
         {
             var spinner = (Spinner)sender;
-            string toast = string.Format(((Spinner)sender).GetItemAtPosition(e.Position).ToString());
+            // Saved for the offline insert, as the gender is.
+            et_spinner_Occupation1 = string.Format(((Spinner)sender).GetItemAtPosition(e.Position).ToString());
 
         }
 

@@ -277,11 +277,11 @@ namespace SelneNex
             {
                 try
                 {
-                    // The loop bound and the values both come from the rendered grid children.
+                    // Every row is summed; a row scrolled out of view is read from the adapter.
                     decimal Sum = 0;
-                    for (int i = 0; i < gvLoanList.ChildCount; i++)
+                    for (int i = 0; i < gvLoanList.Count; i++)
                     {
-                        var viewItem = gvLoanList.GetChildAt(i);
+                        var viewItem = gvLoanList.GetChildAt(i - gvLoanList.FirstVisiblePosition) ?? gvLoanList.Adapter.GetView(i, null, gvLoanList);
                         TextView memberno = (TextView)viewItem.FindViewById(Resource.Id.ETAmount);
                         // The same reset as in save: empty or 12+ character amounts become "0" in
                         // the row itself before summing.
@@ -376,13 +376,13 @@ namespace SelneNex
                         dt.Columns.Add("GROUPID");
                         docsFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
                         pathToDatabase = System.IO.Path.Combine(docsFolder, "MFMOBILE.db");
-                        // Only rows that currently exist as child views are read and saved. Rows
-                        // scrolled out of view are not included.
-                        for (int i = 0; i < gvLoanList.ChildCount; i++)
+                        // Every row is read and saved; a row scrolled out of view is read from
+                        // the adapter.
+                        for (int i = 0; i < gvLoanList.Count; i++)
                         {
                             try
                             {
-                                var viewItem = gvLoanList.GetChildAt(i);
+                                var viewItem = gvLoanList.GetChildAt(i - gvLoanList.FirstVisiblePosition) ?? gvLoanList.Adapter.GetView(i, null, gvLoanList);
 
                                 TextView memberno = (TextView)viewItem.FindViewById(Resource.Id.textView3);
                                 TextView principal = (TextView)viewItem.FindViewById(Resource.Id.textView8);
@@ -489,12 +489,13 @@ namespace SelneNex
                                             dr["GROUPID"] = spinnerGroup.SelectedItemId;
                                             decimal B = decimal.Parse(amount.Text);
 
-                                            if ((decimal.Parse(amount.Text)) == B)
+                                            if (B == decimal.Parse(principal.Text) + decimal.Parse(DP.Text) + decimal.Parse(interest.Text) + decimal.Parse(fine.Text) + decimal.Parse(PCC.Text))
                                             {
-                                                // The principal sent to the service is the row
-                                                // principal plus the value in the MemberId field.
-                                                // The entry dialog always sets that field to "0", so
-                                                // an edited row sends its principal unchanged.
+                                                // An amount that pays the row's dues in full sends
+                                                // the row principal plus the value in the MemberId
+                                                // field. The entry dialog sets that field to "0" and
+                                                // the principal to the amount's rest, so an edited
+                                                // row sends its principal unchanged.
                                                 dr["PRINCIPAL"] = (decimal.Parse(principal.Text) + decimal.Parse(DP.Text)).ToString();
                                                 dr["INTEREST"] = (decimal.Parse(interest.Text)).ToString();
                                                 dr["FINE"] = fine.Text;
@@ -541,13 +542,16 @@ namespace SelneNex
                                                     dr["INTEREST"] = B.ToString();
                                                     B = B - B;
                                                 }
-                                                // Principal is overwritten only when something
-                                                // remains after fine, charge and interest; otherwise
-                                                // the row keeps the principal text set above.
+                                                // Principal is what remains after fine, charge
+                                                // and interest, 0 when nothing does.
                                                 if (B > 0)
                                                 {
                                                     dr["PRINCIPAL"] = B;
                                                     B = B - B;
+                                                }
+                                                else
+                                                {
+                                                    dr["PRINCIPAL"] = "0";
                                                 }
                                             }
                                             dt.Rows.Add(dr);

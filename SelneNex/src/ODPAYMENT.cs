@@ -1044,6 +1044,11 @@ namespace SelneNex
                         }
                     }
                 }
+                // A failed withdrawal is shown; the deposits and the loan are saved as before.
+                if (withdrawResult != "" && withdrawResult != "Transaction Committed Sucessfully")
+                {
+                    Toast.MakeText(this, withdrawResult, ToastLength.Long).Show();
+                }
             }
             #endregion
 
@@ -1071,7 +1076,7 @@ namespace SelneNex
                 var savingBalance = (TextView)savingView.FindViewById(Resource.Id.DueP);
                 string gps = "(" + latitude + "," + longitude + ")";
                 // Receipt balance = shown balance + deposit. Example: 5000 + 200 gives 5200.
-                string newBalance = (Convert.ToDecimal(savingBalance.Text) + Convert.ToDecimal(amount.Text)).ToString();
+                string newBalance = (Convert.ToDecimal(savingBalance.Text) + Convert.ToDecimal(amount.Text == "" ? "0" : amount.Text)).ToString();
                 if (!System.IO.File.Exists(pathToDatabase))
                 {
                     Toast.MakeText(this, "डाटाबेस अवस्थित छैन", ToastLength.Long).Show();
@@ -1463,6 +1468,10 @@ namespace SelneNex
                                 loanRow["PRINCIPAL"] = paid;
                                 paid -= paid;
                             }
+                            else
+                            {
+                                loanRow["PRINCIPAL"] = "0";
+                            }
                         }
                         loanTable.Rows.Add(loanRow);
                     }
@@ -1495,6 +1504,7 @@ namespace SelneNex
                 }
                 catch (Exception)
                 {
+                    result = "लेनदेन सफल  भएन ";
                 }
             }
             if (result == "Transaction Committed Sucessfully")

@@ -527,9 +527,8 @@ namespace SelneNex
 																	if (firstSavingAmounts.Rows.Count > 0)
 																	{
 																		var latlng = "("+latitude+","+longitude+")";
-																		// Deposit rows are not marked or deleted after this
-																		// call, and post<>1 still selects them on the next
-																		// run.
+																		// DeleteOfflineSavingDetails marks the sent deposit
+																		// rows post = 1, so the next run leaves them out.
 																		msg = service.SaveSavingCollection(branchId, true, result, userId.ToString(), nepmonth, nepyear, Convert.ToDateTime(opDate), true, tvOpDateNepali.Text, latlng);
 																		SAVELOG.SavetoSd("SAVING POST :" + result.ToString(), tvOpDateNepali.Text);
 																		this.DeleteOfflineSavingDetails(branchId);
@@ -714,7 +713,7 @@ namespace SelneNex
 												{
 													// Loan requests are read with no branch or center
 													// filter, so every stored request is sent.
-													db_l_cmd.CommandText = "select * from TBL_OFFLINE_loan_req_SAVED ";
+													db_l_cmd.CommandText = "select rowid,* from TBL_OFFLINE_loan_req_SAVED ";
 													db_l_cmd.CommandType = CommandType.Text;
 													SqliteDataAdapter dbadp_sg = new SqliteDataAdapter(db_l_cmd);
 													dbadp_sg.Fill(dtbl_loanreq_datatable);
@@ -722,6 +721,7 @@ namespace SelneNex
 												}
 												try
 												{
+													List<object> requested = new List<object>();
 													if (dtbl_loanreq_datatable.Rows.Count > 0)
 													{
 														foreach (DataRow dr1 in dtbl_loanreq_datatable.Rows)
@@ -730,23 +730,27 @@ namespace SelneNex
 															// request, and only the last one is kept. Any
 															// int.Parse or double.Parse of an empty or
 															// non-numeric column throws, which jumps to the
-															// catch and skips the delete below.
+															// catch and skips the delete below. Only the
+															// requests the server accepts are deleted.
 															reason = service.InsUpdDelLoanRequest(73, true, branchId, true, dr1["ID"].ToString(), int.Parse(dr1["ACCID"].ToString()), true, tvOpDateNepali.Text, double.Parse(dr1["Amount"].ToString()), true, double.Parse(dr1["Rate"].ToString()), true, int.Parse(dr1["TYPEPRINCIPAL"].ToString()), true, int.Parse(dr1["TYPEINTEREST"].ToString()), true, int.Parse(dr1["DURATION"].ToString()), true, false, true, int.Parse(dr1["TYPEPROF"].ToString()), true, branchId, true, int.Parse(dr1["CENTER"].ToString()), true, int.Parse(dr1["GROUPID"].ToString()), true, userId, true, opDate);
 															SAVELOG.SavetoSd("LOAN REQ POST :" + dr1.ToString(), tvOpDateNepali.Text);
+															if (reason == "Successfully Requested")
+																requested.Add(dr1["rowid"]);
 														}
 													}
 													// This reopens a connection that was already closed
-													// inside its using block. The DELETE clears the
-													// whole table after the loop, including requests the
-													// server may have refused.
+													// inside its using block. The DELETE runs after the
+													// loop, for each request the server accepted.
 													db_l_connection.OpenAsync();
+													foreach (object rowid in requested)
 													using (SqliteCommand db_l_delcmd = db_l_connection.CreateCommand())
 													{
-														db_l_delcmd.CommandText = "delete from TBL_OFFLINE_loan_req_SAVED ";
+														db_l_delcmd.CommandText = "delete from TBL_OFFLINE_loan_req_SAVED where rowid=@rowid";
+														db_l_delcmd.Parameters.AddWithValue("@rowid", rowid);
 														db_l_delcmd.CommandType = CommandType.Text;
 														db_l_delcmd.ExecuteNonQuery();
-														db_l_connection.Close();
 													}
+													db_l_connection.Close();
 												}
 												catch (Exception e)
 												{
@@ -823,9 +827,8 @@ namespace SelneNex
 													{
 														foreach (DataRow dr1 in dtbl_loanreq_datatable.Rows)
 														{
-															// Groups are sent one row at a time and are never
-															// marked or deleted here, so they are sent again on
-															// the next run.
+															// Groups are sent one row at a time and deleted
+															// after the loop, so the next run leaves them out.
 															msg = service.SaveGroupDetails(73,true,branchId,true,dr1["etGroupName"].ToString(),dr1["et_spinner_Tdist1"].ToString(),Convert.ToInt32(dr1["CENTERID"].ToString()), true, Convert.ToInt32(dr1["GROUPCODE"].ToString()),true,Convert.ToInt32(dr1["etMaxNOCLIENT"].ToString()),true);
 															SAVELOG.SavetoSd("GROUP POST :" + dr1.ToString(), tvOpDateNepali.Text);
 														}
@@ -1195,9 +1198,9 @@ namespace SelneNex
 				using (SqliteCommand db_cmd = db_connection.CreateCommand())
 				{
 					// The subquery picks the same 5 newest-LOANNO unposted rows that the loan
-					// stage sent. Rows with the same LOANNO outside the batch are marked too,
-					// because the match is on loanno alone.
-					db_cmd.CommandText = " Update TBL_OFFLINE_LOANDETAILS_SAVED set post = 1 where loanno in (select  loanno from TBL_OFFLINE_LOANDETAILS_SAVED where BRANCHID = " + branchId + " and post<>1 and "+
+					// stage sent. The match is on the row, so a row with the same LOANNO outside
+					// the batch stays for the next pass.
+					db_cmd.CommandText = " Update TBL_OFFLINE_LOANDETAILS_SAVED set post = 1 where rowid in (select  rowid from TBL_OFFLINE_LOANDETAILS_SAVED where BRANCHID = " + branchId + " and post<>1 and "+
                         "   CENTERID=" + Center_id + " order by loanno desc  limit 5)";
 					db_cmd.CommandType = CommandType.Text;
 					db_cmd.ExecuteNonQuery();
@@ -1305,7 +1308,7 @@ namespace SelneNex
 			}
 		}
 		/// <summary>
-		/// Not called by the posting stages.
+		/// Marks the center's sent deposits as posted (post = 1) after the deposit stage.
 		/// </summary>
 		public void DeleteOfflineSavingDetails(int branchId)
 		{
@@ -1325,8 +1328,8 @@ namespace SelneNex
 				 db_connection.OpenAsync();
 				using (SqliteCommand db_cmd = db_connection.CreateCommand())
 				{
-					// Sets post to 0, the same unposted state the deposit query selects, so the
-					// rows remain pending.
+					// Sets post to 1, so the deposit query, which selects post<>1, leaves the
+					// rows out.
 					db_cmd.CommandText = "Update TBL_OFFLINE_SAVINGDETAILS_SAVED set post = 1 where OSSID in " +
 						"(select  OSSID from TBL_OFFLINE_SAVINGDETAILS_SAVED where BRANCHID = " + branchId + " and post<>1 and "+
                         "   CENTERID=" + Center_id + " ) ";

@@ -83,7 +83,7 @@ namespace SelneNex
                 adapter = new loanviewclass(this, lstLoanDetails);
                 for (int i = 0; i < adapter.Count; i++)
                 {
-                    View listItem = gvLoanList.GetChildAt(i);
+                    View listItem = gvLoanList.GetChildAt(i - gvLoanList.FirstVisiblePosition) ?? adapter.GetView(i, null, gvLoanList);
                     EditText amount = (EditText)listItem.FindViewById(Resource.Id.collV_loanprinciple);
                     EditText intere = (EditText)listItem.FindViewById(Resource.Id.collV_loaninterest);
                     inte = Convert.ToDecimal(intere.Text);
@@ -120,15 +120,15 @@ namespace SelneNex
                 string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
                 string MFMOBILE = System.IO.Path.Combine(folder, "MFMOBILE.db");
                 int len = 0;
-                // Only the GridView's child views are walked. Rows that are not laid out as
-                // children are not read or saved.
-                for (int i = 0; i < gvLoanList.ChildCount; i++)
+                // Every row is read and saved; a row scrolled out of view is read from the
+                // adapter.
+                for (int i = 0; i < gvLoanList.Count; i++)
                 {
                     try
                     {
                         DataTable dt = new DataTable();
                         DataTable dt1 = new DataTable();
-                        View listItem = gvLoanList.GetChildAt(i);
+                        View listItem = gvLoanList.GetChildAt(i - gvLoanList.FirstVisiblePosition) ?? gvLoanList.Adapter.GetView(i, null, gvLoanList);
                         // tvName is reassigned here to each row's Name view. It no longer points
                         // at the header TextView.
                         tvName = (TextView)listItem.FindViewById(Resource.Id.collV_loanmembername);

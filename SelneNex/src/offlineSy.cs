@@ -179,7 +179,7 @@ namespace SelneNex
                                                                        "CREATE TABLE IF NOT EXISTS  PAYMENT(USERID INTEGER, FLAG INTEGER); " +
                                                                        "CREATE TABLE IF NOT EXISTS  MemberAccountoffline(ID INTEGER PRIMARY KEY AUTOINCREMENT, ISNEW BIT, branchId ntext, firstNAME ntext,middlename ntext,lastname ntext, spinnerCenter ntext, GROUPID ntext, etcitizenno ntext, et_spinner_relision1 ntext, et_spinner_title1 ntext, et_name_n ntext, Relationship ntext, et_N_DOB ntext, et_N_CITIZENNO ntext, et_N_Place_citiz_N ntext, opDate ntext, et_Husband ntext, et_Grand_Father ntext, et_T_Adderss ntext, et_PermanentAdd_N ntext, et_SuposeName ntext, etContactNo ntext, et_Dob ntext, et_spinner_Occupation1 ntext, et_spinner_Gender1 ntext, et_spinner_palika1 ntext, et_spinner_pward1 ntext, et_spinner_communitytype1 ntext, et_SubGroup ntext, et_citizen_placeq ntext, et_Email ntext, branchName ntext, et_EthSubGroup ntext, et_M_CitizenNo ntext, et_M_DateIssued ntext, et_M_District ntext, et_VoterId ntext, et_VoterRegDate ntext, et_provertyIndex ntext, et_No_of_family ntext, et_spinner_Pdist1 ntext, et_Locality ntext, et_M_RegdNo ntext, et_M_DateRegd ntext, et_M_vdc ntext, et_spinner_Tdist1 ntext, et_spinner_Tward1 ntext, userid ntext)";
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -215,7 +215,7 @@ namespace SelneNex
                                                             command.Parameters.AddWithValue("@opDate", opDate ?? "");
                                                             command.Parameters.AddWithValue("@loanLimit", dr["LOAN_LIMIT"].ToString());
                                                             command.CommandType = CommandType.Text;
-                                                            command.ExecuteNonQueryAsync();
+                                                            command.ExecuteNonQuery();
                                                         }
                                                     }
                                                 }
@@ -258,7 +258,7 @@ namespace SelneNex
                                                     "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_vdc (ID INTEGER,district ntext,vdc ntext)";
 
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -292,7 +292,7 @@ namespace SelneNex
                                                             command.Parameters.AddWithValue("@centerName", dr["collectiontype"].ToString());
                                                             command.Parameters.AddWithValue("@meetingDate", Date ?? "");
                                                             command.CommandType = CommandType.Text;
-                                                            command.ExecuteNonQueryAsync();
+                                                            command.ExecuteNonQuery();
                                                             inCenter += int.Parse(dr["Center_Id"].ToString()) + ",";
                                                         }
                                                     }
@@ -318,7 +318,7 @@ namespace SelneNex
                                                             command.Parameters.AddWithValue("@centerId", int.Parse(dr["Center_Id"].ToString()));
                                                             command.Parameters.AddWithValue("@groupName", dr["GroupName"].ToString());
                                                             command.CommandType = CommandType.Text;
-                                                            command.ExecuteNonQueryAsync();
+                                                            command.ExecuteNonQuery();
 
                                                         }
                                                     }
@@ -333,7 +333,7 @@ namespace SelneNex
                                                     command.CommandText =
                                                      "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_SAVINGTYPE (ACC_ID INTEGER, ACC_HEAD ntext,BRANCHID INTEGER)";
                                                     command.CommandType = CommandType.Text;
-                                                    command.ExecuteNonQueryAsync();
+                                                    command.ExecuteNonQuery();
                                                 }
 
                                                 var savings = service.GetSavingTypes(branchId, true);
@@ -352,7 +352,7 @@ namespace SelneNex
                                                             command2.Parameters.AddWithValue("@accHead", i.SavingName ?? "");
                                                             command2.Parameters.AddWithValue("@branchId", branchId);
                                                             command2.CommandType = CommandType.Text;
-                                                            command2.ExecuteNonQueryAsync();
+                                                            command2.ExecuteNonQuery();
                                                             count++;
                                                         }
                                                     }
@@ -376,7 +376,7 @@ namespace SelneNex
                                                         command.Parameters.AddWithValue("@accHead", i.SavingName ?? "");
                                                         command.Parameters.AddWithValue("@branchId", branchId);
                                                         command.CommandType = CommandType.Text;
-                                                        command.ExecuteNonQueryAsync();
+                                                        command.ExecuteNonQuery();
                                                         count++;
                                                     }
 
@@ -420,7 +420,7 @@ namespace SelneNex
                                                  "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_MEETINGDETAILS_SAVED(CENTERID INTEGER, BRANCHID INTEGER, MEETINGNO INTEGER,conductedby ntext,EVALUATIONNO integer,SUPERVISEDBY ntext, MEETINGDATE ntext, MEETINGPLACE NTEXT)";
 
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -442,7 +442,7 @@ namespace SelneNex
                                                  "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_ATTENDENCE (CENTERID INTEGER,MEETINGDATE ntext,memberId ntext,Name ntext)";
 
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -463,7 +463,7 @@ namespace SelneNex
                                                  "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_individual_report (CENTERID INTEGER,GROUPID INTEGER,memberId ntext,Name ntext,Amount ntext)";
 
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -472,6 +472,8 @@ namespace SelneNex
                                         reason = string.Format("Failed to create TBL_OFFLINE_Attendence_SAVED in database - reason = {0}", ex.Message);
                                     }
 
+                                    try
+                                    {
                                     var strIn = opDate;
                                     var service = new Service1();
                                     var list = service.GetMeetingDetails(2, true, branchId, true, 0, true, Date).ToList();
@@ -492,9 +494,14 @@ namespace SelneNex
                                                 command.Parameters.AddWithValue("@meetingNo", mdt.MeetingNo);
                                                 command.Parameters.AddWithValue("@meetingDate", Date ?? "");
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
+                                    }
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        reason = string.Format("Can not Getting Data - reason {0}", ex.Message);
                                     }
                                 }
                                 else
@@ -523,7 +530,7 @@ namespace SelneNex
                                                  "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_WITHDRAW (CENTERID INTEGER,BRANCHID INTEGER,GROUPID INTEGER,GROUPCODE NTEXT,SAVINGTYPES NTEXT,ACCID INTEGER,ID NTEXT,ACNO NTEXT,NAME NTEXT,BALANCE DECIMAL(18,2),AMOUNT DECIMAL(18,2),MEETINGDATE ntext)";
 
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -543,7 +550,7 @@ namespace SelneNex
                                                  "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_withdraw_SAVED (CENTERID INTEGER,BRANCHID INTEGER,GROUPID INTEGER,GROUPCODE NTEXT,SAVINGTYPES NTEXT,ACCID INTEGER, ID INTEGER,ACCOUNTNO NTEXT,NAME NTEXT,BALANCE INTEGER,AMOUNT DECIMAL(18,2),MeetingDate NTEXT,post bool,gps NTEXT,time NTEXT)";
 
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -583,7 +590,7 @@ namespace SelneNex
                                                  "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_LOANDETAILS (CENTERID INTEGER,BRANCHID INTEGER,GROUPID INTEGER,GROUPCODE ntext,ACCID INTEGER,ID NTEXT,LOANNO NTEXT,NAME NTEXT,BALANCE DECIMAL(18,2),PRINCIPAL DECIMAL(18,2),FINE DECIMAL(18,2),PPC DECIMAL(18,2),ODP DECIMAL(18,2),INTEREST DECIMAL(18,2),OPDATE ntext,MEETINGDATE ntext)";
 
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -602,7 +609,7 @@ namespace SelneNex
                                                  "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_LOANDETAILS_SAVED (OLSID INTEGER PRIMARY KEY   AUTOINCREMENT,TYPES NTEXT,CENTERID INTEGER,BRANCHID INTEGER,Id Ntext,GROUPID INTEGER,NAME ntext,GROUPCODE ntext,ACCID INTEGER,LOANNO NTEXT,PRINCIPAL DECIMAL(18,2),FINE DECIMAL(18,2),PPC DECIMAL(18,2),ODP DECIMAL(18,2),INTEREST DECIMAL(18,2),OPDATE NTEXT,VALUEDATE ntext,MEETINGDATE ntext,longitude ntext,latitude ntext,post int,gps NTEXT,time NTEXT)";
 
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -610,6 +617,8 @@ namespace SelneNex
                                     {
                                         reason = string.Format("Failed to create TBL_OFFLINE_SAVING in database - reason = {0}", ex.Message);
                                     }
+                                    try
+                                    {
                                     var service = new Service1();
                                     var list = service.GetLoanDetailsOffline(1, true, branchId, true, userId, true,
                                                                       branchId, true, -1, true, -1, true, Date).ToList();
@@ -643,7 +652,7 @@ namespace SelneNex
                                                 command.Parameters.AddWithValue("@opDate", opDate ?? "");
                                                 command.Parameters.AddWithValue("@meetingDate", Date ?? "");
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -666,9 +675,14 @@ namespace SelneNex
                                                 command.Parameters.AddWithValue("@memberName", sc.MemberName ?? "");
                                                 command.Parameters.AddWithValue("@amount", sum);
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
+                                    }
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        reason = string.Format("Can not Getting Data - reason {0}", ex.Message);
                                     }
 
                                 }
@@ -698,7 +712,7 @@ namespace SelneNex
                                                      "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_LOANDETAILS_OD (CENTERID INTEGER,BRANCHID INTEGER,GROUPID INTEGER,GROUPCODE ntext,ACCID INTEGER,ID NTEXT,LOANNO NTEXT,NAME NTEXT,BALANCE DECIMAL(18,2),PRINCIPAL DECIMAL(18,2),FINE DECIMAL(18,2),PPC DECIMAL(18,2),ODP DECIMAL(18,2),INTEREST DECIMAL(18,2),OPDATE ntext,MEETINGDATE ntext)";
 
                                                     command.CommandType = CommandType.Text;
-                                                    command.ExecuteNonQueryAsync();
+                                                    command.ExecuteNonQuery();
                                                 }
                                             }
                                         }
@@ -707,6 +721,8 @@ namespace SelneNex
                                             reason = string.Format("Failed to create TBL_OFFLINE_LOANDETAILS in database - reason = {0}", ex.Message);
                                         }
 
+                                        try
+                                        {
                                         var service = new Service1();
                                         var list = service.GetLoanDetailsOffline(2, true, branchId, true, userId, true,
                                                                           branchId, true, -1, true, -1, true, Date).ToList();
@@ -740,9 +756,14 @@ namespace SelneNex
                                                     command.Parameters.AddWithValue("@opDate", opDate ?? "");
                                                     command.Parameters.AddWithValue("@meetingDate", Date ?? "");
                                                     command.CommandType = CommandType.Text;
-                                                    command.ExecuteNonQueryAsync();
+                                                    command.ExecuteNonQuery();
                                                 }
                                             }
+                                        }
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            reason = string.Format("Can not Getting Data - reason {0}", ex.Message);
                                         }
                                     }
                                     else
@@ -768,7 +789,7 @@ namespace SelneNex
                                                 command.CommandText =
                                                  "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_SAVING (CENTERID INTEGER,BRANCHID INTEGER,GROUPID INTEGER,GROUPCODE NTEXT,SAVINGTYPES NTEXT,ACCID INTEGER,ID NTEXT,ACNO NTEXT,NAME NTEXT,NAMENEPALI NTEXT,BALANCE DECIMAL(18,2),AMOUNT DECIMAL(18,2),MEETINGDATE ntext)";
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -789,7 +810,7 @@ namespace SelneNex
                                                  "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_SAVINGDETAILS_SAVED (OSSID INTEGER PRIMARY KEY   AUTOINCREMENT,CENTERID INTEGER,BRANCHID INTEGER,GROUPID INTEGER,GROUPCODE NTEXT,SAVINGTYPES NTEXT,ACCID INTEGER, ID NTEXT,ACCOUNTNO NTEXT,NAME NTEXT,BALANCE INTEGER,AMOUNT DECIMAL(18,2),MeetingDate NTEXT,longitude ntext,latitude ntext,post int,gps NTEXT,time NTEXT)";
 
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -884,7 +905,7 @@ namespace SelneNex
                                                     command.CommandText =
                                                      "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_SAVING_OD (CENTERID INTEGER,BRANCHID INTEGER,GROUPID INTEGER,GROUPCODE NTEXT,SAVINGTYPES NTEXT,ACCID INTEGER,ID NTEXT,ACNO NTEXT,NAME NTEXT,NAMENEPALI NTEXT,BALANCE DECIMAL(18,2),AMOUNT DECIMAL(18,2),MEETINGDATE ntext)";
                                                     command.CommandType = CommandType.Text;
-                                                    command.ExecuteNonQueryAsync();
+                                                    command.ExecuteNonQuery();
                                                 }
                                             }
                                         }
@@ -969,7 +990,7 @@ namespace SelneNex
                                                 command.CommandText =
                                                  "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_DAILYSAVING (ID INTEGER,BRANCHID INTEGER ,MEMNO NTEXT,ACCOUNTNO NTEXT ,SAVINGTYPES NTEXT ,NAME NTEXT,AMOUNT DECIMAL(18,2))";
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -987,7 +1008,7 @@ namespace SelneNex
                                                 command.CommandText =
                                                  "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_DAILYSAVINGDETAILS_SAVED (ID INTEGER,BRANCHID INTEGER ,MEMNO NTEXT,ACCOUNTNO NTEXT ,SAVINGTYPES NTEXT,NAME NTEXT,AMOUNT DECIMAL(18,2),opdate ntext,meetingdate ntext,longitude ntext,latitude ntext)";
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -1002,7 +1023,7 @@ namespace SelneNex
                                                 ToList();
                                         Dail = tempSaving.Count();
                                     }
-                                    catch (System.IO.IOException ex)
+                                    catch (Exception ex)
                                     {
                                         reason = string.Format("Can not GettingData - reason {0}", ex.Message);
                                     }
@@ -1059,7 +1080,7 @@ namespace SelneNex
                                                  "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_loan_reqPROF (ID INTEGER,TYPEPROF NTEXT)";
 
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -1078,7 +1099,7 @@ namespace SelneNex
                                                  "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_loan_reqMAIN (ID INTEGER,ACCID INTEGER,CAL_TYPE NTEXT,RATE NTEXT,DURATION INTEGER)";
 
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -1098,7 +1119,7 @@ namespace SelneNex
                                                  "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_loan_req_SAVED (ID NTEXT,GROUPID INTEGER,CENTER INTEGER,AMOUNT DECIMAL,TYPEPRINCIPAL NTEXT,TYPEINTEREST NTEXT,ACCID INTEGER,CALTYPE NTEXT,RATE NTEXT,DURATION INTEGER ,TYPEPROF NTEXT)";
 
                                                 command.CommandType = CommandType.Text;
-                                                command.ExecuteNonQueryAsync();
+                                                command.ExecuteNonQuery();
                                             }
                                         }
                                     }
@@ -1117,7 +1138,7 @@ namespace SelneNex
                                              ToList();
                                         Dail = tempSaving.Count();
                                     }
-                                    catch (System.IO.IOException ex)
+                                    catch (Exception ex)
                                     {
                                         reason = string.Format("Can not Getting Data - reason {0}", ex.Message);
                                     }
@@ -1203,7 +1224,7 @@ namespace SelneNex
                                                          "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_DISTRICT (DISTRICTID INTEGER, DISTRICTCODE ntext);" +
                                                             "CREATE TABLE IF NOT EXISTS  TBL_OFFLINE_VDC1 (VDCCODE NTEXT, DISTRICTID INTEGER)";
                                                         command.CommandType = CommandType.Text;
-                                                        command.ExecuteNonQueryAsync();
+                                                        command.ExecuteNonQuery();
                                                     }
                                                 }
                                             }
@@ -1225,7 +1246,7 @@ namespace SelneNex
                                                         {
                                                             command.CommandText = "DELETE FROM TBL_OFFLINE_DISTRICT";
                                                             command.CommandType = CommandType.Text;
-                                                            command.ExecuteNonQueryAsync();
+                                                            command.ExecuteNonQuery();
                                                             foreach (DataRow dr in list.Rows)
                                                             {
 
@@ -1236,7 +1257,7 @@ namespace SelneNex
                                                                 command.Parameters.AddWithValue("@districtId", int.Parse(dr["CODE"].ToString()));
                                                                 command.Parameters.AddWithValue("@districtCode", dr["DISTRICT"].ToString());
                                                                 command.CommandType = CommandType.Text;
-                                                                command.ExecuteNonQueryAsync();
+                                                                command.ExecuteNonQuery();
                                                             }
                                                         }
                                                     }
@@ -1252,7 +1273,7 @@ namespace SelneNex
                                                         {
                                                             command.CommandText = "DELETE   FROM TBL_OFFLINE_VDC1";
                                                             command.CommandType = CommandType.Text;
-                                                            command.ExecuteNonQueryAsync();
+                                                            command.ExecuteNonQuery();
                                                             foreach (DataRow dr in listGroups.Rows)
                                                             {
 
@@ -1263,7 +1284,7 @@ namespace SelneNex
                                                                 command.Parameters.AddWithValue("@vdcCode", dr["VDCMPC"].ToString());
                                                                 command.Parameters.AddWithValue("@districtId", int.Parse(dr["CODE"].ToString()));
                                                                 command.CommandType = CommandType.Text;
-                                                                command.ExecuteNonQueryAsync();
+                                                                command.ExecuteNonQuery();
                                                             }
 
                                                         }

@@ -57,6 +57,20 @@ namespace SelneNex.Tests
             Assert.Equal("receipt", TopName);
             // the untouched row posts what it shows, on the Nepali working date that the day's reports ask for
             Assert.Equal(shown, System.Convert.ToDecimal(ServerScalar("SELECT SUM(Principal + Interest) FROM LoanTxn WHERE Txn_Id > @p0 AND Loan_No='LN1003' AND Nep_Date='2083/08/27'", last)));
+            // an amount typed into the row pays the interest first, and only its rest is principal
+            Device.Back();
+            Device.Back();
+            Device.Item("gridHome", 4);
+            Device.Select("spinner2", 1);
+            Device.Click("TextView16");
+            decimal interest = decimal.Parse(Cell("textView9"));
+            last = System.Convert.ToInt64(ServerScalar("SELECT IFNULL(MAX(Txn_Id), 0) FROM LoanTxn"));
+            Device.Type("ETAmount", (interest + 100).ToString());
+            Device.Click("textView13");
+            Device.Click("btnSave");
+            Device.Dialog("OK");
+            Assert.Equal(100m, System.Convert.ToDecimal(ServerScalar("SELECT SUM(Principal) FROM LoanTxn WHERE Txn_Id > @p0 AND Loan_No='LN1003'", last)));
+            Assert.Equal(interest, System.Convert.ToDecimal(ServerScalar("SELECT SUM(Interest) FROM LoanTxn WHERE Txn_Id > @p0 AND Loan_No='LN1003'", last)));
         }
 
         [Fact]
@@ -93,7 +107,11 @@ namespace SelneNex.Tests
             OpenTile(2, "AdvancedListActivity");
             Device.Click("btncontinue");
             Assert.Contains("Maya Devi Karki", Screen);
+            // a member already collected today is collected again only after the question is answered
+            LocalScalar("UPDATE reportunyc SET coll=100 WHERE id=@p0", Device.Find<Android.Widget.TextView>("idtxtmemId").Text);
             Device.Item("gvActualAbpls", 0);
+            Assert.Equal("AdvancedListActivity", TopName);
+            Device.Dialog("Yes");
             Assert.Equal("IndividualCollActivity", TopName);
             Assert.Contains("CS-1001", Screen);
             int saved = System.Convert.ToInt32(ServerScalar(SavedToday));
@@ -114,6 +132,7 @@ namespace SelneNex.Tests
             Device.Back();
             Device.Click("btncontinue");
             Device.Item("gvActualAbpls", 0);
+            Device.Dialog("Yes");
             OfficeOutOfReach();
             Device.Click("btntotal1");
             Device.Type("alertTotalshare", Device.Find<Android.Widget.TextView>("btntotal").Text);

@@ -34,10 +34,23 @@ namespace SelneNex.Tests
             EnterWithdrawal(0, "1000");
             Device.Click("textView88");
             Assert.Equal("1000", Device.Find<Android.Widget.TextView>("textView87").Text);
+            Device.Select("spinnerGroup", 1);
+            string group = Device.Find<Android.Widget.Spinner>("spinnerGroup").SelectedItem.ToString();
             Device.Click("button153");
             Assert.Equal("receipt", TopName);
+            Assert.EndsWith("ग्रुप -" + group, Device.Find<Android.Widget.TextView>("txtmemno").Text); // the selected group, not the first
             Assert.Equal(before - 1000, Convert.ToDecimal(ServerScalar("SELECT Balance FROM SavingAccount WHERE Account_No = 'GS-1001'")));
             Assert.Equal(1L, ServerScalar("SELECT COUNT(*) FROM SavingTxn WHERE Account_No = 'GS-1001' AND Dr = 1000"));
+        }
+
+        [Fact]
+        public void BulkWithdrawalOfflineListsTheWholeCenterForAll()
+        {
+            SyncAllToLogin();
+            OfflineLogin("ram", "ram123");
+            Device.Item("gridHome", 5);
+            Device.Click("textView41");
+            Assert.Contains("GS-", Screen);
         }
 
         [Fact]

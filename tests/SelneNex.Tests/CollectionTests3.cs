@@ -84,6 +84,24 @@ namespace SelneNex.Tests
         }
 
         [Fact]
+        public void OverduePaymentWithTheOfficeOutOfReachIsReportedAsNotMade()
+        {
+            SyncAllToLogin();
+            Login("ram", "ram123");
+            Device.Item("gridHome", 6);
+            Device.Item("gvDetailsx", RowOf("gvDetailsx", "Laxmi Adhikari"));
+            Assert.Contains("LN1005", Screen);
+            Device.Click("textView2");
+            Device.Type("fineamountTextView7", Device.Find<Android.Widget.TextView>("totalview").Text);
+            Device.Click("textView5");
+            OfficeOutOfReach();
+            Device.Click("savedata");
+            Device.Dialog("YES ");
+            Assert.Contains("लेनदेन सफल  भएन", Screen); // the loan's alert, not "no loan"
+            Assert.DoesNotContain("ऋण छैन", Screen);
+        }
+
+        [Fact]
         public void OverduePaymentWithdrawsSavingToPayTheLoan()
         {
             SyncAllAndLoginOffline();
@@ -113,6 +131,22 @@ namespace SelneNex.Tests
             Assert.Equal("CS-1005|200, GS-1005|500", LocalScalar("SELECT group_concat(ACCOUNTNO||'|'||AMOUNT, ', ') FROM TBL_OFFLINE_SAVINGDETAILS_SAVED"));
             Assert.Equal(5898.37, Convert.ToDouble(LocalScalar("SELECT PRINCIPAL+INTEREST+FINE+PPC FROM TBL_OFFLINE_LOANDETAILS_SAVED WHERE LOANNO='LN1005' AND post=0")), 2);
             Assert.Equal("10700", Convert.ToString(LocalScalar("SELECT BALANCE FROM TBL_OFFLINE_SAVING_OD WHERE ACNO='GS-1005'")));
+            // a saving amount cleared in its dialog saves nothing for that account, and the save goes on
+            Device.Back();
+            Device.Back();
+            Device.Item("gridHome", 6);
+            Device.Item("gvDetailsx", RowOf("gvDetailsx", "Laxmi Adhikari"));
+            Device.Item("gayanTextView1", 0);
+            Device.Type("inputfromdialog11", "");
+            Device.Dialog("Okay");
+            Device.Click("textView2");
+            Device.Type("fineamountTextView7", Device.Find<Android.Widget.TextView>("totalview").Text);
+            Device.Click("textView5");
+            Device.Click("savedata");
+            Device.Dialog("YES ");
+            Device.Dialog("YES");
+            Assert.Equal("receipt", TopName);
+            Assert.Empty(Device.Errors);
         }
     }
 }

@@ -158,6 +158,20 @@ namespace SelneNex.Tests
         }
 
         [Fact]
+        public void MemberIsSavedOfflineWithItsOccupation()
+        {
+            LocalDistricts();
+            Home();
+            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
+            Tile(9);
+            FillMember("27-01-75-6666");
+            Device.Select("et_spinner_Occupation", 2);
+            Device.Click("btnPost");
+            Device.Dialog("yes");
+            Assert.Equal("Small Trade", LocalScalar("SELECT et_spinner_Occupation1 FROM MemberAccountoffline WHERE etcitizenno = '27-01-75-6666'"));
+        }
+
+        [Fact]
         public void MemberWithoutCitizenNumberIsRefused()
         {
             LocalDistricts();

@@ -116,8 +116,17 @@ namespace SelneNex.Tests
             Assert.Equal(2, Count("SELECT COUNT(*) FROM TBL_OFFLINE_LOANDETAILS_SAVED"));
             long loans = ServerCount("SELECT COUNT(*) FROM LoanTxn"), savings = ServerCount("SELECT COUNT(*) FROM SavingTxn");
             LocalScalar("INSERT INTO TBL_OFFLINE_ACCOUNTNEW (new, MemberNo, accId, centerid) VALUES (1, '1005', '1', '2')"); // another centre's, not posted now
+            // five more payments of LN1003: the first batch of five ends between two LN1003 rows
+            LocalScalar(@"INSERT INTO TBL_OFFLINE_LOANDETAILS_SAVED (TYPES,CENTERID,BRANCHID,Id,GROUPID,NAME,GROUPCODE,ACCID,LOANNO,PRINCIPAL,FINE,PPC,ODP,INTEREST,OPDATE,VALUEDATE,MEETINGDATE,post,gps,time)
+                SELECT TYPES,CENTERID,BRANCHID,Id,GROUPID,NAME,GROUPCODE,ACCID,LOANNO,10,0,0,0,0,OPDATE,VALUEDATE,MEETINGDATE,0,gps,time FROM TBL_OFFLINE_LOANDETAILS_SAVED,
+                (SELECT 1 UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5) WHERE LOANNO='LN1003';
+                INSERT INTO TBL_OFFLINE_loan_req_SAVED (ID,CENTER,GROUPID,AMOUNT,TYPEPRINCIPAL,TYPEINTEREST,ACCID,CALTYPE,RATE,DURATION,TYPEPROF)
+                VALUES ('1001',1,1,20000,'1','1',11,'1','15',12,'1'), ('1002',1,1,0,'1','1',11,'1','15',12,'1');"); // the second is refused
+            long requests = ServerCount("SELECT COUNT(*) FROM LoanRequest");
             PostOffline("ram123");
-            Assert.Equal(loans + 2, ServerCount("SELECT COUNT(*) FROM LoanTxn"));
+            Assert.Equal(loans + 7, ServerCount("SELECT COUNT(*) FROM LoanTxn"));
+            Assert.Equal(requests + 1, ServerCount("SELECT COUNT(*) FROM LoanRequest"));
+            Assert.Equal("1002", LocalScalar("SELECT group_concat(ID) FROM TBL_OFFLINE_loan_req_SAVED")); // the refused request waits
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM LoanTxn WHERE Loan_No='LN1001' AND Principal=4781 AND Interest=634 AND Center_Id=1"));
             Assert.Equal(savings + 2, ServerCount("SELECT COUNT(*) FROM SavingTxn"));
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM SavingTxn WHERE Account_No='GS-1001' AND Cr=500 AND Nep_Date='2083/08/27'"));
@@ -133,7 +142,7 @@ namespace SelneNex.Tests
             // a second post sends nothing again
             Device.Back();
             PostOffline("ram123");
-            Assert.Equal(loans + 2, ServerCount("SELECT COUNT(*) FROM LoanTxn"));
+            Assert.Equal(loans + 7, ServerCount("SELECT COUNT(*) FROM LoanTxn"));
             Assert.Equal(savings + 2, ServerCount("SELECT COUNT(*) FROM SavingTxn"));
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM [Group] WHERE GroupName='Makhamali Group'"));
             Assert.Equal(1, ServerCount("SELECT COUNT(*) FROM FineTxn WHERE Amount=25"));
