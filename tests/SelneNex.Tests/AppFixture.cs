@@ -142,6 +142,9 @@ namespace SelneNex.Tests
         /// <summary>Sets the app version the office asks for (1.1.0 is the seed's, the version the app has).</summary>
         protected void SetOfficeVersion(string version) => ServerScalar("UPDATE AppSetting SET Value = @p0 WHERE Name = 'MobileVersion'", version);
 
+        /// <summary>Sets the offline preference that the screens read, as the offline login does.</summary>
+        protected void SetOffline() => Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
+
         /// <summary>Points the top screen's service at a port where no office answers.</summary>
         protected void OfficeOutOfReach() => Device.Run(() =>
         {

@@ -117,7 +117,7 @@ namespace SelneNex.Tests
                 "CREATE TABLE reportunyc(RID INTEGER PRIMARY KEY AUTOINCREMENT,CENTERID int, GROUPID int, GROUPCODE ntext,id ntext, name ntext,amount decimal,coll decimal);" +
                 "INSERT INTO TBL_OFFLINE_SAVINGDETAILS_SAVED VALUES(@p0,'Maya','GS-9001',100);" +
                 "INSERT INTO reportunyc(id,name,coll) VALUES(@p0,'Maya',500)", id);
-            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
+            SetOffline();
             Device.LongItem("gvActualAbpls", 0);
             Device.Dialog("Edit");
             Device.Dialog("Saving");
@@ -166,7 +166,7 @@ namespace SelneNex.Tests
             Device.Dialog("ok");
             Device.Back();
             Device.Click("btncontinue");
-            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
+            SetOffline();
             Device.LongItem("gvActualAbpls", 0);
             Device.Dialog("Edit");
             Device.Dialog("Loan");
@@ -201,7 +201,7 @@ namespace SelneNex.Tests
                 "INSERT INTO TBL_OFFLINE_SAVING VALUES(@p0,'GS-9002');" +
                 "INSERT INTO TBL_OFFLINE_withdraw_SAVED VALUES('Maya','GS-9002',200);" +
                 "INSERT INTO reportunyc(id,name,coll) VALUES(@p0,'Maya',500)", id);
-            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
+            SetOffline();
             Device.LongItem("gvActualAbpls", 0);
             Device.Dialog("Edit");
             Device.Dialog("Withdraw");

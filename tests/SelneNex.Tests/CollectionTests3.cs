@@ -83,6 +83,16 @@ namespace SelneNex.Tests
             Assert.Contains("GS-1002", Screen);
         }
 
+        /// Total, the computed total typed as the payment, Compute, then Save and its question answered.
+        void PayTheComputedTotal()
+        {
+            Device.Click("textView2");
+            Device.Type("fineamountTextView7", Device.Find<Android.Widget.TextView>("totalview").Text);
+            Device.Click("textView5");
+            Device.Click("savedata");
+            Device.Dialog("YES ");
+        }
+
         [Fact]
         public void OverduePaymentWithTheOfficeOutOfReachIsReportedAsNotMade()
         {
@@ -91,12 +101,8 @@ namespace SelneNex.Tests
             Device.Item("gridHome", 6);
             Device.Item("gvDetailsx", RowOf("gvDetailsx", "Laxmi Adhikari"));
             Assert.Contains("LN1005", Screen);
-            Device.Click("textView2");
-            Device.Type("fineamountTextView7", Device.Find<Android.Widget.TextView>("totalview").Text);
-            Device.Click("textView5");
             OfficeOutOfReach();
-            Device.Click("savedata");
-            Device.Dialog("YES ");
+            PayTheComputedTotal();
             Assert.Contains("लेनदेन सफल  भएन", Screen); // the loan's alert, not "no loan"
             Assert.DoesNotContain("ऋण छैन", Screen);
         }
@@ -139,11 +145,7 @@ namespace SelneNex.Tests
             Device.Item("gayanTextView1", 0);
             Device.Type("inputfromdialog11", "");
             Device.Dialog("Okay");
-            Device.Click("textView2");
-            Device.Type("fineamountTextView7", Device.Find<Android.Widget.TextView>("totalview").Text);
-            Device.Click("textView5");
-            Device.Click("savedata");
-            Device.Dialog("YES ");
+            PayTheComputedTotal();
             Device.Dialog("YES");
             Assert.Equal("receipt", TopName);
             Assert.Empty(Device.Errors);

@@ -36,7 +36,7 @@ namespace SelneNex.Tests
             Assert.Equal((code + 1).ToString("00"), Device.Find<Android.Widget.EditText>("etGroupCode").Text);
             // offline, a code that is not a number is refused, as online: the group lists read it as a number
             Device.Back();
-            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
+            SetOffline();
             LocalScalar("CREATE TABLE TBL_OFFLINE_GROUP_NEW (GROUPID INTEGER PRIMARY KEY AUTOINCREMENT,branchId ntext, etGroupName ntext, et_spinner_Tdist1 ntext,CENTERID ntext, GROUPCODE ntext, etMaxNOCLIENT ntext)");
             Device.Menu("GroupEntry");
             Device.Type("etGroupCode", "A1");
@@ -162,7 +162,7 @@ namespace SelneNex.Tests
         {
             LocalDistricts();
             Home();
-            Device.Run(() => Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(Device.Top).Edit().PutInt("IsOffline", 1).Apply());
+            SetOffline();
             Tile(9);
             FillMember("27-01-75-6666");
             Device.Select("et_spinner_Occupation", 2);
